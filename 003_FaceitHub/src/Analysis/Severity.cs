@@ -1,0 +1,11 @@
+/*
+ * Ranks analysis warnings on three levels; higher values are more severe.
+ */
+namespace FaceitHub.Analysis;
+
+public enum Severity
+{
+    Kritik = 3,
+    Önemli = 2,
+    Küçük = 1,
+}
