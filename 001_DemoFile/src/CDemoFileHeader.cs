@@ -50,7 +50,7 @@ public sealed class CDemoFileHeader : pb::IMessage<CDemoFileHeader>
       // The descriptor comes from the shared reflection data, not from this class.
       // Reflection-based tools, such as the JSON formatter behind ToString, read field names from
       // it.
-      get { return global::DemoFile.DemoReflection.Descriptor.MessageTypes[0]; }
+      get { return global::DemoReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

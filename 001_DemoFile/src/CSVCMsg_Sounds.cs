@@ -112,6 +112,7 @@ public sealed class CSVCMsg_Sounds : pb::IMessage<CSVCMsg_Sounds>
       /// </summary>
       public sealed class sounddata_t : pb::IMessage<sounddata_t>
           , pb::IBufferMessage {
+        private static readonly pb::MessageParser<sounddata_t> _parser = new pb::MessageParser<sounddata_t>(() => new sounddata_t());
         private pb::UnknownFieldSet _unknownFields;
         /// <summary>
         /// Presence bits for the nineteen fields of this entry, independent of the outer message's

@@ -47,7 +47,7 @@ public sealed class CMsgSosSetSoundEventParams : pb::IMessage<CMsgSosSetSoundEve
     // Index 11 selects this message from the reflection descriptor's message list. The index must
     // match where this message sits in that list, or reflection and JSON output would describe the
     // wrong type.
-    get { return global::Demofile.GameeventsReflection.Descriptor.MessageTypes[11]; }
+    get { return global::GameeventsReflection.Descriptor.MessageTypes[11]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -282,7 +282,7 @@ public sealed class CMsgSosSetLibraryStackFields : pb::IMessage<CMsgSosSetLibrar
   public static pbr::MessageDescriptor Descriptor {
     // Index 12 in the reflection descriptor's message list, and it must line up with that list's
     // order.
-    get { return global::Demofile.GameeventsReflection.Descriptor.MessageTypes[12]; }
+    get { return global::GameeventsReflection.Descriptor.MessageTypes[12]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -495,7 +495,7 @@ public sealed class CMsgClothStiffenAnimEvent : pb::IMessage<CMsgClothStiffenAni
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor Descriptor {
     // Index 13 in the reflection descriptor's message list.
-    get { return global::Demofile.GameeventsReflection.Descriptor.MessageTypes[13]; }
+    get { return global::GameeventsReflection.Descriptor.MessageTypes[13]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

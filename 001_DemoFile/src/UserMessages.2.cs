@@ -43,7 +43,7 @@ public sealed partial class CUserMessageSayTextChannel : pb::IMessage<CUserMessa
   public static pbr::MessageDescriptor Descriptor {
     // Finds this message's descriptor by its position in the message list of the shared file
     // descriptor, so that position has to match the order of message types in that descriptor.
-    get { return global::DemoFile.UsermessagesReflection.Descriptor.MessageTypes[21]; }
+    get { return global::UsermessagesReflection.Descriptor.MessageTypes[21]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -322,7 +322,7 @@ public sealed partial class CUserMessageColoredText : pb::IMessage<CUserMessageC
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DemoFile.UsermessagesReflection.Descriptor.MessageTypes[22]; }
+    get { return global::UsermessagesReflection.Descriptor.MessageTypes[22]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -714,7 +714,7 @@ public sealed partial class CUserMessageItemPickup : pb::IMessage<CUserMessageIt
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DemoFile.UsermessagesReflection.Descriptor.MessageTypes[23]; }
+    get { return global::UsermessagesReflection.Descriptor.MessageTypes[23]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -881,7 +881,7 @@ public sealed partial class CUserMessageAmmoDenied : pb::IMessage<CUserMessageAm
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DemoFile.UsermessagesReflection.Descriptor.MessageTypes[24]; }
+    get { return global::UsermessagesReflection.Descriptor.MessageTypes[24]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]

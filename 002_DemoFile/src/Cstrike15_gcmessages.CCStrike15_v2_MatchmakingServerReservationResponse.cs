@@ -45,7 +45,7 @@ public sealed partial class CMsgGCCStrike15_v2_MatchmakingServerReservationRespo
   public static pbr::MessageDescriptor Descriptor {
     // Looked up by position in the reflection descriptor's message list, so the index has to match
     // where this message sits in that descriptor.
-    get { return global::DemoFile.Game.CS.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[36]; }
+    get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[36]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -138,9 +138,9 @@ public sealed partial class CMsgGCCStrike15_v2_MatchmakingServerReservationRespo
   /// Presence of this nested message is a non-null reference, and it has no Has or Clear member.
   /// Assigning null through the setter, which performs no check, drops it from output.
   /// </summary>
-  private global::DemoFile.Game.CS.CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve reservation_;
+  private global::CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve reservation_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.Game.CS.CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve Reservation {
+  public global::CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve Reservation {
     get { return reservation_; }
     set {
       reservation_ = value;
@@ -230,9 +230,9 @@ public sealed partial class CMsgGCCStrike15_v2_MatchmakingServerReservationRespo
   /// Second nested message, handled like reservation_: null means absent, it is cloned on copy, and
   /// it is merged field by field.
   /// </summary>
-  private global::DemoFile.Game.CS.ServerHltvInfo tvInfo_;
+  private global::ServerHltvInfo tvInfo_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.Game.CS.ServerHltvInfo TvInfo {
+  public global::ServerHltvInfo TvInfo {
     get { return tvInfo_; }
     set {
       tvInfo_ = value;
@@ -815,7 +815,7 @@ public sealed partial class CMsgGCCStrike15_v2_MatchmakingServerReservationRespo
       // replacing the whole object. For example, merging two reservations keeps fields set only in
       // the target.
       if (reservation_ == null) {
-        Reservation = new global::DemoFile.Game.CS.CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve();
+        Reservation = new global::CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve();
       }
       Reservation.MergeFrom(other.Reservation);
     }
@@ -830,7 +830,7 @@ public sealed partial class CMsgGCCStrike15_v2_MatchmakingServerReservationRespo
     }
     if (other.tvInfo_ != null) {
       if (tvInfo_ == null) {
-        TvInfo = new global::DemoFile.Game.CS.ServerHltvInfo();
+        TvInfo = new global::ServerHltvInfo();
       }
       TvInfo.MergeFrom(other.TvInfo);
     }
@@ -904,7 +904,7 @@ public sealed partial class CMsgGCCStrike15_v2_MatchmakingServerReservationRespo
           // A repeated tag for the same nested message merges into the existing one instead of
           // replacing it, matching MergeFrom.
           if (reservation_ == null) {
-            Reservation = new global::DemoFile.Game.CS.CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve();
+            Reservation = new global::CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve();
           }
           input.ReadMessage(Reservation);
           break;
@@ -925,7 +925,7 @@ public sealed partial class CMsgGCCStrike15_v2_MatchmakingServerReservationRespo
         }
         case 50: {
           if (tvInfo_ == null) {
-            TvInfo = new global::DemoFile.Game.CS.ServerHltvInfo();
+            TvInfo = new global::ServerHltvInfo();
           }
           input.ReadMessage(TvInfo);
           break;

@@ -10,7 +10,6 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 #pragma warning disable 1591, 0612, 3021, 8981
-namespace DemoFile {
 #region Messages
 public sealed class CCLCMsg_VoiceData : pb::IMessage<CCLCMsg_VoiceData>
     , pb::IBufferMessage
@@ -25,7 +24,7 @@ public sealed class CCLCMsg_VoiceData : pb::IMessage<CCLCMsg_VoiceData>
     public static pb::MessageParser<CCLCMsg_VoiceData> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::DemoFile.NetmessagesReflection.Descriptor.MessageTypes[3]; }
+      get { return global::NetmessagesReflection.Descriptor.MessageTypes[3]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -50,8 +49,8 @@ public sealed class CCLCMsg_VoiceData : pb::IMessage<CCLCMsg_VoiceData>
 
     /// <summary>Field number for the "audio" field.</summary>
     public const int AudioFieldNumber = 1;
-    private global::DemoFile.CMsgVoiceAudio audio_;
-    public global::DemoFile.CMsgVoiceAudio Audio {
+    private global::CMsgVoiceAudio audio_;
+    public global::CMsgVoiceAudio Audio {
       // Returns null when the field is unset, and assigning null clears it.
       get { return audio_; }
       set {
@@ -188,7 +187,7 @@ public sealed class CCLCMsg_VoiceData : pb::IMessage<CCLCMsg_VoiceData>
       // fields override ours and its offsets are appended.
       if (other.audio_ != null) {
         if (audio_ == null) {
-          Audio = new global::DemoFile.CMsgVoiceAudio();
+          Audio = new global::CMsgVoiceAudio();
         }
         Audio.MergeFrom(other.Audio);
       }
@@ -216,7 +215,7 @@ public sealed class CCLCMsg_VoiceData : pb::IMessage<CCLCMsg_VoiceData>
           // just as MergeFrom does.
           case 10: {
             if (audio_ == null) {
-              Audio = new global::DemoFile.CMsgVoiceAudio();
+              Audio = new global::CMsgVoiceAudio();
             }
             input.ReadMessage(Audio);
             break;
@@ -236,4 +235,3 @@ public sealed class CCLCMsg_VoiceData : pb::IMessage<CCLCMsg_VoiceData>
 }
 
 #endregion
-}

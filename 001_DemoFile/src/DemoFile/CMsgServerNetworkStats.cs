@@ -15,7 +15,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
   #region Messages (NET_Messages)
 
   public sealed partial class CMsgServerNetworkStats : pb::IMessage<CMsgServerNetworkStats>
@@ -55,7 +54,7 @@ namespace DemoFile {
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::DemoFile.NetmessagesReflection.Descriptor.MessageTypes[56]; }
+      get { return global::NetmessagesReflection.Descriptor.MessageTypes[56]; }
     }
 
     /// <summary>
@@ -429,15 +428,15 @@ namespace DemoFile {
     /// left by 3 plus wire type 2. The same codec is used for reading, writing and sizing, which
     /// keeps the three in agreement.
     /// </summary>
-    private static readonly pb::FieldCodec<global::DemoFile.CMsgServerNetworkStats.Types.Port> _repeated_ports_codec
-        = pb::FieldCodec.ForMessage(138, global::DemoFile.CMsgServerNetworkStats.Types.Port.Parser);
+    private static readonly pb::FieldCodec<global::CMsgServerNetworkStats.Types.Port> _repeated_ports_codec
+        = pb::FieldCodec.ForMessage(138, global::CMsgServerNetworkStats.Types.Port.Parser);
     /// <summary>
     /// Readonly and initialised here, so it is never null and has no presence bit; an empty list
     /// simply writes nothing.
     /// </summary>
-    private readonly pbc::RepeatedField<global::DemoFile.CMsgServerNetworkStats.Types.Port> ports_ = new pbc::RepeatedField<global::DemoFile.CMsgServerNetworkStats.Types.Port>();
+    private readonly pbc::RepeatedField<global::CMsgServerNetworkStats.Types.Port> ports_ = new pbc::RepeatedField<global::CMsgServerNetworkStats.Types.Port>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::DemoFile.CMsgServerNetworkStats.Types.Port> Ports {
+    public pbc::RepeatedField<global::CMsgServerNetworkStats.Types.Port> Ports {
       // Returns the live list, not a copy, so edits made through it appear in the next
       // serialisation. There is no setter, so replacing the contents means Clear followed by Add.
       get { return ports_; }
@@ -759,15 +758,15 @@ namespace DemoFile {
     /// Encodes each Player as a length-delimited submessage under tag 242, which is field 30
     /// shifted left by 3 plus wire type 2. It is shared by parsing, writing and sizing.
     /// </summary>
-    private static readonly pb::FieldCodec<global::DemoFile.CMsgServerNetworkStats.Types.Player> _repeated_players_codec
-        = pb::FieldCodec.ForMessage(242, global::DemoFile.CMsgServerNetworkStats.Types.Player.Parser);
+    private static readonly pb::FieldCodec<global::CMsgServerNetworkStats.Types.Player> _repeated_players_codec
+        = pb::FieldCodec.ForMessage(242, global::CMsgServerNetworkStats.Types.Player.Parser);
     /// <summary>
     /// Like ports_, this list is never null and has no presence bit; players are kept in the order
     /// they were added or read.
     /// </summary>
-    private readonly pbc::RepeatedField<global::DemoFile.CMsgServerNetworkStats.Types.Player> players_ = new pbc::RepeatedField<global::DemoFile.CMsgServerNetworkStats.Types.Player>();
+    private readonly pbc::RepeatedField<global::CMsgServerNetworkStats.Types.Player> players_ = new pbc::RepeatedField<global::CMsgServerNetworkStats.Types.Player>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::DemoFile.CMsgServerNetworkStats.Types.Player> Players {
+    public pbc::RepeatedField<global::CMsgServerNetworkStats.Types.Player> Players {
       get { return players_; }
     }
 
@@ -1357,7 +1356,7 @@ namespace DemoFile {
         public static pbr::MessageDescriptor Descriptor {
           // Resolved as the first nested type of the outer descriptor, so it depends on
           // CMsgServerNetworkStats.Descriptor.
-          get { return global::DemoFile.CMsgServerNetworkStats.Descriptor.NestedTypes[0]; }
+          get { return global::CMsgServerNetworkStats.Descriptor.NestedTypes[0]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1600,7 +1599,7 @@ namespace DemoFile {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DemoFile.CMsgServerNetworkStats.Descriptor.NestedTypes[1]; }
+          get { return global::CMsgServerNetworkStats.Descriptor.NestedTypes[1]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -2086,6 +2085,5 @@ namespace DemoFile {
   }
 
 #endregion Messages (NET_Messages)
-}
 
 #endregion Designer generated code

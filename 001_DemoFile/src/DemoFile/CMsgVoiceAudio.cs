@@ -12,7 +12,6 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 #pragma warning disable 1591, 0612, 3021, 8981
-namespace DemoFile {
 #region Messages
 public sealed class CMsgVoiceAudio : pb::IMessage<CMsgVoiceAudio>
     , pb::IBufferMessage
@@ -37,7 +36,7 @@ public sealed class CMsgVoiceAudio : pb::IMessage<CMsgVoiceAudio>
     public static pb::MessageParser<CMsgVoiceAudio> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::DemoFile.NetmessagesReflection.Descriptor.MessageTypes[2]; }
+      get { return global::NetmessagesReflection.Descriptor.MessageTypes[2]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -72,10 +71,10 @@ public sealed class CMsgVoiceAudio : pb::IMessage<CMsgVoiceAudio>
 
     /// <summary>Field number for the "format" field.</summary>
     public const int FormatFieldNumber = 1;
-    private static readonly global::DemoFile.VoiceDataFormat_t FormatDefaultValue = global::DemoFile.VoiceDataFormat_t.VoicedataFormatSteam;
+    private static readonly global::VoiceDataFormat_t FormatDefaultValue = global::VoiceDataFormat_t.VoicedataFormatSteam;
 
-    private global::DemoFile.VoiceDataFormat_t format_;
-    public global::DemoFile.VoiceDataFormat_t Format {
+    private global::VoiceDataFormat_t format_;
+    public global::VoiceDataFormat_t Format {
       // An unset field reads as VoicedataFormatSteam while HasFormat stays false, so only
       // HasFormat tells an absent value from an explicit VoicedataFormatSteam.
       get { if ((_hasBits0 & 1) != 0) { return format_; } else { return FormatDefaultValue; } }
@@ -466,7 +465,7 @@ public sealed class CMsgVoiceAudio : pb::IMessage<CMsgVoiceAudio>
           case 8: {
             // The raw int is cast with no range check, so a number outside the enum is kept as it
             // is.
-            Format = (global::DemoFile.VoiceDataFormat_t) input.ReadEnum();
+            Format = (global::VoiceDataFormat_t) input.ReadEnum();
             break;
           }
           case 18: {
@@ -511,4 +510,3 @@ public sealed class CMsgVoiceAudio : pb::IMessage<CMsgVoiceAudio>
 }
 
 #endregion
-}

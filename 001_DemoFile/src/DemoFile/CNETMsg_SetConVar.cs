@@ -13,7 +13,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
 #region Messages
 public sealed class CNETMsg_SetConVar : global::Google.Protobuf.IMessage<CNETMsg_SetConVar>, pb::IBufferMessage {
   /// <summary>
@@ -34,7 +33,7 @@ public sealed class CNETMsg_SetConVar : global::Google.Protobuf.IMessage<CNETMsg
   public static pbr::MessageDescriptor Descriptor {
     // Picks this message's descriptor by its position in the NetworkbasetypesReflection file
     // descriptor's message list, so the index must match that list's order.
-    get { return global::DemoFile.NetworkbasetypesReflection.Descriptor.MessageTypes[13]; }
+    get { return global::NetworkbasetypesReflection.Descriptor.MessageTypes[13]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -60,9 +59,9 @@ public sealed class CNETMsg_SetConVar : global::Google.Protobuf.IMessage<CNETMsg
 
   /// <summary>Field number for the "convars" field.</summary>
   public const int ConvarsFieldNumber = 1;
-  private global::DemoFile.CMsg_CVars convars_;
+  private global::CMsg_CVars convars_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.CMsg_CVars Convars {
+  public global::CMsg_CVars Convars {
     get { return convars_; }
     set {
       // Has no null check, so assigning null clears the field and it is then neither written nor
@@ -147,7 +146,7 @@ public sealed class CNETMsg_SetConVar : global::Google.Protobuf.IMessage<CNETMsg
       // Merges the nested message field by field instead of replacing it, and first creates an
       // empty target when this side has none.
       if (convars_ == null) {
-        Convars = new global::DemoFile.CMsg_CVars();
+        Convars = new global::CMsg_CVars();
       }
       Convars.MergeFrom(other.Convars);
     }
@@ -171,7 +170,7 @@ public sealed class CNETMsg_SetConVar : global::Google.Protobuf.IMessage<CNETMsg
           // A second occurrence of field 1 merges into the existing message instead of replacing
           // it, following protobuf's rule for embedded messages.
           if (convars_ == null) {
-            Convars = new global::DemoFile.CMsg_CVars();
+            Convars = new global::CMsg_CVars();
           }
           input.ReadMessage(Convars);
           break;
@@ -184,6 +183,5 @@ public sealed class CNETMsg_SetConVar : global::Google.Protobuf.IMessage<CNETMsg
 
 #endregion
 
-}
 
 #endregion Designer generated code

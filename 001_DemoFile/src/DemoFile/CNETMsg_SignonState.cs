@@ -15,7 +15,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
 #region Messages
 public sealed class CNETMsg_SignonState : global::Google.Protobuf.IMessage<CNETMsg_SignonState>, pb::IBufferMessage {
   private static readonly pb::MessageParser<CNETMsg_SignonState> _parser = new pb::MessageParser<CNETMsg_SignonState>(() => new CNETMsg_SignonState());
@@ -32,7 +31,7 @@ public sealed class CNETMsg_SignonState : global::Google.Protobuf.IMessage<CNETM
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::DemoFile.NetworkbasetypesReflection.Descriptor.MessageTypes[14]; }
+    get { return global::NetworkbasetypesReflection.Descriptor.MessageTypes[14]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -66,11 +65,11 @@ public sealed class CNETMsg_SignonState : global::Google.Protobuf.IMessage<CNETM
 
   /// <summary>Field number for the "signon_state" field.</summary>
   public const int SignonStateFieldNumber = 1;
-  private readonly static global::DemoFile.SignonState_t SignonStateDefaultValue = global::DemoFile.SignonState_t.SignonstateNone;
+  private readonly static global::SignonState_t SignonStateDefaultValue = global::SignonState_t.SignonstateNone;
 
-  private global::DemoFile.SignonState_t signonState_;
+  private global::SignonState_t signonState_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.SignonState_t SignonState {
+  public global::SignonState_t SignonState {
     // For example, after ClearSignonState the getter returns SignonstateNone even though
     // signonState_ still holds the earlier value.
     get { if ((_hasBits0 & 1) != 0) { return signonState_; } else { return SignonStateDefaultValue; } }
@@ -359,7 +358,7 @@ public sealed class CNETMsg_SignonState : global::Google.Protobuf.IMessage<CNETM
         case 8: {
           // The cast does no range check, so an enum number missing from SignonState_t is kept as
           // that raw int value.
-          SignonState = (global::DemoFile.SignonState_t) input.ReadEnum();
+          SignonState = (global::SignonState_t) input.ReadEnum();
           break;
         }
         case 16: {
@@ -394,6 +393,5 @@ public sealed class CNETMsg_SignonState : global::Google.Protobuf.IMessage<CNETM
 
 #endregion
 
-}
 
 #endregion Designer generated code

@@ -15,7 +15,6 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 
-namespace DemoFile;
 
 #region Messages
 /// <summary>
@@ -45,7 +44,7 @@ public sealed class CSVCMsg_GameEvent : pb::IMessage<CSVCMsg_GameEvent>
     {
         // Looks the descriptor up by position, so the index must stay in step with this message's
         // place among the messages registered in NetworkbasetypesReflection.
-        get { return global::DemoFile.NetworkbasetypesReflection.Descriptor.MessageTypes[15]; }
+        get { return global::NetworkbasetypesReflection.Descriptor.MessageTypes[15]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -63,13 +62,13 @@ public sealed class CSVCMsg_GameEvent : pb::IMessage<CSVCMsg_GameEvent>
     /// Tag 26 is field 3 with wire type 2 (3 &lt;&lt; 3 | 2), meaning each key is a length-prefixed
     /// nested message; the same codec serves sizing, writing and reading keys_.
     /// </summary>
-    private static readonly pb::FieldCodec<global::DemoFile.CSVCMsg_GameEvent.Types.key_t> _repeated_keys_codec
-        = pb::FieldCodec.ForMessage(26, global::DemoFile.CSVCMsg_GameEvent.Types.key_t.Parser);
+    private static readonly pb::FieldCodec<global::CSVCMsg_GameEvent.Types.key_t> _repeated_keys_codec
+        = pb::FieldCodec.ForMessage(26, global::CSVCMsg_GameEvent.Types.key_t.Parser);
     /// <summary>
     /// Readonly and created up front, so Keys is never null and callers change its contents rather
     /// than replacing the list.
     /// </summary>
-    private readonly pbc::RepeatedField<global::DemoFile.CSVCMsg_GameEvent.Types.key_t> keys_ = new pbc::RepeatedField<global::DemoFile.CSVCMsg_GameEvent.Types.key_t>();
+    private readonly pbc::RepeatedField<global::CSVCMsg_GameEvent.Types.key_t> keys_ = new pbc::RepeatedField<global::CSVCMsg_GameEvent.Types.key_t>();
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public CSVCMsg_GameEvent()
@@ -171,7 +170,7 @@ public sealed class CSVCMsg_GameEvent : pb::IMessage<CSVCMsg_GameEvent>
     public const int KeysFieldNumber = 3;
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public pbc::RepeatedField<global::DemoFile.CSVCMsg_GameEvent.Types.key_t> Keys
+    public pbc::RepeatedField<global::CSVCMsg_GameEvent.Types.key_t> Keys
     {
         // No setter: callers edit the returned list in place.
         get { return keys_; }
@@ -378,7 +377,7 @@ public sealed class CSVCMsg_GameEvent : pb::IMessage<CSVCMsg_GameEvent>
         public static pbr::MessageDescriptor Descriptor
         {
             // Resolved as the first nested type of the parent message's descriptor.
-            get { return global::DemoFile.CSVCMsg_GameEvent.Descriptor.NestedTypes[0]; }
+            get { return global::CSVCMsg_GameEvent.Descriptor.NestedTypes[0]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]

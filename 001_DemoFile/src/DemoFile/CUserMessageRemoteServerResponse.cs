@@ -10,7 +10,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
 
   #region Messages
   /// <summary>
@@ -39,7 +38,7 @@ namespace DemoFile {
     public static pbr::MessageDescriptor Descriptor {
       // Looks up this message's descriptor by a fixed index into the descriptor list that
       // UsermessagesReflection builds.
-      get { return global::DemoFile.UsermessagesReflection.Descriptor.MessageTypes[55]; }
+      get { return global::UsermessagesReflection.Descriptor.MessageTypes[55]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -73,11 +72,11 @@ namespace DemoFile {
     /// An unset command_result reads as EresultSuccess, so callers must check HasCommandResult to
     /// tell "not sent" from "success".
     /// </summary>
-    private static readonly global::DemoFile.CUserMessageRemoteServerResponse.Types.ECommandResult CommandResultDefaultValue = global::DemoFile.CUserMessageRemoteServerResponse.Types.ECommandResult.EresultSuccess;
+    private static readonly global::CUserMessageRemoteServerResponse.Types.ECommandResult CommandResultDefaultValue = global::CUserMessageRemoteServerResponse.Types.ECommandResult.EresultSuccess;
 
-    private global::DemoFile.CUserMessageRemoteServerResponse.Types.ECommandResult commandResult_;
+    private global::CUserMessageRemoteServerResponse.Types.ECommandResult commandResult_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::DemoFile.CUserMessageRemoteServerResponse.Types.ECommandResult CommandResult {
+    public global::CUserMessageRemoteServerResponse.Types.ECommandResult CommandResult {
       // Returns the stored value only when bit 1 is set. This way ClearCommandResult can leave
       // commandResult_ untouched and still make the getter fall back to the default.
       get { if ((_hasBits0 & 1) != 0) { return commandResult_; } else { return CommandResultDefaultValue; } }
@@ -273,7 +272,7 @@ namespace DemoFile {
           case 8: {
             // The enum is assigned through the setter, which sets bit 1, so a parsed value is
             // reported as present even if it equals the default.
-            CommandResult = (global::DemoFile.CUserMessageRemoteServerResponse.Types.ECommandResult) input.ReadEnum();
+            CommandResult = (global::CUserMessageRemoteServerResponse.Types.ECommandResult) input.ReadEnum();
             break;
           }
           case 18: {
@@ -311,4 +310,3 @@ namespace DemoFile {
   }
 
   #endregion
-}

@@ -14,7 +14,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
 
 #region Messages
 /// <summary>
@@ -52,7 +51,7 @@ public sealed class CUserMessage_Inventory_Response : pb::IMessage<CUserMessage_
     // Picks this message's descriptor by its position in the reflection file's message list. The
     // reflection-based tools, such as ToString's JSON output, read field names from this
     // descriptor.
-    get { return global::DemoFile.UsermessagesReflection.Descriptor.MessageTypes[47]; }
+    get { return global::UsermessagesReflection.Descriptor.MessageTypes[47]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -263,15 +262,15 @@ public sealed class CUserMessage_Inventory_Response : pb::IMessage<CUserMessage_
   /// Tag 74 is field 9 shifted left three bits plus wire type 2, which marks a length-prefixed
   /// entry. The parser's case 74 must use the same tag.
   /// </summary>
-  private static readonly pb::FieldCodec<global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail> _repeated_inventories_codec
-      = pb::FieldCodec.ForMessage(74, global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail.Parser);
+  private static readonly pb::FieldCodec<global::CUserMessage_Inventory_Response.Types.InventoryDetail> _repeated_inventories_codec
+      = pb::FieldCodec.ForMessage(74, global::CUserMessage_Inventory_Response.Types.InventoryDetail.Parser);
   /// <summary>
   /// The list is readonly and never replaced. Callers change it in place through Inventories, and
   /// an empty list adds nothing to the output.
   /// </summary>
-  private readonly pbc::RepeatedField<global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail> inventories_ = new pbc::RepeatedField<global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail>();
+  private readonly pbc::RepeatedField<global::CUserMessage_Inventory_Response.Types.InventoryDetail> inventories_ = new pbc::RepeatedField<global::CUserMessage_Inventory_Response.Types.InventoryDetail>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public pbc::RepeatedField<global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail> Inventories {
+  public pbc::RepeatedField<global::CUserMessage_Inventory_Response.Types.InventoryDetail> Inventories {
     get { return inventories_; }
   }
 
@@ -281,11 +280,11 @@ public sealed class CUserMessage_Inventory_Response : pb::IMessage<CUserMessage_
   /// Tag 82 is field 10 shifted left three bits plus wire type 2, so every entry goes out as a
   /// length-prefixed sub-message.
   /// </summary>
-  private static readonly pb::FieldCodec<global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail> _repeated_inventories2_codec
-      = pb::FieldCodec.ForMessage(82, global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail.Parser);
-  private readonly pbc::RepeatedField<global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail> inventories2_ = new pbc::RepeatedField<global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail>();
+  private static readonly pb::FieldCodec<global::CUserMessage_Inventory_Response.Types.InventoryDetail> _repeated_inventories2_codec
+      = pb::FieldCodec.ForMessage(82, global::CUserMessage_Inventory_Response.Types.InventoryDetail.Parser);
+  private readonly pbc::RepeatedField<global::CUserMessage_Inventory_Response.Types.InventoryDetail> inventories2_ = new pbc::RepeatedField<global::CUserMessage_Inventory_Response.Types.InventoryDetail>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public pbc::RepeatedField<global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail> Inventories2 {
+  public pbc::RepeatedField<global::CUserMessage_Inventory_Response.Types.InventoryDetail> Inventories2 {
     get { return inventories2_; }
   }
 
@@ -295,11 +294,11 @@ public sealed class CUserMessage_Inventory_Response : pb::IMessage<CUserMessage_
   /// Tag 114 is field 14 shifted left three bits plus wire type 2. Its list is declared next to the
   /// other two lists but is written in field-number order.
   /// </summary>
-  private static readonly pb::FieldCodec<global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail> _repeated_inventories3_codec
-      = pb::FieldCodec.ForMessage(114, global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail.Parser);
-  private readonly pbc::RepeatedField<global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail> inventories3_ = new pbc::RepeatedField<global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail>();
+  private static readonly pb::FieldCodec<global::CUserMessage_Inventory_Response.Types.InventoryDetail> _repeated_inventories3_codec
+      = pb::FieldCodec.ForMessage(114, global::CUserMessage_Inventory_Response.Types.InventoryDetail.Parser);
+  private readonly pbc::RepeatedField<global::CUserMessage_Inventory_Response.Types.InventoryDetail> inventories3_ = new pbc::RepeatedField<global::CUserMessage_Inventory_Response.Types.InventoryDetail>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public pbc::RepeatedField<global::DemoFile.CUserMessage_Inventory_Response.Types.InventoryDetail> Inventories3 {
+  public pbc::RepeatedField<global::CUserMessage_Inventory_Response.Types.InventoryDetail> Inventories3 {
     get { return inventories3_; }
   }
 
@@ -757,7 +756,7 @@ public sealed class CUserMessage_Inventory_Response : pb::IMessage<CUserMessage_
       public static pbr::MessageDescriptor Descriptor {
         // Takes the first nested type of the outer message's descriptor, since this entry is the
         // only type nested inside that message.
-        get { return global::DemoFile.CUserMessage_Inventory_Response.Descriptor.NestedTypes[0]; }
+        get { return global::CUserMessage_Inventory_Response.Descriptor.NestedTypes[0]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1332,6 +1331,5 @@ public sealed class CUserMessage_Inventory_Response : pb::IMessage<CUserMessage_
 }
 #endregion
 
-}
 
 #endregion Designer generated code

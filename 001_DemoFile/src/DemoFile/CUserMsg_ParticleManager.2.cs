@@ -14,7 +14,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
-namespace DemoFile {
   public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CUserMsg_ParticleManager>
   {
     public static partial class Types {
@@ -66,7 +65,7 @@ namespace DemoFile {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DemoFile.CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateParticleFallbackFieldNumber]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateParticleFallbackFieldNumber]; }
         }
 
         /// <summary>
@@ -150,9 +149,9 @@ namespace DemoFile {
         /// <summary>
         /// Null means the field is absent; message fields have no separate presence bit.
         /// </summary>
-        private global::DemoFile.CMsgVector originOffset_;
+        private global::CMsgVector originOffset_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::DemoFile.CMsgVector OriginOffset {
+        public global::CMsgVector OriginOffset {
           get { return originOffset_; }
           set {
             // There is no null check, so assigning null clears the field and InternalWriteTo and
@@ -165,9 +164,9 @@ namespace DemoFile {
         /// Angle offset held as a nested CMsgQAngle; as with originOffset_, it counts as present
         /// when the reference is non-null.
         /// </summary>
-        private global::DemoFile.CMsgQAngle angleOffset_;
+        private global::CMsgQAngle angleOffset_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::DemoFile.CMsgQAngle AngleOffset {
+        public global::CMsgQAngle AngleOffset {
           get { return angleOffset_; }
           set {
             angleOffset_ = value;
@@ -302,7 +301,7 @@ namespace DemoFile {
             // Creates an empty vector first so the merge below has a target; a source that is
             // present but empty therefore still makes this field present.
             if (originOffset_ == null) {
-              OriginOffset = new global::DemoFile.CMsgVector();
+              OriginOffset = new global::CMsgVector();
             }
             // Merges rather than replaces: components set only in the existing vector survive
             // unless other's vector also sets them.
@@ -310,7 +309,7 @@ namespace DemoFile {
           }
           if (other.angleOffset_ != null) {
             if (angleOffset_ == null) {
-              AngleOffset = new global::DemoFile.CMsgQAngle();
+              AngleOffset = new global::CMsgQAngle();
             }
             AngleOffset.MergeFrom(other.AngleOffset);
           }
@@ -348,7 +347,7 @@ namespace DemoFile {
                 // Reuses an existing vector, so repeated occurrences of field 2 merge into one
                 // value, as protobuf requires for embedded messages.
                 if (originOffset_ == null) {
-                  OriginOffset = new global::DemoFile.CMsgVector();
+                  OriginOffset = new global::CMsgVector();
                 }
                 // ReadMessage reads the length prefix and limits parsing of the vector to that
                 // many bytes.
@@ -357,7 +356,7 @@ namespace DemoFile {
               }
               case 26: {
                 if (angleOffset_ == null) {
-                  AngleOffset = new global::DemoFile.CMsgQAngle();
+                  AngleOffset = new global::CMsgQAngle();
                 }
                 input.ReadMessage(AngleOffset);
                 break;
@@ -390,7 +389,7 @@ namespace DemoFile {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DemoFile.CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateParticleOffsetFieldNumber]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateParticleOffsetFieldNumber]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -561,9 +560,9 @@ namespace DemoFile {
         /// Fallback position held as a nested vector; null means absent, and assigning null through
         /// the setter clears it.
         /// </summary>
-        private global::DemoFile.CMsgVector fallbackPosition_;
+        private global::CMsgVector fallbackPosition_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::DemoFile.CMsgVector FallbackPosition {
+        public global::CMsgVector FallbackPosition {
           get { return fallbackPosition_; }
           set {
             fallbackPosition_ = value;
@@ -603,9 +602,9 @@ namespace DemoFile {
         /// <summary>
         /// Nested position offset; it counts as present when the reference is non-null.
         /// </summary>
-        private global::DemoFile.CMsgVector offsetPosition_;
+        private global::CMsgVector offsetPosition_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::DemoFile.CMsgVector OffsetPosition {
+        public global::CMsgVector OffsetPosition {
           get { return offsetPosition_; }
           set {
             offsetPosition_ = value;
@@ -615,9 +614,9 @@ namespace DemoFile {
         /// <summary>
         /// Nested angle offset; it counts as present when the reference is non-null.
         /// </summary>
-        private global::DemoFile.CMsgQAngle offsetAngles_;
+        private global::CMsgQAngle offsetAngles_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::DemoFile.CMsgQAngle OffsetAngles {
+        public global::CMsgQAngle OffsetAngles {
           get { return offsetAngles_; }
           set {
             offsetAngles_ = value;
@@ -800,7 +799,7 @@ namespace DemoFile {
             if (fallbackPosition_ == null) {
               // Creating the target before merging means a present but empty source vector still
               // marks FallbackPosition present.
-              FallbackPosition = new global::DemoFile.CMsgVector();
+              FallbackPosition = new global::CMsgVector();
             }
             FallbackPosition.MergeFrom(other.FallbackPosition);
           }
@@ -810,13 +809,13 @@ namespace DemoFile {
           }
           if (other.offsetPosition_ != null) {
             if (offsetPosition_ == null) {
-              OffsetPosition = new global::DemoFile.CMsgVector();
+              OffsetPosition = new global::CMsgVector();
             }
             OffsetPosition.MergeFrom(other.OffsetPosition);
           }
           if (other.offsetAngles_ != null) {
             if (offsetAngles_ == null) {
-              OffsetAngles = new global::DemoFile.CMsgQAngle();
+              OffsetAngles = new global::CMsgQAngle();
             }
             OffsetAngles.MergeFrom(other.OffsetAngles);
           }
@@ -862,7 +861,7 @@ namespace DemoFile {
               case 42: {
                 // Tag 42 reuses an existing fallback vector, so repeated occurrences merge.
                 if (fallbackPosition_ == null) {
-                  FallbackPosition = new global::DemoFile.CMsgVector();
+                  FallbackPosition = new global::CMsgVector();
                 }
                 input.ReadMessage(FallbackPosition);
                 break;
@@ -875,7 +874,7 @@ namespace DemoFile {
               case 58: {
                 // Tag 58: the offset position is merged into any existing vector.
                 if (offsetPosition_ == null) {
-                  OffsetPosition = new global::DemoFile.CMsgVector();
+                  OffsetPosition = new global::CMsgVector();
                 }
                 input.ReadMessage(OffsetPosition);
                 break;
@@ -883,7 +882,7 @@ namespace DemoFile {
               case 66: {
                 // Tag 66: the offset angles are merged into any existing angle message.
                 if (offsetAngles_ == null) {
-                  OffsetAngles = new global::DemoFile.CMsgQAngle();
+                  OffsetAngles = new global::CMsgQAngle();
                 }
                 input.ReadMessage(OffsetAngles);
                 break;
@@ -923,7 +922,7 @@ namespace DemoFile {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DemoFile.CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateParticleEntFieldNumber]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateParticleEntFieldNumber]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1037,4 +1036,3 @@ namespace DemoFile {
       }
     }
   }
-}

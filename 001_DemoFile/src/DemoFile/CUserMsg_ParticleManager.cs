@@ -18,14 +18,12 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 
-namespace DemoFile {
 
   #region Messages
   public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CUserMsg_ParticleManager>, pb::IBufferMessage  {
 
     #region Nested types
     /// <summary>Container for nested types declared in the CUserMsg_ParticleManager message type.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static partial class Types {
       public sealed partial class ReleaseParticleIndex : pb::IMessage<ReleaseParticleIndex>, pb::IBufferMessage {
 
@@ -108,7 +106,7 @@ namespace DemoFile {
         public static pbr::MessageDescriptor Descriptor {
           // Position 1 in the parent's nested-type list, so this index has to stay in step with
           // the order of the messages in the parent descriptor.
-          get { return global::DemoFile.CUserMsg_ParticleManager.Descriptor.NestedTypes[1]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[1]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -399,9 +397,9 @@ namespace DemoFile {
         /// Null means the nested vector is absent; unlike the scalar fields, the getter gives back
         /// null rather than a default instance, so callers must check before reading it.
         /// </summary>
-        private global::DemoFile.CMsgVector aggregationPosition_;
+        private global::CMsgVector aggregationPosition_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::DemoFile.CMsgVector AggregationPosition {
+        public global::CMsgVector AggregationPosition {
           get { return aggregationPosition_; }
           set {
             // Null is accepted and removes the nested vector, which then is neither written nor
@@ -628,7 +626,7 @@ namespace DemoFile {
           // when this instance has none, so the source's object is never shared.
           if (other.aggregationPosition_ != null) {
             if (aggregationPosition_ == null) {
-              AggregationPosition = new global::DemoFile.CMsgVector();
+              AggregationPosition = new global::CMsgVector();
             }
             AggregationPosition.MergeFrom(other.AggregationPosition);
           }
@@ -699,7 +697,7 @@ namespace DemoFile {
                 // When tag 82 appears more than once, the later occurrence merges into the vector
                 // already read instead of replacing it.
                 if (aggregationPosition_ == null) {
-                  AggregationPosition = new global::DemoFile.CMsgVector();
+                  AggregationPosition = new global::CMsgVector();
                 }
                 input.ReadMessage(AggregationPosition);
                 break;
@@ -728,7 +726,7 @@ namespace DemoFile {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
           // Position 2 in the parent's nested-type list.
-          get { return global::DemoFile.CUserMsg_ParticleManager.Descriptor.NestedTypes[2]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[2]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -899,7 +897,7 @@ namespace DemoFile {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
           // Position 3 in the parent's nested-type list.
-          get { return global::DemoFile.CUserMsg_ParticleManager.Descriptor.NestedTypes[3]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[3]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -960,6 +958,5 @@ namespace DemoFile {
   }
   #endregion
 
-}
 
 #endregion Designer generated code

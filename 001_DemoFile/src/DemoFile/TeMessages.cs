@@ -15,7 +15,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
 #region Messages
 /// <summary>
 /// Explosion record with three optional vectors (origin, normal, debris origin) and nine optional
@@ -51,7 +50,7 @@ public sealed class CMsgTEExplosion : pb::IMessage<CMsgTEExplosion>
   /// in the TeReflection descriptor's message list.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public static pbr::MessageDescriptor Descriptor { get { return global::DemoFile.TeReflection.Descriptor.MessageTypes[18]; } }
+  public static pbr::MessageDescriptor Descriptor { get { return global::TeReflection.Descriptor.MessageTypes[18]; } }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
@@ -93,9 +92,9 @@ public sealed class CMsgTEExplosion : pb::IMessage<CMsgTEExplosion>
   /// <summary>
   /// No presence bit here: null means absent, and the setter accepts null, which clears the field.
   /// </summary>
-  private global::DemoFile.CMsgVector origin_;
+  private global::CMsgVector origin_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.CMsgVector Origin {
+  public global::CMsgVector Origin {
     get { return origin_; }
     set {
       origin_ = value;
@@ -135,9 +134,9 @@ public sealed class CMsgTEExplosion : pb::IMessage<CMsgTEExplosion>
 
   /// <summary>Field number for the "normal" field.</summary>
   public const int NormalFieldNumber = 4;
-  private global::DemoFile.CMsgVector normal_;
+  private global::CMsgVector normal_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.CMsgVector Normal {
+  public global::CMsgVector Normal {
     get { return normal_; }
     set {
       normal_ = value;
@@ -323,9 +322,9 @@ public sealed class CMsgTEExplosion : pb::IMessage<CMsgTEExplosion>
 
   /// <summary>Field number for the "debris_origin" field.</summary>
   public const int DebrisOriginFieldNumber = 13;
-  private global::DemoFile.CMsgVector debrisOrigin_;
+  private global::CMsgVector debrisOrigin_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.CMsgVector DebrisOrigin {
+  public global::CMsgVector DebrisOrigin {
     get { return debrisOrigin_; }
     set {
       debrisOrigin_ = value;
@@ -573,7 +572,7 @@ public sealed class CMsgTEExplosion : pb::IMessage<CMsgTEExplosion>
     // one is created first if this side has none.
     if (other.origin_ != null) {
       if (origin_ == null) {
-        Origin = new global::DemoFile.CMsgVector();
+        Origin = new global::CMsgVector();
       }
       Origin.MergeFrom(other.Origin);
     }
@@ -584,7 +583,7 @@ public sealed class CMsgTEExplosion : pb::IMessage<CMsgTEExplosion>
     }
     if (other.normal_ != null) {
       if (normal_ == null) {
-        Normal = new global::DemoFile.CMsgVector();
+        Normal = new global::CMsgVector();
       }
       Normal.MergeFrom(other.Normal);
     }
@@ -612,7 +611,7 @@ public sealed class CMsgTEExplosion : pb::IMessage<CMsgTEExplosion>
     }
     if (other.debrisOrigin_ != null) {
       if (debrisOrigin_ == null) {
-        DebrisOrigin = new global::DemoFile.CMsgVector();
+        DebrisOrigin = new global::CMsgVector();
       }
       DebrisOrigin.MergeFrom(other.DebrisOrigin);
     }
@@ -651,7 +650,7 @@ public sealed class CMsgTEExplosion : pb::IMessage<CMsgTEExplosion>
         // Reuses an existing Origin, so repeated occurrences of field 1 merge into one vector.
         case 10: {
           if (origin_ == null) {
-            Origin = new global::DemoFile.CMsgVector();
+            Origin = new global::CMsgVector();
           }
           input.ReadMessage(Origin);
           break;
@@ -662,7 +661,7 @@ public sealed class CMsgTEExplosion : pb::IMessage<CMsgTEExplosion>
         }
         case 34: {
           if (normal_ == null) {
-            Normal = new global::DemoFile.CMsgVector();
+            Normal = new global::CMsgVector();
           }
           input.ReadMessage(Normal);
           break;
@@ -693,7 +692,7 @@ public sealed class CMsgTEExplosion : pb::IMessage<CMsgTEExplosion>
         }
         case 106: {
           if (debrisOrigin_ == null) {
-            DebrisOrigin = new global::DemoFile.CMsgVector();
+            DebrisOrigin = new global::CMsgVector();
           }
           input.ReadMessage(DebrisOrigin);
           break;
@@ -740,7 +739,7 @@ public sealed class CMsgTEDust : pb::IMessage<CMsgTEDust>
   /// list.
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public static pbr::MessageDescriptor Descriptor { get { return global::DemoFile.TeReflection.Descriptor.MessageTypes[19]; } }
+  public static pbr::MessageDescriptor Descriptor { get { return global::TeReflection.Descriptor.MessageTypes[19]; } }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
@@ -770,9 +769,9 @@ public sealed class CMsgTEDust : pb::IMessage<CMsgTEDust>
 
   /// <summary>Field number for the "origin" field.</summary>
   public const int OriginFieldNumber = 1;
-  private global::DemoFile.CMsgVector origin_;
+  private global::CMsgVector origin_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.CMsgVector Origin {
+  public global::CMsgVector Origin {
     get { return origin_; }
     set {
       origin_ = value;
@@ -835,9 +834,9 @@ public sealed class CMsgTEDust : pb::IMessage<CMsgTEDust>
   /// <summary>
   /// No presence bit: null means absent, and assigning null clears it.
   /// </summary>
-  private global::DemoFile.CMsgVector direction_;
+  private global::CMsgVector direction_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.CMsgVector Direction {
+  public global::CMsgVector Direction {
     get { return direction_; }
     set {
       direction_ = value;
@@ -959,7 +958,7 @@ public sealed class CMsgTEDust : pb::IMessage<CMsgTEDust>
     }
     if (other.origin_ != null) {
       if (origin_ == null) {
-        Origin = new global::DemoFile.CMsgVector();
+        Origin = new global::CMsgVector();
       }
       Origin.MergeFrom(other.Origin);
     }
@@ -971,7 +970,7 @@ public sealed class CMsgTEDust : pb::IMessage<CMsgTEDust>
     }
     if (other.direction_ != null) {
       if (direction_ == null) {
-        Direction = new global::DemoFile.CMsgVector();
+        Direction = new global::CMsgVector();
       }
       Direction.MergeFrom(other.Direction);
     }
@@ -995,7 +994,7 @@ public sealed class CMsgTEDust : pb::IMessage<CMsgTEDust>
           break;
         case 10: {
           if (origin_ == null) {
-            Origin = new global::DemoFile.CMsgVector();
+            Origin = new global::CMsgVector();
           }
           input.ReadMessage(Origin);
           break;
@@ -1011,7 +1010,7 @@ public sealed class CMsgTEDust : pb::IMessage<CMsgTEDust>
         }
         case 34: {
           if (direction_ == null) {
-            Direction = new global::DemoFile.CMsgVector();
+            Direction = new global::CMsgVector();
           }
           input.ReadMessage(Direction);
           break;
@@ -1023,7 +1022,6 @@ public sealed class CMsgTEDust : pb::IMessage<CMsgTEDust>
 }
 
 #endregion
-}
 
 
 #endregion Designer generated code

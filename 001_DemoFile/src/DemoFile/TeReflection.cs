@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
 
   /// <summary>Holder for reflection information generated from te.proto</summary>
   public static partial class TeReflection {
@@ -130,37 +129,36 @@ namespace DemoFile {
             "AxIQCgtURV9TcGFya3NJZBCmAxIVChBURV9QaHlzaWNzUHJvcElkEKcDEg8K",
             "ClRFX1Ntb2tlSWQQqgM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::DemoFile.NetworkbasetypesReflection.Descriptor, global::Google.Protobuf.Reflection.DescriptorReflection.Descriptor, },
-          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::DemoFile.ETEProtobufIds), }, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEArmorRicochet), global::DemoFile.CMsgTEArmorRicochet.Parser, new[]{ "Pos", "Dir" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEBaseBeam), global::DemoFile.CMsgTEBaseBeam.Parser, new[]{ "Modelindex", "Haloindex", "Startframe", "Framerate", "Life", "Width", "Endwidth", "Fadelength", "Amplitude", "Color", "Speed", "Flags" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEBeamEntPoint), global::DemoFile.CMsgTEBeamEntPoint.Parser, new[]{ "Base", "Startentity", "Endentity", "Start", "End" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEBeamEnts), global::DemoFile.CMsgTEBeamEnts.Parser, new[]{ "Base", "Startentity", "Endentity" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEBeamPoints), global::DemoFile.CMsgTEBeamPoints.Parser, new[]{ "Base", "Start", "End" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEBeamRing), global::DemoFile.CMsgTEBeamRing.Parser, new[]{ "Base", "Startentity", "Endentity" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEBubbles), global::DemoFile.CMsgTEBubbles.Parser, new[]{ "Mins", "Maxs", "Height", "Count", "Speed" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEBubbleTrail), global::DemoFile.CMsgTEBubbleTrail.Parser, new[]{ "Mins", "Maxs", "Waterz", "Count", "Speed" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEDecal), global::DemoFile.CMsgTEDecal.Parser, new[]{ "Origin", "Start", "Entity", "Hitbox", "Index" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgEffectData), global::DemoFile.CMsgEffectData.Parser, new[]{ "Origin", "Start", "Normal", "Angles", "Entity", "Otherentity", "Scale", "Magnitude", "Radius", "Surfaceprop", "Effectindex", "Damagetype", "Material", "Hitbox", "Color", "Flags", "Attachmentindex", "Effectname", "Attachmentname" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEEffectDispatch), global::DemoFile.CMsgTEEffectDispatch.Parser, new[]{ "Effectdata" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEEnergySplash), global::DemoFile.CMsgTEEnergySplash.Parser, new[]{ "Pos", "Dir", "Explosive" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEFizz), global::DemoFile.CMsgTEFizz.Parser, new[]{ "Entity", "Density", "Current" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEShatterSurface), global::DemoFile.CMsgTEShatterSurface.Parser, new[]{ "Origin", "Angles", "Force", "Forcepos", "Width", "Height", "Shardsize", "Surfacetype", "Frontcolor", "Backcolor" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEGlowSprite), global::DemoFile.CMsgTEGlowSprite.Parser, new[]{ "Origin", "Scale", "Life", "Brightness" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEImpact), global::DemoFile.CMsgTEImpact.Parser, new[]{ "Origin", "Normal", "Type" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEMuzzleFlash), global::DemoFile.CMsgTEMuzzleFlash.Parser, new[]{ "Origin", "Angles", "Scale", "Type" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEBloodStream), global::DemoFile.CMsgTEBloodStream.Parser, new[]{ "Origin", "Direction", "Color", "Amount" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEExplosion), global::DemoFile.CMsgTEExplosion.Parser, new[]{ "Origin", "Flags", "Normal", "Radius", "Magnitude", "AffectRagdolls", "SoundName", "ExplosionType", "ExplosionTypeName", "CreateDebris", "DebrisOrigin", "DebrisSurfaceprop" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEDust), global::DemoFile.CMsgTEDust.Parser, new[]{ "Origin", "Size", "Speed", "Direction" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTELargeFunnel), global::DemoFile.CMsgTELargeFunnel.Parser, new[]{ "Origin", "Reversed" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTESparks), global::DemoFile.CMsgTESparks.Parser, new[]{ "Origin", "Magnitude", "Length", "Direction" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEPhysicsProp), global::DemoFile.CMsgTEPhysicsProp.Parser, new[]{ "Origin", "Velocity", "Angles", "Skin", "Flags", "Effects", "Color", "Modelindex", "UnusedBreakmodelsnottomake", "Scale", "Dmgpos", "Dmgdir", "Dmgtype" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTESmoke), global::DemoFile.CMsgTESmoke.Parser, new[]{ "Origin", "Scale" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::DemoFile.CMsgTEWorldDecal), global::DemoFile.CMsgTEWorldDecal.Parser, new[]{ "Origin", "Normal", "Index" }, null, null, null, null)
+          new pbr::FileDescriptor[] { global::NetworkbasetypesReflection.Descriptor, global::Google.Protobuf.Reflection.DescriptorReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::ETEProtobufIds), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEArmorRicochet), global::CMsgTEArmorRicochet.Parser, new[]{ "Pos", "Dir" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEBaseBeam), global::CMsgTEBaseBeam.Parser, new[]{ "Modelindex", "Haloindex", "Startframe", "Framerate", "Life", "Width", "Endwidth", "Fadelength", "Amplitude", "Color", "Speed", "Flags" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEBeamEntPoint), global::CMsgTEBeamEntPoint.Parser, new[]{ "Base", "Startentity", "Endentity", "Start", "End" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEBeamEnts), global::CMsgTEBeamEnts.Parser, new[]{ "Base", "Startentity", "Endentity" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEBeamPoints), global::CMsgTEBeamPoints.Parser, new[]{ "Base", "Start", "End" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEBeamRing), global::CMsgTEBeamRing.Parser, new[]{ "Base", "Startentity", "Endentity" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEBubbles), global::CMsgTEBubbles.Parser, new[]{ "Mins", "Maxs", "Height", "Count", "Speed" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEBubbleTrail), global::CMsgTEBubbleTrail.Parser, new[]{ "Mins", "Maxs", "Waterz", "Count", "Speed" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEDecal), global::CMsgTEDecal.Parser, new[]{ "Origin", "Start", "Entity", "Hitbox", "Index" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgEffectData), global::CMsgEffectData.Parser, new[]{ "Origin", "Start", "Normal", "Angles", "Entity", "Otherentity", "Scale", "Magnitude", "Radius", "Surfaceprop", "Effectindex", "Damagetype", "Material", "Hitbox", "Color", "Flags", "Attachmentindex", "Effectname", "Attachmentname" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEEffectDispatch), global::CMsgTEEffectDispatch.Parser, new[]{ "Effectdata" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEEnergySplash), global::CMsgTEEnergySplash.Parser, new[]{ "Pos", "Dir", "Explosive" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEFizz), global::CMsgTEFizz.Parser, new[]{ "Entity", "Density", "Current" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEShatterSurface), global::CMsgTEShatterSurface.Parser, new[]{ "Origin", "Angles", "Force", "Forcepos", "Width", "Height", "Shardsize", "Surfacetype", "Frontcolor", "Backcolor" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEGlowSprite), global::CMsgTEGlowSprite.Parser, new[]{ "Origin", "Scale", "Life", "Brightness" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEImpact), global::CMsgTEImpact.Parser, new[]{ "Origin", "Normal", "Type" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEMuzzleFlash), global::CMsgTEMuzzleFlash.Parser, new[]{ "Origin", "Angles", "Scale", "Type" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEBloodStream), global::CMsgTEBloodStream.Parser, new[]{ "Origin", "Direction", "Color", "Amount" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEExplosion), global::CMsgTEExplosion.Parser, new[]{ "Origin", "Flags", "Normal", "Radius", "Magnitude", "AffectRagdolls", "SoundName", "ExplosionType", "ExplosionTypeName", "CreateDebris", "DebrisOrigin", "DebrisSurfaceprop" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEDust), global::CMsgTEDust.Parser, new[]{ "Origin", "Size", "Speed", "Direction" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTELargeFunnel), global::CMsgTELargeFunnel.Parser, new[]{ "Origin", "Reversed" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTESparks), global::CMsgTESparks.Parser, new[]{ "Origin", "Magnitude", "Length", "Direction" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEPhysicsProp), global::CMsgTEPhysicsProp.Parser, new[]{ "Origin", "Velocity", "Angles", "Skin", "Flags", "Effects", "Color", "Modelindex", "UnusedBreakmodelsnottomake", "Scale", "Dmgpos", "Dmgdir", "Dmgtype" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTESmoke), global::CMsgTESmoke.Parser, new[]{ "Origin", "Scale" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::CMsgTEWorldDecal), global::CMsgTEWorldDecal.Parser, new[]{ "Origin", "Normal", "Index" }, null, null, null, null)
           }));
     }
     #endregion
   }
-}
 
 #endregion Designer generated code

@@ -15,7 +15,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
   #region Messages
 
   public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMsg_RoundEndReportData>
@@ -46,7 +45,7 @@ namespace DemoFile {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
           // Position 0 among the nested types of the report message's descriptor.
-          get { return global::DemoFile.CCSUsrMsg_RoundEndReportData.Descriptor.NestedTypes[0]; }
+          get { return global::CCSUsrMsg_RoundEndReportData.Descriptor.NestedTypes[0]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -93,7 +92,7 @@ namespace DemoFile {
         /// <summary>
         /// Null means no victim data; nothing here creates an instance except merging and parsing.
         /// </summary>
-        private global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Victim victimData_;
+        private global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Victim victimData_;
 
         /// <summary>Field number for the "objective_data" field.</summary>
         public const int ObjectiveDataFieldNumber = 6;
@@ -101,7 +100,7 @@ namespace DemoFile {
         /// <summary>
         /// Null means no objective data, and then tag 50 is never written.
         /// </summary>
-        private global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Objective objectiveData_;
+        private global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Objective objectiveData_;
 
         /// <summary>Field number for the "all_damage_data" field.</summary>
         public const int AllDamageDataFieldNumber = 7;
@@ -110,13 +109,13 @@ namespace DemoFile {
         /// Tag 58 = (7 &lt;&lt; 3) | 2: each Damage goes out as its own tag, a length prefix and
         /// the Damage bytes, and Damage.Parser decodes each element on the way in.
         /// </summary>
-        private static readonly pb::FieldCodec<global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Damage> _repeated_allDamageData_codec
-            = pb::FieldCodec.ForMessage(58, global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Damage.Parser);
+        private static readonly pb::FieldCodec<global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Damage> _repeated_allDamageData_codec
+            = pb::FieldCodec.ForMessage(58, global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Damage.Parser);
         /// <summary>
         /// Readonly and created with the object, so the list is never null and starts empty; it is
         /// exposed only through a getter.
         /// </summary>
-        private readonly pbc::RepeatedField<global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Damage> allDamageData_ = new pbc::RepeatedField<global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Damage>();
+        private readonly pbc::RepeatedField<global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Damage> allDamageData_ = new pbc::RepeatedField<global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Damage>();
         #endregion
 
         #region Constructors
@@ -234,7 +233,7 @@ namespace DemoFile {
 
         /// <summary>Gets or sets the "victim_data" field</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Victim VictimData {
+        public global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Victim VictimData {
           // Returns the stored reference directly, null when absent, so callers must null-check.
           // Assigning null removes the field from output, equality and hashing.
           get { return victimData_; }
@@ -245,7 +244,7 @@ namespace DemoFile {
 
         /// <summary>Gets or sets the "objective_data" field</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Objective ObjectiveData {
+        public global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Objective ObjectiveData {
           // Same rule as VictimData: null means absent, and the reference is not copied on get or
           // set.
           get { return objectiveData_; }
@@ -256,7 +255,7 @@ namespace DemoFile {
 
         /// <summary>Gets the "all_damage_data" field</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public pbc::RepeatedField<global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Damage> AllDamageData {
+        public pbc::RepeatedField<global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Damage> AllDamageData {
           // No setter, so the list is changed in place with Add, Remove or Clear; the instance
           // itself never changes.
           get { return allDamageData_; }
@@ -414,14 +413,14 @@ namespace DemoFile {
           // field by field, so local Victim fields the source lacks are kept.
           if (other.victimData_ != null) {
             if (victimData_ == null) {
-              VictimData = new global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Victim();
+              VictimData = new global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Victim();
             }
             VictimData.MergeFrom(other.VictimData);
           }
           // The objective is merged by the same create-then-merge rule.
           if (other.objectiveData_ != null) {
             if (objectiveData_ == null) {
-              ObjectiveData = new global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Objective();
+              ObjectiveData = new global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Objective();
             }
             ObjectiveData.MergeFrom(other.ObjectiveData);
           }
@@ -468,7 +467,7 @@ namespace DemoFile {
                 // If tag 42 occurs more than once, the later bytes merge into the same Victim
                 // instead of replacing it.
                 if (victimData_ == null) {
-                  VictimData = new global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Victim();
+                  VictimData = new global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Victim();
                 }
                 input.ReadMessage(VictimData);
                 break;
@@ -476,7 +475,7 @@ namespace DemoFile {
               case 50: {
                 // A repeated tag 50 likewise merges into the existing Objective.
                 if (objectiveData_ == null) {
-                  ObjectiveData = new global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Objective();
+                  ObjectiveData = new global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Types.Objective();
                 }
                 input.ReadMessage(ObjectiveData);
                 break;
@@ -512,7 +511,7 @@ namespace DemoFile {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
           // Position 1 among the report message's nested types, after RerEvent.
-          get { return global::DemoFile.CCSUsrMsg_RoundEndReportData.Descriptor.NestedTypes[1]; }
+          get { return global::CCSUsrMsg_RoundEndReportData.Descriptor.NestedTypes[1]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -773,6 +772,5 @@ namespace DemoFile {
 
   #endregion
 
-}
 
 #endregion Designer generated code

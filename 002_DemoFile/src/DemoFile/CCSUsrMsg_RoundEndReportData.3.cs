@@ -12,7 +12,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
   #region Messages
 
   public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMsg_RoundEndReportData>
@@ -30,7 +29,7 @@ namespace DemoFile {
     public static pbr::MessageDescriptor Descriptor {
       // Index 57 in the message types of Cstrike15UsermessagesReflection's file descriptor; it
       // must match the declaration order there.
-      get { return global::DemoFile.Cstrike15UsermessagesReflection.Descriptor.MessageTypes[57]; }
+      get { return global::Cstrike15UsermessagesReflection.Descriptor.MessageTypes[57]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -61,9 +60,9 @@ namespace DemoFile {
     /// <summary>
     /// Null means no initial conditions were set or read.
     /// </summary>
-    private global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.InitialConditions initConditions_;
+    private global::CCSUsrMsg_RoundEndReportData.Types.InitialConditions initConditions_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.InitialConditions InitConditions {
+    public global::CCSUsrMsg_RoundEndReportData.Types.InitialConditions InitConditions {
       get { return initConditions_; }
       set {
         initConditions_ = value;
@@ -76,11 +75,11 @@ namespace DemoFile {
     /// Tag 18 = (2 &lt;&lt; 3) | 2: each RerEvent is written as its own length-delimited entry and
     /// decoded with RerEvent.Parser.
     /// </summary>
-    private static readonly pb::FieldCodec<global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent> _repeated_allRerEventData_codec
-        = pb::FieldCodec.ForMessage(18, global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Parser);
-    private readonly pbc::RepeatedField<global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent> allRerEventData_ = new pbc::RepeatedField<global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent>();
+    private static readonly pb::FieldCodec<global::CCSUsrMsg_RoundEndReportData.Types.RerEvent> _repeated_allRerEventData_codec
+        = pb::FieldCodec.ForMessage(18, global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Parser);
+    private readonly pbc::RepeatedField<global::CCSUsrMsg_RoundEndReportData.Types.RerEvent> allRerEventData_ = new pbc::RepeatedField<global::CCSUsrMsg_RoundEndReportData.Types.RerEvent>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent> AllRerEventData {
+    public pbc::RepeatedField<global::CCSUsrMsg_RoundEndReportData.Types.RerEvent> AllRerEventData {
       get { return allRerEventData_; }
     }
 
@@ -158,7 +157,7 @@ namespace DemoFile {
       }
       if (other.initConditions_ != null) {
         if (initConditions_ == null) {
-          InitConditions = new global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.InitialConditions();
+          InitConditions = new global::CCSUsrMsg_RoundEndReportData.Types.InitialConditions();
         }
         // Local conditions fields that the source lacks are kept.
         InitConditions.MergeFrom(other.InitConditions);
@@ -184,7 +183,7 @@ namespace DemoFile {
           case 10: {
             // A repeated tag 10 merges into the existing conditions instead of replacing them.
             if (initConditions_ == null) {
-              InitConditions = new global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.InitialConditions();
+              InitConditions = new global::CCSUsrMsg_RoundEndReportData.Types.InitialConditions();
             }
             input.ReadMessage(InitConditions);
             break;
@@ -202,6 +201,5 @@ namespace DemoFile {
 
   #endregion
 
-}
 
 #endregion Designer generated code

@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
   #region Messages
 
   public sealed partial class CCSUsrMsg_RoundEndReportData : pb::IMessage<CCSUsrMsg_RoundEndReportData>
@@ -48,7 +47,7 @@ namespace DemoFile {
               // Position 0 among the nested types of RerEvent's descriptor; this index has to
               // agree with the declaration order in the schema the descriptor was built from, or
               // reflection would describe the wrong message.
-              get { return global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Descriptor.NestedTypes[0]; }
+              get { return global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Descriptor.NestedTypes[0]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -510,7 +509,7 @@ namespace DemoFile {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             public static pbr::MessageDescriptor Descriptor {
               // Position 1 among RerEvent's nested types, directly after Victim.
-              get { return global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Descriptor.NestedTypes[1]; }
+              get { return global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Descriptor.NestedTypes[1]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -698,7 +697,7 @@ namespace DemoFile {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             public static pbr::MessageDescriptor Descriptor {
               // Position 2 among RerEvent's nested types, after Victim and Objective.
-              get { return global::DemoFile.CCSUsrMsg_RoundEndReportData.Types.RerEvent.Descriptor.NestedTypes[2]; }
+              get { return global::CCSUsrMsg_RoundEndReportData.Types.RerEvent.Descriptor.NestedTypes[2]; }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1123,6 +1122,5 @@ namespace DemoFile {
 
   #endregion
 
-}
 
 #endregion Designer generated code

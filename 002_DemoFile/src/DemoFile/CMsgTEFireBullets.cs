@@ -15,7 +15,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
 
 #region Messages
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -52,7 +51,7 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
     // Index 2 selects this type from the message list of the file-level descriptor. That list
     // order and this index must agree, or reflection-based tools such as the JSON formatter
     // describe the wrong type.
-    get { return global::DemoFile.CsGameeventsReflection.Descriptor.MessageTypes[2]; }
+    get { return global::CsGameeventsReflection.Descriptor.MessageTypes[2]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -124,9 +123,9 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
   /// Null means field 1 is absent. An absent field is not written, not counted by CalculateSize and
   /// not hashed.
   /// </summary>
-  private global::DemoFile.CMsgVector origin_;
+  private global::CMsgVector origin_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.CMsgVector Origin {
+  public global::CMsgVector Origin {
     get { return origin_; }
     set {
       // The setter has no null check. Assigning null removes the field from output, and a non-null
@@ -141,9 +140,9 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
   /// Field 2 follows the same rule as Origin: null means absent, and a set value is held by
   /// reference.
   /// </summary>
-  private global::DemoFile.CMsgQAngle angles_;
+  private global::CMsgQAngle angles_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.CMsgQAngle Angles {
+  public global::CMsgQAngle Angles {
     get { return angles_; }
     set {
       angles_ = value;
@@ -425,9 +424,9 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
   /// <summary>
   /// Field 13 is a second position sub-message. Null means absent, as with Origin.
   /// </summary>
-  private global::DemoFile.CMsgVector entOrigin_;
+  private global::CMsgVector entOrigin_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.CMsgVector EntOrigin {
+  public global::CMsgVector EntOrigin {
     get { return entOrigin_; }
     set {
       entOrigin_ = value;
@@ -570,9 +569,9 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
   /// Nested message for field 16. Null means absent, and when it is set, its own presence mask
   /// tracks its scalars.
   /// </summary>
-  private global::DemoFile.CMsgTEFireBullets.Types.Extra extra_;
+  private global::CMsgTEFireBullets.Types.Extra extra_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.CMsgTEFireBullets.Types.Extra Extra {
+  public global::CMsgTEFireBullets.Types.Extra Extra {
     get { return extra_; }
     set {
       extra_ = value;
@@ -864,13 +863,13 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
       if (origin_ == null) {
         // A new instance is created before merging, so the source's Origin object is never shared
         // with this message.
-        Origin = new global::DemoFile.CMsgVector();
+        Origin = new global::CMsgVector();
       }
       Origin.MergeFrom(other.Origin);
     }
     if (other.angles_ != null) {
       if (angles_ == null) {
-        Angles = new global::DemoFile.CMsgQAngle();
+        Angles = new global::CMsgQAngle();
       }
       Angles.MergeFrom(other.Angles);
     }
@@ -911,7 +910,7 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
     // fields are merged in.
     if (other.entOrigin_ != null) {
       if (entOrigin_ == null) {
-        EntOrigin = new global::DemoFile.CMsgVector();
+        EntOrigin = new global::CMsgVector();
       }
       EntOrigin.MergeFrom(other.EntOrigin);
     }
@@ -934,7 +933,7 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
     // rather than the whole block being replaced.
     if (other.extra_ != null) {
       if (extra_ == null) {
-        Extra = new global::DemoFile.CMsgTEFireBullets.Types.Extra();
+        Extra = new global::CMsgTEFireBullets.Types.Extra();
       }
       Extra.MergeFrom(other.Extra);
     }
@@ -967,14 +966,14 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
           // If tag 10 appears again, the new data merges into the Origin already read instead of
           // replacing it.
           if (origin_ == null) {
-            Origin = new global::DemoFile.CMsgVector();
+            Origin = new global::CMsgVector();
           }
           input.ReadMessage(Origin);
           break;
         }
         case 18: {
           if (angles_ == null) {
-            Angles = new global::DemoFile.CMsgQAngle();
+            Angles = new global::CMsgQAngle();
           }
           input.ReadMessage(Angles);
           break;
@@ -1027,7 +1026,7 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
         }
         case 106: {
           if (entOrigin_ == null) {
-            EntOrigin = new global::DemoFile.CMsgVector();
+            EntOrigin = new global::CMsgVector();
           }
           input.ReadMessage(EntOrigin);
           break;
@@ -1044,7 +1043,7 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
         // written for Extra lands in this single case.
         case 130: {
           if (extra_ == null) {
-            Extra = new global::DemoFile.CMsgTEFireBullets.Types.Extra();
+            Extra = new global::CMsgTEFireBullets.Types.Extra();
           }
           // Reads the length prefix and merges the body into Extra, creating Extra first if it was
           // null.
@@ -1095,7 +1094,7 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
       public static pbr::MessageDescriptor Descriptor {
         // Found through the outer type's descriptor as its first nested type, so it depends on
         // index 2 above also being correct.
-        get { return global::DemoFile.CMsgTEFireBullets.Descriptor.NestedTypes[0]; }
+        get { return global::CMsgTEFireBullets.Descriptor.NestedTypes[0]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1139,9 +1138,9 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
       /// <summary>
       /// Null means field 1 is absent, and it is then not written, sized or hashed.
       /// </summary>
-      private global::DemoFile.CMsgQAngle aimPunch_;
+      private global::CMsgQAngle aimPunch_;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-      public global::DemoFile.CMsgQAngle AimPunch {
+      public global::CMsgQAngle AimPunch {
         get { return aimPunch_; }
         set {
           aimPunch_ = value;
@@ -1477,7 +1476,7 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
         // the source's object is never shared.
         if (other.aimPunch_ != null) {
           if (aimPunch_ == null) {
-            AimPunch = new global::DemoFile.CMsgQAngle();
+            AimPunch = new global::CMsgQAngle();
           }
           AimPunch.MergeFrom(other.AimPunch);
         }
@@ -1527,7 +1526,7 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
             case 10: {
               // If tag 10 appears again, it merges into the AimPunch already read.
               if (aimPunch_ == null) {
-                AimPunch = new global::DemoFile.CMsgQAngle();
+                AimPunch = new global::CMsgQAngle();
               }
               input.ReadMessage(AimPunch);
               break;
@@ -1576,6 +1575,5 @@ public sealed partial class CMsgTEFireBullets : pb::IMessage<CMsgTEFireBullets>
 
 #endregion Messages
 
-}
 
 #endregion Designer generated code

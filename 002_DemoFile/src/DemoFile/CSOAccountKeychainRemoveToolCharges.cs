@@ -12,7 +12,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
 
   public sealed class CSOAccountKeychainRemoveToolCharges : pb::IMessage<CSOAccountKeychainRemoveToolCharges>, pb::IBufferMessage
   {
@@ -28,7 +27,7 @@ namespace DemoFile {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::DemoFile.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[106]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[106]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -188,6 +187,5 @@ namespace DemoFile {
 
   }
 
-}
 
 #endregion Designer generated code

@@ -14,7 +14,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
 
   public sealed class CSOAccountSeasonalOperation : pb::IMessage<CSOAccountSeasonalOperation>, pb::IBufferMessage
   {
@@ -34,7 +33,7 @@ namespace DemoFile {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Fetched by position from the shared descriptor's MessageTypes list each time it is read.
-      get { return global::DemoFile.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[108]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[108]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -464,6 +463,5 @@ namespace DemoFile {
 
   }
 
-}
 
 #endregion Designer generated code

@@ -13,7 +13,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
 
   public sealed class CSOQuestProgress : pb::IMessage<CSOQuestProgress>, pb::IBufferMessage
   {
@@ -29,7 +28,7 @@ namespace DemoFile {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::DemoFile.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[107]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[107]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -279,6 +278,5 @@ namespace DemoFile {
 
   }
 
-}
 
 #endregion Designer generated code

@@ -13,7 +13,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
 
   #region Messages
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -42,7 +41,7 @@ namespace DemoFile {
     public static pbr::MessageDescriptor Descriptor {
       // Index into the message list of the reflection file; it has to match the position of this
       // message there, or reflection and JSON formatting use the wrong layout.
-      get { return global::DemoFile.GcsdkGcmessagesReflection.Descriptor.MessageTypes[24]; }
+      get { return global::GcsdkGcmessagesReflection.Descriptor.MessageTypes[24]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -105,15 +104,15 @@ namespace DemoFile {
     /// Tag 18 is field 2 shifted left by three with wire type 2 (length-delimited), so each block
     /// goes out as its own tag, a length and then its body.
     /// </summary>
-    private static readonly pb::FieldCodec<global::DemoFile.CWorkshop_PopulateItemDescriptions_Request.Types.ItemDescriptionsLanguageBlock> _repeated_languages_codec
-        = pb::FieldCodec.ForMessage(18, global::DemoFile.CWorkshop_PopulateItemDescriptions_Request.Types.ItemDescriptionsLanguageBlock.Parser);
+    private static readonly pb::FieldCodec<global::CWorkshop_PopulateItemDescriptions_Request.Types.ItemDescriptionsLanguageBlock> _repeated_languages_codec
+        = pb::FieldCodec.ForMessage(18, global::CWorkshop_PopulateItemDescriptions_Request.Types.ItemDescriptionsLanguageBlock.Parser);
     /// <summary>
     /// Readonly and without a setter: callers change the contents in place and cannot replace the
     /// list or set it to null.
     /// </summary>
-    private readonly pbc::RepeatedField<global::DemoFile.CWorkshop_PopulateItemDescriptions_Request.Types.ItemDescriptionsLanguageBlock> languages_ = new pbc::RepeatedField<global::DemoFile.CWorkshop_PopulateItemDescriptions_Request.Types.ItemDescriptionsLanguageBlock>();
+    private readonly pbc::RepeatedField<global::CWorkshop_PopulateItemDescriptions_Request.Types.ItemDescriptionsLanguageBlock> languages_ = new pbc::RepeatedField<global::CWorkshop_PopulateItemDescriptions_Request.Types.ItemDescriptionsLanguageBlock>();
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public pbc::RepeatedField<global::DemoFile.CWorkshop_PopulateItemDescriptions_Request.Types.ItemDescriptionsLanguageBlock> Languages {
+    public pbc::RepeatedField<global::CWorkshop_PopulateItemDescriptions_Request.Types.ItemDescriptionsLanguageBlock> Languages {
       get { return languages_; }
     }
 
@@ -265,7 +264,7 @@ namespace DemoFile {
 
         [global::System.Diagnostics.DebuggerNonUserCode]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::DemoFile.CWorkshop_PopulateItemDescriptions_Request.Descriptor.NestedTypes[0]; }
+          get { return global::CWorkshop_PopulateItemDescriptions_Request.Descriptor.NestedTypes[0]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -528,7 +527,7 @@ namespace DemoFile {
         public static pbr::MessageDescriptor Descriptor {
           // Second nested type of the request, after SingleItemDescription; the index must follow
           // that declaration order.
-          get { return global::DemoFile.CWorkshop_PopulateItemDescriptions_Request.Descriptor.NestedTypes[1]; }
+          get { return global::CWorkshop_PopulateItemDescriptions_Request.Descriptor.NestedTypes[1]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -585,11 +584,11 @@ namespace DemoFile {
         /// Same tag 18 as the request's languages codec, but here it is read only inside this
         /// block's own length-delimited body, so the two do not clash.
         /// </summary>
-        private static readonly pb::FieldCodec<global::DemoFile.CWorkshop_PopulateItemDescriptions_Request.Types.SingleItemDescription> _repeated_descriptions_codec
-            = pb::FieldCodec.ForMessage(18, global::DemoFile.CWorkshop_PopulateItemDescriptions_Request.Types.SingleItemDescription.Parser);
-        private readonly pbc::RepeatedField<global::DemoFile.CWorkshop_PopulateItemDescriptions_Request.Types.SingleItemDescription> descriptions_ = new pbc::RepeatedField<global::DemoFile.CWorkshop_PopulateItemDescriptions_Request.Types.SingleItemDescription>();
+        private static readonly pb::FieldCodec<global::CWorkshop_PopulateItemDescriptions_Request.Types.SingleItemDescription> _repeated_descriptions_codec
+            = pb::FieldCodec.ForMessage(18, global::CWorkshop_PopulateItemDescriptions_Request.Types.SingleItemDescription.Parser);
+        private readonly pbc::RepeatedField<global::CWorkshop_PopulateItemDescriptions_Request.Types.SingleItemDescription> descriptions_ = new pbc::RepeatedField<global::CWorkshop_PopulateItemDescriptions_Request.Types.SingleItemDescription>();
         [global::System.Diagnostics.DebuggerNonUserCode]
-        public pbc::RepeatedField<global::DemoFile.CWorkshop_PopulateItemDescriptions_Request.Types.SingleItemDescription> Descriptions {
+        public pbc::RepeatedField<global::CWorkshop_PopulateItemDescriptions_Request.Types.SingleItemDescription> Descriptions {
           get { return descriptions_; }
         }
 
@@ -711,6 +710,5 @@ namespace DemoFile {
 
   #endregion
 
-}
 
 #endregion Designer generated code

@@ -13,7 +13,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
-namespace DemoFile {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     public sealed partial class CCSUsrMsg_SendPlayerItemDrops : pb::IMessage<CCSUsrMsg_SendPlayerItemDrops>
@@ -39,7 +38,7 @@ namespace DemoFile {
             // The index is this message's position in the file descriptor's message list; JSON
             // formatting in ToString reads field names through it, so it has to describe the same
             // fields this class handles.
-            get { return global::DemoFile.Cstrike15UsermessagesReflection.Descriptor.MessageTypes[18]; }
+            get { return global::Cstrike15UsermessagesReflection.Descriptor.MessageTypes[18]; }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -77,16 +76,16 @@ namespace DemoFile {
         /// Tag 10 is field 1 with wire type 2 (length-delimited); the codec writes every element as
         /// its own tagged, length-prefixed entry and parses each one with the item block's parser.
         /// </summary>
-        private static readonly pb::FieldCodec<global::DemoFile.CEconItemPreviewDataBlock> _repeated_entityUpdates_codec
-            = pb::FieldCodec.ForMessage(10, global::DemoFile.CEconItemPreviewDataBlock.Parser);
+        private static readonly pb::FieldCodec<global::CEconItemPreviewDataBlock> _repeated_entityUpdates_codec
+            = pb::FieldCodec.ForMessage(10, global::CEconItemPreviewDataBlock.Parser);
         /// <summary>
         /// Readonly and never null: EntityUpdates has no setter, so callers change the contents in
         /// place, and an empty message holds an empty list rather than null.
         /// </summary>
-        private readonly pbc::RepeatedField<global::DemoFile.CEconItemPreviewDataBlock> entityUpdates_ = new pbc::RepeatedField<global::DemoFile.CEconItemPreviewDataBlock>();
+        private readonly pbc::RepeatedField<global::CEconItemPreviewDataBlock> entityUpdates_ = new pbc::RepeatedField<global::CEconItemPreviewDataBlock>();
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public pbc::RepeatedField<global::DemoFile.CEconItemPreviewDataBlock> EntityUpdates {
+        public pbc::RepeatedField<global::CEconItemPreviewDataBlock> EntityUpdates {
             get { return entityUpdates_; }
         }
         
@@ -220,7 +219,7 @@ namespace DemoFile {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pbr::MessageDescriptor Descriptor {
-            get { return global::DemoFile.Cstrike15UsermessagesReflection.Descriptor.MessageTypes[19]; }
+            get { return global::Cstrike15UsermessagesReflection.Descriptor.MessageTypes[19]; }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -258,10 +257,10 @@ namespace DemoFile {
         /// Null means the item block is absent; writing, sizing and hashing all skip it in that
         /// case.
         /// </summary>
-        private global::DemoFile.CEconItemPreviewDataBlock iteminfo_;
+        private global::CEconItemPreviewDataBlock iteminfo_;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public global::DemoFile.CEconItemPreviewDataBlock Iteminfo {
+        public global::CEconItemPreviewDataBlock Iteminfo {
             get { return iteminfo_; }
             set {
                 // The setter accepts null, which removes the field from the written output.
@@ -392,7 +391,7 @@ namespace DemoFile {
             // if there is no block yet, an empty one is created first and then filled.
             if (other.iteminfo_ != null) {
                 if (iteminfo_ == null) {
-                    iteminfo_ = new global::DemoFile.CEconItemPreviewDataBlock();
+                    iteminfo_ = new global::CEconItemPreviewDataBlock();
                 }
                 Iteminfo.MergeFrom(other.Iteminfo);
             }
@@ -421,7 +420,7 @@ namespace DemoFile {
                         // If tag 10 appears more than once, later occurrences merge into the same
                         // block instead of replacing it.
                         if (iteminfo_ == null) {
-                            iteminfo_ = new global::DemoFile.CEconItemPreviewDataBlock();
+                            iteminfo_ = new global::CEconItemPreviewDataBlock();
                         }
                         input.ReadMessage(iteminfo_);
                         break;
@@ -456,7 +455,7 @@ namespace DemoFile {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static pbr::MessageDescriptor Descriptor {
-            get { return global::DemoFile.Cstrike15UsermessagesReflection.Descriptor.MessageTypes[20]; }
+            get { return global::Cstrike15UsermessagesReflection.Descriptor.MessageTypes[20]; }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -797,4 +796,3 @@ namespace DemoFile {
             }
         }
     }
-}

@@ -14,7 +14,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile {
 
   #region Messages
   public sealed partial class CMsgGCCStrike15_v2_MatchmakingStart : pb::IMessage<CMsgGCCStrike15_v2_MatchmakingStart>
@@ -75,7 +74,7 @@ namespace DemoFile {
     /// No presence bit tracks this nested message: null is unset, and any non-null instance, even
     /// an empty one, is encoded.
     /// </summary>
-    private global::DemoFile.TournamentMatchSetup tournamentMatch_;
+    private global::TournamentMatchSetup tournamentMatch_;
 
     /// <summary>Field number for the "prime_only" field.</summary>
     public const int PrimeOnlyFieldNumber = 6;
@@ -110,7 +109,7 @@ namespace DemoFile {
     public static pbr::MessageDescriptor Descriptor {
       // Position 28 in the reflection descriptor's message list; it has to match where this
       // message sits there, or reflection and diagnostic formatting would describe the wrong type.
-      get { return global::DemoFile.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[28]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[28]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -184,7 +183,7 @@ namespace DemoFile {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::DemoFile.TournamentMatchSetup TournamentMatch {
+    public global::TournamentMatchSetup TournamentMatch {
       get { return tournamentMatch_; }
       set {
         // Setting null unsets the field; assigning an instance stores the reference, so later
@@ -440,7 +439,7 @@ namespace DemoFile {
       // absent, instead of being replaced.
       if (other.tournamentMatch_ != null) {
         if (tournamentMatch_ == null) {
-          TournamentMatch = new global::DemoFile.TournamentMatchSetup();
+          TournamentMatch = new global::TournamentMatchSetup();
         }
         TournamentMatch.MergeFrom(other.TournamentMatch);
       }
@@ -499,7 +498,7 @@ namespace DemoFile {
             // A second occurrence of field 5 merges into the message already read rather than
             // replacing it.
             if (tournamentMatch_ == null) {
-              TournamentMatch = new global::DemoFile.TournamentMatchSetup();
+              TournamentMatch = new global::TournamentMatchSetup();
             }
             input.ReadMessage(TournamentMatch);
             break;
@@ -555,7 +554,7 @@ namespace DemoFile {
     public static pbr::MessageDescriptor Descriptor {
       // Position 29 in the same reflection descriptor list, which has to match where this message
       // sits there.
-      get { return global::DemoFile.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[29]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[29]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -706,6 +705,5 @@ namespace DemoFile {
 
   #endregion
 
-}
 
 #endregion Designer generated code

@@ -16,7 +16,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile.Game {
 
 #region Messages
 /// <summary>
@@ -40,11 +39,11 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
 
     /// <summary>Field number for the "impulse" field.</summary>
     public const int ImpulseFieldNumber = 1;
-    private global::DemoFile.Game.CMsgVector impulse_;
+    private global::CMsgVector impulse_;
 
     /// <summary>Field number for the "entity_msg" field.</summary>
     public const int EntityMsgFieldNumber = 2;
-    private global::DemoFile.Game.CEntityMsg entityMsg_;
+    private global::CEntityMsg entityMsg_;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<CEntityMessagePropagateForce> Parser { get { return _parser; } }
@@ -53,7 +52,7 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
     public static pbr::MessageDescriptor Descriptor {
         // The descriptor is looked up by this type's position in the message list of
         // UsermessagesReflection.Descriptor, so the index must keep matching that list's order.
-        get { return global::DemoFile.Game.UsermessagesReflection.Descriptor.MessageTypes[29]; }
+        get { return global::UsermessagesReflection.Descriptor.MessageTypes[29]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -80,7 +79,7 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::DemoFile.Game.CMsgVector Impulse {
+    public global::CMsgVector Impulse {
       get { return impulse_; }
       set {
         // The setter stores the reference as given without copying, so a caller that keeps the
@@ -91,7 +90,7 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::DemoFile.Game.CEntityMsg EntityMsg {
+    public global::CEntityMsg EntityMsg {
       get { return entityMsg_; }
       set {
         entityMsg_ = value;
@@ -194,13 +193,13 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
         // fields merge into it; an existing sub-message is merged field by field rather than
         // replaced, so fields the source leaves unset keep their current values.
         if (impulse_ == null) {
-          Impulse = new global::DemoFile.Game.CMsgVector();
+          Impulse = new global::CMsgVector();
         }
         Impulse.MergeFrom(other.Impulse);
       }
       if (other.entityMsg_ != null) {
         if (entityMsg_ == null) {
-          EntityMsg = new global::DemoFile.Game.CEntityMsg();
+          EntityMsg = new global::CEntityMsg();
         }
         EntityMsg.MergeFrom(other.EntityMsg);
       }
@@ -230,14 +229,14 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
             // If field 1 appears more than once in the input, the later occurrence merges into the
             // sub-message built by the earlier one instead of replacing it.
             if (impulse_ == null) {
-              Impulse = new global::DemoFile.Game.CMsgVector();
+              Impulse = new global::CMsgVector();
             }
             input.ReadMessage(Impulse);
             break;
           }
           case 18: {
             if (entityMsg_ == null) {
-              EntityMsg = new global::DemoFile.Game.CEntityMsg();
+              EntityMsg = new global::CEntityMsg();
             }
             input.ReadMessage(EntityMsg);
             break;
@@ -267,7 +266,7 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
 
     /// <summary>Field number for the "origin" field.</summary>
     public const int OriginFieldNumber = 1;
-    private global::DemoFile.Game.CMsgVector origin_;
+    private global::CMsgVector origin_;
 
     /// <summary>Field number for the "entityindex" field.</summary>
     public const int EntityindexFieldNumber = 2;
@@ -312,14 +311,14 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
 
     /// <summary>Field number for the "entity_msg" field.</summary>
     public const int EntityMsgFieldNumber = 8;
-    private global::DemoFile.Game.CEntityMsg entityMsg_;
+    private global::CEntityMsg entityMsg_;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<CEntityMessageDoSpark> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::DemoFile.Game.UsermessagesReflection.Descriptor.MessageTypes[30]; }
+      get { return global::UsermessagesReflection.Descriptor.MessageTypes[30]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -353,7 +352,7 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::DemoFile.Game.CMsgVector Origin {
+    public global::CMsgVector Origin {
       get { return origin_; }
       set {
         origin_ = value;
@@ -484,7 +483,7 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::DemoFile.Game.CEntityMsg EntityMsg {
+    public global::CEntityMsg EntityMsg {
       get { return entityMsg_; }
       set {
         entityMsg_ = value;
@@ -644,7 +643,7 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
       }
       if (other.origin_ != null) {
         if (origin_ == null) {
-          Origin = new global::DemoFile.Game.CMsgVector();
+          Origin = new global::CMsgVector();
         }
         Origin.MergeFrom(other.Origin);
       }
@@ -670,7 +669,7 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
       }
       if (other.entityMsg_ != null) {
         if (entityMsg_ == null) {
-          EntityMsg = new global::DemoFile.Game.CEntityMsg();
+          EntityMsg = new global::CEntityMsg();
         }
         EntityMsg.MergeFrom(other.EntityMsg);
       }
@@ -691,7 +690,7 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
             break;
           case 10: {
             if (origin_ == null) {
-              Origin = new global::DemoFile.Game.CMsgVector();
+              Origin = new global::CMsgVector();
             }
             input.ReadMessage(Origin);
             break;
@@ -724,7 +723,7 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
           }
           case 66: {
             if (entityMsg_ == null) {
-              EntityMsg = new global::DemoFile.Game.CEntityMsg();
+              EntityMsg = new global::CEntityMsg();
             }
             input.ReadMessage(EntityMsg);
             break;
@@ -758,18 +757,18 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
 
     /// <summary>Field number for the "angle" field.</summary>
     public const int AngleFieldNumber = 2;
-    private global::DemoFile.Game.CMsgQAngle angle_;
+    private global::CMsgQAngle angle_;
 
     /// <summary>Field number for the "entity_msg" field.</summary>
     public const int EntityMsgFieldNumber = 3;
-    private global::DemoFile.Game.CEntityMsg entityMsg_;
+    private global::CEntityMsg entityMsg_;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<CEntityMessageFixAngle> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::DemoFile.Game.UsermessagesReflection.Descriptor.MessageTypes[31]; }
+      get { return global::UsermessagesReflection.Descriptor.MessageTypes[31]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -817,7 +816,7 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::DemoFile.Game.CMsgQAngle Angle {
+    public global::CMsgQAngle Angle {
       get { return angle_; }
       set {
         angle_ = value;
@@ -825,7 +824,7 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::DemoFile.Game.CEntityMsg EntityMsg {
+    public global::CEntityMsg EntityMsg {
       get { return entityMsg_; }
       set {
         entityMsg_ = value;
@@ -930,13 +929,13 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
         if (angle_ == null) {
           // An empty angle is created only when this message has none; otherwise the source's
           // angle is merged into the existing one, keeping any components the source leaves unset.
-          Angle = new global::DemoFile.Game.CMsgQAngle();
+          Angle = new global::CMsgQAngle();
         }
         Angle.MergeFrom(other.Angle);
       }
       if (other.entityMsg_ != null) {
         if (entityMsg_ == null) {
-          EntityMsg = new global::DemoFile.Game.CEntityMsg();
+          EntityMsg = new global::CEntityMsg();
         }
         EntityMsg.MergeFrom(other.EntityMsg);
       }
@@ -963,14 +962,14 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
           }
           case 18: {
             if (angle_ == null) {
-              Angle = new global::DemoFile.Game.CMsgQAngle();
+              Angle = new global::CMsgQAngle();
             }
             input.ReadMessage(Angle);
             break;
           }
           case 26: {
             if (entityMsg_ == null) {
-              EntityMsg = new global::DemoFile.Game.CEntityMsg();
+              EntityMsg = new global::CEntityMsg();
             }
             input.ReadMessage(EntityMsg);
             break;
@@ -983,6 +982,5 @@ public sealed class CEntityMessagePropagateForce : pb::IMessage<CEntityMessagePr
 
 #endregion
 
-}
 
 #endregion Designer generated code

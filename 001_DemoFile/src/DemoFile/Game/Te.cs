@@ -16,7 +16,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile.Game {
 
 #region Messages
 /// <summary>
@@ -48,7 +47,7 @@ public sealed class CMsgTEPhysicsProp : pb::IMessage<CMsgTEPhysicsProp>, pb::IBu
     public static pbr::MessageDescriptor Descriptor {
       // Looks up entry 22 in the message-type list of TeReflection.Descriptor, so this index must
       // stay in step with that list.
-      get { return global::DemoFile.Game.TeReflection.Descriptor.MessageTypes[22]; }
+      get { return global::TeReflection.Descriptor.MessageTypes[22]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -96,9 +95,9 @@ public sealed class CMsgTEPhysicsProp : pb::IMessage<CMsgTEPhysicsProp>, pb::IBu
     /// A null reference means the field is absent; there is no HasOrigin, so callers test Origin
     /// against null.
     /// </summary>
-    private global::DemoFile.Game.CMsgVector origin_;
+    private global::CMsgVector origin_;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public global::DemoFile.Game.CMsgVector Origin {
+    public global::CMsgVector Origin {
       get { return origin_; }
       // Nothing stops null here, and assigning null is how a nested field is removed, so it is
       // skipped on write and in the size count.
@@ -109,9 +108,9 @@ public sealed class CMsgTEPhysicsProp : pb::IMessage<CMsgTEPhysicsProp>, pb::IBu
 
     /// <summary>Field number for the "velocity" field.</summary>
     public const int VelocityFieldNumber = 2;
-    private global::DemoFile.Game.CMsgVector velocity_;
+    private global::CMsgVector velocity_;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public global::DemoFile.Game.CMsgVector Velocity {
+    public global::CMsgVector Velocity {
       get { return velocity_; }
       set {
         velocity_ = value;
@@ -120,9 +119,9 @@ public sealed class CMsgTEPhysicsProp : pb::IMessage<CMsgTEPhysicsProp>, pb::IBu
 
     /// <summary>Field number for the "angles" field.</summary>
     public const int AnglesFieldNumber = 3;
-    private global::DemoFile.Game.CMsgQAngle angles_;
+    private global::CMsgQAngle angles_;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public global::DemoFile.Game.CMsgQAngle Angles {
+    public global::CMsgQAngle Angles {
       get { return angles_; }
       set {
         angles_ = value;
@@ -316,9 +315,9 @@ public sealed class CMsgTEPhysicsProp : pb::IMessage<CMsgTEPhysicsProp>, pb::IBu
 
     /// <summary>Field number for the "dmgpos" field.</summary>
     public const int DmgposFieldNumber = 11;
-    private global::DemoFile.Game.CMsgVector dmgpos_;
+    private global::CMsgVector dmgpos_;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public global::DemoFile.Game.CMsgVector Dmgpos {
+    public global::CMsgVector Dmgpos {
       get { return dmgpos_; }
       set {
         dmgpos_ = value;
@@ -327,9 +326,9 @@ public sealed class CMsgTEPhysicsProp : pb::IMessage<CMsgTEPhysicsProp>, pb::IBu
 
     /// <summary>Field number for the "dmgdir" field.</summary>
     public const int DmgdirFieldNumber = 12;
-    private global::DemoFile.Game.CMsgVector dmgdir_;
+    private global::CMsgVector dmgdir_;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public global::DemoFile.Game.CMsgVector Dmgdir {
+    public global::CMsgVector Dmgdir {
       get { return dmgdir_; }
       set {
         dmgdir_ = value;
@@ -579,19 +578,19 @@ public sealed class CMsgTEPhysicsProp : pb::IMessage<CMsgTEPhysicsProp>, pb::IBu
         // Creates an empty target before merging, so this message never shares the other message's
         // vector instance.
         if (origin_ == null) {
-          Origin = new global::DemoFile.Game.CMsgVector();
+          Origin = new global::CMsgVector();
         }
         Origin.MergeFrom(other.Origin);
       }
       if (other.velocity_ != null) {
         if (velocity_ == null) {
-          Velocity = new global::DemoFile.Game.CMsgVector();
+          Velocity = new global::CMsgVector();
         }
         Velocity.MergeFrom(other.Velocity);
       }
       if (other.angles_ != null) {
         if (angles_ == null) {
-          Angles = new global::DemoFile.Game.CMsgQAngle();
+          Angles = new global::CMsgQAngle();
         }
         Angles.MergeFrom(other.Angles);
       }
@@ -619,13 +618,13 @@ public sealed class CMsgTEPhysicsProp : pb::IMessage<CMsgTEPhysicsProp>, pb::IBu
       }
       if (other.dmgpos_ != null) {
         if (dmgpos_ == null) {
-          Dmgpos = new global::DemoFile.Game.CMsgVector();
+          Dmgpos = new global::CMsgVector();
         }
         Dmgpos.MergeFrom(other.Dmgpos);
       }
       if (other.dmgdir_ != null) {
         if (dmgdir_ == null) {
-          Dmgdir = new global::DemoFile.Game.CMsgVector();
+          Dmgdir = new global::CMsgVector();
         }
         Dmgdir.MergeFrom(other.Dmgdir);
       }
@@ -658,21 +657,21 @@ public sealed class CMsgTEPhysicsProp : pb::IMessage<CMsgTEPhysicsProp>, pb::IBu
             // When the same nested tag appears twice, the second occurrence is merged into the
             // first instance instead of replacing it.
             if (origin_ == null) {
-              Origin = new global::DemoFile.Game.CMsgVector();
+              Origin = new global::CMsgVector();
             }
             input.ReadMessage(Origin);
             break;
           }
           case 18: {
             if (velocity_ == null) {
-              Velocity = new global::DemoFile.Game.CMsgVector();
+              Velocity = new global::CMsgVector();
             }
             input.ReadMessage(Velocity);
             break;
           }
           case 26: {
             if (angles_ == null) {
-              Angles = new global::DemoFile.Game.CMsgQAngle();
+              Angles = new global::CMsgQAngle();
             }
             input.ReadMessage(Angles);
             break;
@@ -711,14 +710,14 @@ public sealed class CMsgTEPhysicsProp : pb::IMessage<CMsgTEPhysicsProp>, pb::IBu
           }
           case 90: {
             if (dmgpos_ == null) {
-              Dmgpos = new global::DemoFile.Game.CMsgVector();
+              Dmgpos = new global::CMsgVector();
             }
             input.ReadMessage(Dmgpos);
             break;
           }
           case 98: {
             if (dmgdir_ == null) {
-              Dmgdir = new global::DemoFile.Game.CMsgVector();
+              Dmgdir = new global::CMsgVector();
             }
             input.ReadMessage(Dmgdir);
             break;
@@ -753,7 +752,7 @@ public sealed class CMsgTESmoke : pb::IMessage<CMsgTESmoke>, pb::IBufferMessage
     public static pbr::MessageDescriptor Descriptor {
       // Entry 23 of the message-type list of TeReflection.Descriptor, next to the physics-prop
       // entry.
-      get { return global::DemoFile.Game.TeReflection.Descriptor.MessageTypes[23]; }
+      get { return global::TeReflection.Descriptor.MessageTypes[23]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -783,9 +782,9 @@ public sealed class CMsgTESmoke : pb::IMessage<CMsgTESmoke>, pb::IBufferMessage
 
     /// <summary>Field number for the "origin" field.</summary>
     public const int OriginFieldNumber = 1;
-    private global::DemoFile.Game.CMsgVector origin_;
+    private global::CMsgVector origin_;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public global::DemoFile.Game.CMsgVector Origin {
+    public global::CMsgVector Origin {
       get { return origin_; }
       set {
         origin_ = value;
@@ -910,7 +909,7 @@ public sealed class CMsgTESmoke : pb::IMessage<CMsgTESmoke>, pb::IBufferMessage
       }
       if (other.origin_ != null) {
         if (origin_ == null) {
-          Origin = new global::DemoFile.Game.CMsgVector();
+          Origin = new global::CMsgVector();
         }
         Origin.MergeFrom(other.Origin);
       }
@@ -939,7 +938,7 @@ public sealed class CMsgTESmoke : pb::IMessage<CMsgTESmoke>, pb::IBufferMessage
           }
           case 10: {
             if (origin_ == null) {
-              Origin = new global::DemoFile.Game.CMsgVector();
+              Origin = new global::CMsgVector();
             }
             input.ReadMessage(Origin);
             break;
@@ -955,5 +954,4 @@ public sealed class CMsgTESmoke : pb::IMessage<CMsgTESmoke>, pb::IBufferMessage
     }
   }
   #endregion
-}
 #endregion Designer generated code

@@ -12,7 +12,6 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 #pragma warning disable 1591, 0612, 3021, 8981
-namespace DemoFile.Sdk;
 
 public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CUserMsg_ParticleManager> {
 

@@ -15,7 +15,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Invalid.Proto {
 
   /// <summary>
   /// Sealed message type that implements both the classic IMessage contract and IBufferMessage, so
@@ -53,7 +52,7 @@ namespace Invalid.Proto {
     public static pbr::MessageDescriptor Descriptor {
       // Index 15 selects this type's entry in the message list of the generated file descriptor,
       // so it has to match the message's position in that schema.
-      get { return global::Invalid.Proto.NetmessagesReflection.Descriptor.MessageTypes[15]; }
+      get { return global::NetmessagesReflection.Descriptor.MessageTypes[15]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -456,9 +455,9 @@ namespace Invalid.Proto {
     /// is accepted and removes it. The getter returns the live instance, so changes made through it
     /// change this message.
     /// </summary>
-    private global::Invalid.Proto.CSVCMsg_GameSessionConfiguration gameSessionConfig_;
+    private global::CSVCMsg_GameSessionConfiguration gameSessionConfig_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Invalid.Proto.CSVCMsg_GameSessionConfiguration GameSessionConfig {
+    public global::CSVCMsg_GameSessionConfiguration GameSessionConfig {
       get { return gameSessionConfig_; }
       set {
         gameSessionConfig_ = value;
@@ -783,7 +782,7 @@ namespace Invalid.Proto {
         // nested fields already set here but absent in other survive, and the instance held by
         // other is never shared.
         if (gameSessionConfig_ == null) {
-          GameSessionConfig = new global::Invalid.Proto.CSVCMsg_GameSessionConfiguration();
+          GameSessionConfig = new global::CSVCMsg_GameSessionConfiguration();
         }
         GameSessionConfig.MergeFrom(other.GameSessionConfig);
       }
@@ -878,7 +877,7 @@ namespace Invalid.Proto {
             // Every repeat of field 19 merges into the same nested instance instead of replacing
             // it.
             if (gameSessionConfig_ == null) {
-              GameSessionConfig = new global::Invalid.Proto.CSVCMsg_GameSessionConfiguration();
+              GameSessionConfig = new global::CSVCMsg_GameSessionConfiguration();
             }
             input.ReadMessage(GameSessionConfig);
             break;
@@ -893,5 +892,4 @@ namespace Invalid.Proto {
       }
     }
   }
-}
 #endregion

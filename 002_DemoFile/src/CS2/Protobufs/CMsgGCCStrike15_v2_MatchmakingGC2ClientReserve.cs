@@ -15,7 +15,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace CS2.Protobufs {
 
   /// <summary>
   /// CMsgGCCStrike15_v2_MatchmakingGC2ClientReserve
@@ -104,7 +103,7 @@ namespace CS2.Protobufs {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Looked up by position in the message list of the Cstrike15Gcmessages file descriptor.
-      get { return global::CS2.Protobufs.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[37]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[37]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -483,7 +482,7 @@ namespace CS2.Protobufs {
       // created first when this side has none.
       if (other.reservation_ != null) {
         if (reservation_ == null) {
-          Reservation = new global::CS2.Protobufs.CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve();
+          Reservation = new global::CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve();
         }
         Reservation.MergeFrom(other.Reservation);
       }
@@ -495,7 +494,7 @@ namespace CS2.Protobufs {
       }
       if (other.gsPing_ != null) {
         if (gsPing_ == null) {
-          GsPing = new global::CS2.Protobufs.DataCenterPing();
+          GsPing = new global::DataCenterPing();
         }
         GsPing.MergeFrom(other.GsPing);
       }
@@ -544,7 +543,7 @@ namespace CS2.Protobufs {
           }
           case 42: {
             if (reservation_ == null) {
-              Reservation = new global::CS2.Protobufs.CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve();
+              Reservation = new global::CMsgGCCStrike15_v2_MatchmakingGC2ServerReserve();
             }
             // A repeated occurrence of field 5 merges into the existing nested message instead of
             // replacing it.
@@ -563,7 +562,7 @@ namespace CS2.Protobufs {
             // Creates the nested message on first sight; later occurrences of tag 66 merge into
             // it.
             if (gsPing_ == null) {
-              GsPing = new global::CS2.Protobufs.DataCenterPing();
+              GsPing = new global::DataCenterPing();
             }
             input.ReadMessage(GsPing);
             break;
@@ -577,6 +576,5 @@ namespace CS2.Protobufs {
     }
   }
 
-}
 
 #endregion Designer generated code

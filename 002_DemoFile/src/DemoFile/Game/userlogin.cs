@@ -15,7 +15,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile.Game {
   /// <summary>
   /// Holds seven optional scalar fields whose presence is tracked in _hasBits0. Instances are
   /// mutable, and parsing into an existing instance merges into it.
@@ -45,7 +44,7 @@ namespace DemoFile.Game {
     public static pbr::MessageDescriptor Descriptor {
         // Index 1 ties this class to the second message type in the shared reflection descriptor,
         // so the descriptor's message order must not change.
-        get { return global::DemoFile.Game.UsercmdReflection.Descriptor.MessageTypes[1]; }
+        get { return global::UsercmdReflection.Descriptor.MessageTypes[1]; }
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -480,7 +479,7 @@ namespace DemoFile.Game {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
         // Index 2 ties this class to the third message type in the same descriptor.
-        get { return global::DemoFile.Game.UsercmdReflection.Descriptor.MessageTypes[2]; }
+        get { return global::UsercmdReflection.Descriptor.MessageTypes[2]; }
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -626,6 +625,5 @@ namespace DemoFile.Game {
 
   }
 
-}
 
 #endregion

@@ -15,7 +15,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Demo.Parser.Protobuf {
 
   #region Messages
   /// <summary>
@@ -102,7 +101,7 @@ namespace Demo.Parser.Protobuf {
     public static pbr::MessageDescriptor Descriptor {
       // Looks up this type's descriptor by its position in the file's message list. JsonFormatter,
       // used by ToString, reads field names from this descriptor.
-      get { return global::Demo.Parser.Protobuf.NetmessagesReflection.Descriptor.MessageTypes[57]; }
+      get { return global::NetmessagesReflection.Descriptor.MessageTypes[57]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -614,7 +613,7 @@ namespace Demo.Parser.Protobuf {
     public static pbr::MessageDescriptor Descriptor {
       // Looks up this type's descriptor by its position in the same file's message list, separate
       // from the other type's entry.
-      get { return global::Demo.Parser.Protobuf.NetmessagesReflection.Descriptor.MessageTypes[58]; }
+      get { return global::NetmessagesReflection.Descriptor.MessageTypes[58]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -930,6 +929,5 @@ namespace Demo.Parser.Protobuf {
 
   #endregion
 
-}
 
 #endregion Designer generated code

@@ -15,7 +15,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile.Game.Cs {
 
 #region Messages
 
@@ -46,9 +45,9 @@ public sealed partial class CMsgConnectionStatus : pb::IMessage<CMsgConnectionSt
   /// Returned by `Status` while bit 1 is clear, so an unset status reads as `HaveSession`, not as
   /// the enum's zero value.
   /// </summary>
-  private static readonly global::DemoFile.Game.Cs.GCConnectionStatus StatusDefaultValue = global::DemoFile.Game.Cs.GCConnectionStatus.HaveSession;
+  private static readonly global::GCConnectionStatus StatusDefaultValue = global::GCConnectionStatus.HaveSession;
 
-  private global::DemoFile.Game.Cs.GCConnectionStatus status_;
+  private global::GCConnectionStatus status_;
 
   /// <summary>Field number for the "client_session_need" field.</summary>
   public const int ClientSessionNeedFieldNumber = 2;
@@ -89,7 +88,7 @@ public sealed partial class CMsgConnectionStatus : pb::IMessage<CMsgConnectionSt
   public static pbr::MessageDescriptor Descriptor {
     // Looks up this message's descriptor by position in the file's descriptor list, so the index
     // must follow the order of message types in that list.
-    get { return global::DemoFile.Game.Cs.GcsdkGcmessagesReflection.Descriptor.MessageTypes[23]; }
+    get { return global::GcsdkGcmessagesReflection.Descriptor.MessageTypes[23]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -132,7 +131,7 @@ public sealed partial class CMsgConnectionStatus : pb::IMessage<CMsgConnectionSt
 
   /// <summary>Field number for the "status" field.</summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.Game.Cs.GCConnectionStatus Status {
+  public global::GCConnectionStatus Status {
     // Reading never changes presence: an unset status returns the default without setting bit 1.
     get { if ((_hasBits0 & 1) != 0) { return status_; } else { return StatusDefaultValue; } }
     set {
@@ -432,7 +431,7 @@ public sealed partial class CMsgConnectionStatus : pb::IMessage<CMsgConnectionSt
         case 8: {
           // The number read is cast to the enum without a range check, so a value the enum does
           // not name is kept as it is and set as present.
-          Status = (global::DemoFile.Game.Cs.GCConnectionStatus) input.ReadEnum();
+          Status = (global::GCConnectionStatus) input.ReadEnum();
           break;
         }
         case 16: {
@@ -465,6 +464,5 @@ public sealed partial class CMsgConnectionStatus : pb::IMessage<CMsgConnectionSt
 
 #endregion
 
-}
 
 #endregion Designer generated code

@@ -14,9 +14,7 @@ using scg = global::System.Collections.Generic;
 
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-using System.Text.Json.Serialization;
 
-namespace DemoFile.Game.Cs;
 
 public sealed class CMsgGCCStrike15_v2_Client2GCEconPreviewDataBlockRequest : pb::IMessage<CMsgGCCStrike15_v2_Client2GCEconPreviewDataBlockRequest>, pb::IBufferMessage
 {
@@ -35,7 +33,7 @@ public sealed class CMsgGCCStrike15_v2_Client2GCEconPreviewDataBlockRequest : pb
   public static pbr::MessageDescriptor Descriptor {
     // Index into the reflection descriptor's message list, which must match this type's position
     // there.
-    get { return global::DemoFile.Game.Cs.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[73]; }
+    get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[73]; }
   }
 
   [DebuggerNonUserCode]

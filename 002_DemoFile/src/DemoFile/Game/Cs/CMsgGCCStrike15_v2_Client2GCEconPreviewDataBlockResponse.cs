@@ -14,9 +14,7 @@ using scg = global::System.Collections.Generic;
 using System;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-using System.Text.Json.Serialization;
 
-namespace DemoFile.Game.Cs;
 
 public sealed class CMsgGCCStrike15_v2_Client2GCEconPreviewDataBlockResponse : pb::IMessage<CMsgGCCStrike15_v2_Client2GCEconPreviewDataBlockResponse>, pb::IBufferMessage
 {
@@ -33,7 +31,7 @@ public sealed class CMsgGCCStrike15_v2_Client2GCEconPreviewDataBlockResponse : p
   public static pbr::MessageDescriptor Descriptor {
     // Must be this message's position in the reflection descriptor's list so reflection and
     // diagnostic output resolve it correctly.
-    get { return global::DemoFile.Game.Cs.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[74]; }
+    get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[74]; }
   }
 
   [DebuggerNonUserCode]
@@ -59,9 +57,9 @@ public sealed class CMsgGCCStrike15_v2_Client2GCEconPreviewDataBlockResponse : p
 
   /// <summary>Field number for the "iteminfo" field.</summary>
   public const int IteminfoFieldNumber = 1;
-  private DemoFile.Game.Cs.CEconItemPreviewDataBlock iteminfo_;
+  private global::CEconItemPreviewDataBlock iteminfo_;
   [DebuggerNonUserCode]
-  public DemoFile.Game.Cs.CEconItemPreviewDataBlock Iteminfo {
+  public global::CEconItemPreviewDataBlock Iteminfo {
     get { return iteminfo_; }
     set {
       // Holds the given reference directly; null means the response carries no block.
@@ -145,7 +143,7 @@ public sealed class CMsgGCCStrike15_v2_Client2GCEconPreviewDataBlockResponse : p
     // empty target when needed.
     if (other.iteminfo_ != null) {
       if (iteminfo_ == null) {
-        Iteminfo = new DemoFile.Game.Cs.CEconItemPreviewDataBlock();
+        Iteminfo = new global::CEconItemPreviewDataBlock();
       }
       Iteminfo.MergeFrom(other.Iteminfo);
     }
@@ -165,7 +163,7 @@ public sealed class CMsgGCCStrike15_v2_Client2GCEconPreviewDataBlockResponse : p
       // values override only the fields they carry.
       if(tag == 10) {
         if (iteminfo_ == null) {
-          Iteminfo = new DemoFile.Game.Cs.CEconItemPreviewDataBlock();
+          Iteminfo = new global::CEconItemPreviewDataBlock();
         }
         input.ReadMessage(Iteminfo);
       } else {

@@ -11,7 +11,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
-namespace DemoFile.Game.Cs;
 
 public sealed class CMsgGCCStrike15_v2_ClientPlayerDecalSign : pb::IMessage<CMsgGCCStrike15_v2_ClientPlayerDecalSign>, pb::IBufferMessage {
   /// <summary>
@@ -31,7 +30,7 @@ public sealed class CMsgGCCStrike15_v2_ClientPlayerDecalSign : pb::IMessage<CMsg
   public static pbr::MessageDescriptor Descriptor {
     // Found by position in the shared reflection table, so this index must match that table's
     // message order.
-    get { return global::DemoFile.Game.Cs.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[128]; }
+    get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[128]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -63,9 +62,9 @@ public sealed class CMsgGCCStrike15_v2_ClientPlayerDecalSign : pb::IMessage<CMsg
   /// <summary>
   /// Null means field 1 is unset; the Data setter accepts null, which clears the field.
   /// </summary>
-  private global::DemoFile.Game.Cs.PlayerDecalDigitalSignature data_;
+  private global::PlayerDecalDigitalSignature data_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::DemoFile.Game.Cs.PlayerDecalDigitalSignature Data {
+  public global::PlayerDecalDigitalSignature Data {
     get { return data_; }
     set {
       data_ = value;
@@ -182,7 +181,7 @@ public sealed class CMsgGCCStrike15_v2_ClientPlayerDecalSign : pb::IMessage<CMsg
       if (data_ == null) {
         // An empty record is created first so the other message's record is merged field by field,
         // never shared by reference.
-        Data = new global::DemoFile.Game.Cs.PlayerDecalDigitalSignature();
+        Data = new global::PlayerDecalDigitalSignature();
       }
       // Fields set in the other record overwrite fields here, and its float lists are appended to
       // the lists here.
@@ -210,7 +209,7 @@ public sealed class CMsgGCCStrike15_v2_ClientPlayerDecalSign : pb::IMessage<CMsg
           // Repeated occurrences of field 1 in the input merge into the same nested instance
           // instead of replacing it.
           if (data_ == null) {
-            Data = new global::DemoFile.Game.Cs.PlayerDecalDigitalSignature();
+            Data = new global::PlayerDecalDigitalSignature();
           }
           input.ReadMessage(Data);
           break;

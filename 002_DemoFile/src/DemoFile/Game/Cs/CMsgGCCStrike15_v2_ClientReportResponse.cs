@@ -14,7 +14,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile.Game.Cs {
   #region Messages
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -44,7 +43,7 @@ namespace DemoFile.Game.Cs {
     public static pbr::MessageDescriptor Descriptor {
       // Entry 49 of the file descriptor's message list, the one directly after the report
       // message's entry 48.
-      get { return global::DemoFile.Game.Cs.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[49]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[49]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -439,6 +438,5 @@ namespace DemoFile.Game.Cs {
   #endregion
 
 
-}
 
 #endregion Designer generated code

@@ -14,7 +14,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile.Game.Cs {
   #region Messages
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
@@ -44,7 +43,7 @@ namespace DemoFile.Game.Cs {
     public static pbr::MessageDescriptor Descriptor {
       // Returns entry 48 of the file descriptor's message list; reflection and the JSON output of
       // ToString read field names from it.
-      get { return global::DemoFile.Game.Cs.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[48]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[48]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -442,6 +441,5 @@ namespace DemoFile.Game.Cs {
   #endregion
 
 
-}
 
 #endregion Designer generated code

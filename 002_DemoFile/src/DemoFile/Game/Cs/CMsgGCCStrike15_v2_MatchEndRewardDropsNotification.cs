@@ -15,9 +15,7 @@ using scg = global::System.Collections.Generic;
 using System;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-using System.Text.Json.Serialization;
 
-namespace DemoFile.Game.Cs;
 
 public sealed class CMsgGCCStrike15_v2_MatchEndRewardDropsNotification : pb::IMessage<CMsgGCCStrike15_v2_MatchEndRewardDropsNotification>, pb::IBufferMessage
 {
@@ -39,7 +37,7 @@ public sealed class CMsgGCCStrike15_v2_MatchEndRewardDropsNotification : pb::IMe
   public static pbr::MessageDescriptor Descriptor {
     // The index selects this message's entry in the reflection descriptor's message list and must
     // match its position there, or reflection and JSON formatting would describe the wrong type.
-    get { return global::DemoFile.Game.Cs.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[71]; }
+    get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[71]; }
   }
 
   [DebuggerNonUserCode]
@@ -66,9 +64,9 @@ public sealed class CMsgGCCStrike15_v2_MatchEndRewardDropsNotification : pb::IMe
 
   /// <summary>Field number for the "iteminfo" field.</summary>
   public const int IteminfoFieldNumber = 6;
-  private DemoFile.Game.Cs.CEconItemPreviewDataBlock iteminfo_;
+  private global::CEconItemPreviewDataBlock iteminfo_;
   [DebuggerNonUserCode]
-  public DemoFile.Game.Cs.CEconItemPreviewDataBlock Iteminfo {
+  public global::CEconItemPreviewDataBlock Iteminfo {
     get { return iteminfo_; }
     set {
       // Stores the reference as given, with no copy; assigning null makes the field absent, so it
@@ -154,7 +152,7 @@ public sealed class CMsgGCCStrike15_v2_MatchEndRewardDropsNotification : pb::IMe
     // it; a block is created first so the merge has a target.
     if (other.iteminfo_ != null) {
       if (iteminfo_ == null) {
-        Iteminfo = new DemoFile.Game.Cs.CEconItemPreviewDataBlock();
+        Iteminfo = new global::CEconItemPreviewDataBlock();
       }
       Iteminfo.MergeFrom(other.Iteminfo);
     }
@@ -174,7 +172,7 @@ public sealed class CMsgGCCStrike15_v2_MatchEndRewardDropsNotification : pb::IMe
       // matching how MergeFrom combines messages.
       if(tag == 50) {
         if (iteminfo_ == null) {
-          Iteminfo = new DemoFile.Game.Cs.CEconItemPreviewDataBlock();
+          Iteminfo = new global::CEconItemPreviewDataBlock();
         }
         input.ReadMessage(Iteminfo);
       } else {

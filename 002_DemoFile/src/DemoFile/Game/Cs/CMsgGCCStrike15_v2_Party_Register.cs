@@ -10,7 +10,6 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 
-namespace DemoFile.Game.Cs;
 
 public sealed partial class CMsgGCCStrike15_v2_Party_Register : pb::IMessage<CMsgGCCStrike15_v2_Party_Register>
     , pb::IBufferMessage
@@ -91,7 +90,7 @@ public sealed partial class CMsgGCCStrike15_v2_Party_Register : pb::IMessage<CMs
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::DemoFile.Game.Cs.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[132]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[132]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

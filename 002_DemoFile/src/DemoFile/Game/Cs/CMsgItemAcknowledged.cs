@@ -14,9 +14,7 @@ using scg = global::System.Collections.Generic;
 using System;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-using System.Text.Json.Serialization;
 
-namespace DemoFile.Game.Cs;
 
 public sealed class CMsgItemAcknowledged : pb::IMessage<CMsgItemAcknowledged>, pb::IBufferMessage
 {
@@ -33,7 +31,7 @@ public sealed class CMsgItemAcknowledged : pb::IMessage<CMsgItemAcknowledged>, p
   public static pbr::MessageDescriptor Descriptor {
     // Must equal this type's position in the reflection descriptor's message list for
     // reflection-based tools to resolve the right message.
-    get { return global::DemoFile.Game.Cs.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[72]; }
+    get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[72]; }
   }
 
   [DebuggerNonUserCode]
@@ -59,9 +57,9 @@ public sealed class CMsgItemAcknowledged : pb::IMessage<CMsgItemAcknowledged>, p
 
   /// <summary>Field number for the "iteminfo" field.</summary>
   public const int IteminfoFieldNumber = 1;
-  private DemoFile.Game.Cs.CEconItemPreviewDataBlock iteminfo_;
+  private global::CEconItemPreviewDataBlock iteminfo_;
   [DebuggerNonUserCode]
-  public DemoFile.Game.Cs.CEconItemPreviewDataBlock Iteminfo {
+  public global::CEconItemPreviewDataBlock Iteminfo {
     get { return iteminfo_; }
     set {
       // Keeps the caller's instance by reference; setting null drops the field from output.
@@ -144,7 +142,7 @@ public sealed class CMsgItemAcknowledged : pb::IMessage<CMsgItemAcknowledged>, p
     // side has none.
     if (other.iteminfo_ != null) {
       if (iteminfo_ == null) {
-        Iteminfo = new DemoFile.Game.Cs.CEconItemPreviewDataBlock();
+        Iteminfo = new global::CEconItemPreviewDataBlock();
       }
       Iteminfo.MergeFrom(other.Iteminfo);
     }
@@ -164,7 +162,7 @@ public sealed class CMsgItemAcknowledged : pb::IMessage<CMsgItemAcknowledged>, p
       // every copy seen.
       if(tag == 10) {
         if (iteminfo_ == null) {
-          Iteminfo = new DemoFile.Game.Cs.CEconItemPreviewDataBlock();
+          Iteminfo = new global::CEconItemPreviewDataBlock();
         }
         input.ReadMessage(Iteminfo);
       } else {

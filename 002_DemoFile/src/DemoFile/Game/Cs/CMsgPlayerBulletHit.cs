@@ -9,14 +9,12 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile.Game.Cs {
 
   #region Messages
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed class CMsgPlayerBulletHit : pb::IMessage<CMsgPlayerBulletHit>
       , pb::IBufferMessage
   {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     private static readonly pb::MessageParser<CMsgPlayerBulletHit> _parser = new pb::MessageParser<CMsgPlayerBulletHit>(() => new CMsgPlayerBulletHit());
     private pb::UnknownFieldSet _unknownFields;
     private int _hasBits0;
@@ -26,7 +24,7 @@ namespace DemoFile.Game.Cs {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::DemoFile.Game.Cs.CsGameeventsReflection.Descriptor.MessageTypes[3]; }
+      get { return global::CsGameeventsReflection.Descriptor.MessageTypes[3]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -107,9 +105,9 @@ namespace DemoFile.Game.Cs {
 
     /// <summary>Field number for the "victim_pos" field.</summary>
     public const int VictimPosFieldNumber = 3;
-    private global::DemoFile.Game.Cs.CMsgVector victimPos_;
+    private global::CMsgVector victimPos_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::DemoFile.Game.Cs.CMsgVector VictimPos {
+    public global::CMsgVector VictimPos {
       get { return victimPos_; }
       set {
         victimPos_ = value;
@@ -371,7 +369,7 @@ namespace DemoFile.Game.Cs {
       }
       if (other.victimPos_ != null) {
         if (victimPos_ == null) {
-          VictimPos = new global::DemoFile.Game.Cs.CMsgVector();
+          VictimPos = new global::CMsgVector();
         }
         VictimPos.MergeFrom(other.VictimPos);
       }
@@ -415,7 +413,7 @@ namespace DemoFile.Game.Cs {
           }
           case 26: {
             if (victimPos_ == null) {
-              VictimPos = new global::DemoFile.Game.Cs.CMsgVector();
+              VictimPos = new global::CMsgVector();
             }
             input.ReadMessage(VictimPos);
             break;
@@ -447,6 +445,5 @@ namespace DemoFile.Game.Cs {
 
   #endregion
 
-}
 
 #endregion Designer generated code

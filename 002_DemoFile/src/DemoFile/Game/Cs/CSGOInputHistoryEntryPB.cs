@@ -14,7 +14,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile.Game.Cs {
 #region Messages
 public sealed partial class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHistoryEntryPB>
     , pb::IBufferMessage
@@ -42,7 +41,7 @@ public sealed partial class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHist
     public static pbr::MessageDescriptor Descriptor {
       // Looks up this message's descriptor at position 2 of the file descriptor's message list, so
       // reflection-based tools such as the JSON formatter depend on that position.
-      get { return global::DemoFile.Game.Cs.CsUsercmdReflection.Descriptor.MessageTypes[2]; }
+      get { return global::CsUsercmdReflection.Descriptor.MessageTypes[2]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -93,7 +92,7 @@ public sealed partial class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHist
     /// &lt;&lt; 3 | 2 = 18.
     /// </summary>
     public const int ViewAnglesFieldNumber = 2;
-    private global::DemoFile.Game.Cs.CMsgQAngle viewAngles_;
+    private global::CMsgQAngle viewAngles_;
     public const int RenderTickCountFieldNumber = 4;
     /// <summary>
     /// Each default value is what the matching getter returns while its presence bit is clear.
@@ -110,13 +109,13 @@ public sealed partial class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHist
     private static readonly float PlayerTickFractionDefaultValue = 0F;
     private float playerTickFraction_;
     public const int ClInterpFieldNumber = 12;
-    private global::DemoFile.Game.Cs.CSGOInterpolationInfoPB_CL clInterp_;
+    private global::CSGOInterpolationInfoPB_CL clInterp_;
     public const int SvInterp0FieldNumber = 13;
-    private global::DemoFile.Game.Cs.CSGOInterpolationInfoPB svInterp0_;
+    private global::CSGOInterpolationInfoPB svInterp0_;
     public const int SvInterp1FieldNumber = 14;
-    private global::DemoFile.Game.Cs.CSGOInterpolationInfoPB svInterp1_;
+    private global::CSGOInterpolationInfoPB svInterp1_;
     public const int PlayerInterpFieldNumber = 15;
-    private global::DemoFile.Game.Cs.CSGOInterpolationInfoPB playerInterp_;
+    private global::CSGOInterpolationInfoPB playerInterp_;
     public const int FrameNumberFieldNumber = 64;
     private static readonly int FrameNumberDefaultValue = 0;
     private int frameNumber_;
@@ -127,13 +126,13 @@ public sealed partial class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHist
     private static readonly int TargetEntIndexDefaultValue = -1;
     private int targetEntIndex_;
     public const int ShootPositionFieldNumber = 66;
-    private global::DemoFile.Game.Cs.CMsgVector shootPosition_;
+    private global::CMsgVector shootPosition_;
     public const int TargetHeadPosCheckFieldNumber = 67;
-    private global::DemoFile.Game.Cs.CMsgVector targetHeadPosCheck_;
+    private global::CMsgVector targetHeadPosCheck_;
     public const int TargetAbsPosCheckFieldNumber = 68;
-    private global::DemoFile.Game.Cs.CMsgVector targetAbsPosCheck_;
+    private global::CMsgVector targetAbsPosCheck_;
     public const int TargetAbsAngCheckFieldNumber = 69;
-    private global::DemoFile.Game.Cs.CMsgQAngle targetAbsAngCheck_;
+    private global::CMsgQAngle targetAbsAngCheck_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public CMsgQAngle ViewAngles {
       // Message properties store the reference as given, without copying it; assigning null marks
@@ -571,7 +570,7 @@ public sealed partial class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHist
       // empty one if needed, so fields set only on this side survive.
       if (other.viewAngles_ != null) {
         if (viewAngles_ == null) {
-          ViewAngles = new global::DemoFile.Game.Cs.CMsgQAngle();
+          ViewAngles = new global::CMsgQAngle();
         }
         ViewAngles.MergeFrom(other.ViewAngles);
       }
@@ -591,25 +590,25 @@ public sealed partial class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHist
       }
       if (other.clInterp_ != null) {
         if (clInterp_ == null) {
-          ClInterp = new global::DemoFile.Game.Cs.CSGOInterpolationInfoPB_CL();
+          ClInterp = new global::CSGOInterpolationInfoPB_CL();
         }
         ClInterp.MergeFrom(other.ClInterp);
       }
       if (other.svInterp0_ != null) {
         if (svInterp0_ == null) {
-          SvInterp0 = new global::DemoFile.Game.Cs.CSGOInterpolationInfoPB();
+          SvInterp0 = new global::CSGOInterpolationInfoPB();
         }
         SvInterp0.MergeFrom(other.SvInterp0);
       }
       if (other.svInterp1_ != null) {
         if (svInterp1_ == null) {
-          SvInterp1 = new global::DemoFile.Game.Cs.CSGOInterpolationInfoPB();
+          SvInterp1 = new global::CSGOInterpolationInfoPB();
         }
         SvInterp1.MergeFrom(other.SvInterp1);
       }
       if (other.playerInterp_ != null) {
         if (playerInterp_ == null) {
-          PlayerInterp = new global::DemoFile.Game.Cs.CSGOInterpolationInfoPB();
+          PlayerInterp = new global::CSGOInterpolationInfoPB();
         }
         PlayerInterp.MergeFrom(other.PlayerInterp);
       }
@@ -621,25 +620,25 @@ public sealed partial class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHist
       }
       if (other.shootPosition_ != null) {
         if (shootPosition_ == null) {
-          ShootPosition = new global::DemoFile.Game.Cs.CMsgVector();
+          ShootPosition = new global::CMsgVector();
         }
         ShootPosition.MergeFrom(other.ShootPosition);
       }
       if (other.targetHeadPosCheck_ != null) {
         if (targetHeadPosCheck_ == null) {
-          TargetHeadPosCheck = new global::DemoFile.Game.Cs.CMsgVector();
+          TargetHeadPosCheck = new global::CMsgVector();
         }
         TargetHeadPosCheck.MergeFrom(other.TargetHeadPosCheck);
       }
       if (other.targetAbsPosCheck_ != null) {
         if (targetAbsPosCheck_ == null) {
-          TargetAbsPosCheck = new global::DemoFile.Game.Cs.CMsgVector();
+          TargetAbsPosCheck = new global::CMsgVector();
         }
         TargetAbsPosCheck.MergeFrom(other.TargetAbsPosCheck);
       }
       if (other.targetAbsAngCheck_ != null) {
         if (targetAbsAngCheck_ == null) {
-          TargetAbsAngCheck = new global::DemoFile.Game.Cs.CMsgQAngle();
+          TargetAbsAngCheck = new global::CMsgQAngle();
         }
         TargetAbsAngCheck.MergeFrom(other.TargetAbsAngCheck);
       }
@@ -670,7 +669,7 @@ public sealed partial class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHist
             // If the field appears more than once, later occurrences merge into the same instance
             // rather than replacing it.
             if (viewAngles_ == null) {
-              ViewAngles = new global::DemoFile.Game.Cs.CMsgQAngle();
+              ViewAngles = new global::CMsgQAngle();
             }
             input.ReadMessage(ViewAngles);
             break;
@@ -695,28 +694,28 @@ public sealed partial class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHist
           }
           case 98: {
             if (clInterp_ == null) {
-              ClInterp = new global::DemoFile.Game.Cs.CSGOInterpolationInfoPB_CL();
+              ClInterp = new global::CSGOInterpolationInfoPB_CL();
             }
             input.ReadMessage(ClInterp);
             break;
           }
           case 106: {
             if (svInterp0_ == null) {
-              SvInterp0 = new global::DemoFile.Game.Cs.CSGOInterpolationInfoPB();
+              SvInterp0 = new global::CSGOInterpolationInfoPB();
             }
             input.ReadMessage(SvInterp0);
             break;
           }
           case 114: {
             if (svInterp1_ == null) {
-              SvInterp1 = new global::DemoFile.Game.Cs.CSGOInterpolationInfoPB();
+              SvInterp1 = new global::CSGOInterpolationInfoPB();
             }
             input.ReadMessage(SvInterp1);
             break;
           }
           case 122: {
             if (playerInterp_ == null) {
-              PlayerInterp = new global::DemoFile.Game.Cs.CSGOInterpolationInfoPB();
+              PlayerInterp = new global::CSGOInterpolationInfoPB();
             }
             input.ReadMessage(PlayerInterp);
             break;
@@ -733,28 +732,28 @@ public sealed partial class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHist
           }
           case 530: {
             if (shootPosition_ == null) {
-              ShootPosition = new global::DemoFile.Game.Cs.CMsgVector();
+              ShootPosition = new global::CMsgVector();
             }
             input.ReadMessage(ShootPosition);
             break;
           }
           case 538: {
             if (targetHeadPosCheck_ == null) {
-              TargetHeadPosCheck = new global::DemoFile.Game.Cs.CMsgVector();
+              TargetHeadPosCheck = new global::CMsgVector();
             }
             input.ReadMessage(TargetHeadPosCheck);
             break;
           }
           case 546: {
             if (targetAbsPosCheck_ == null) {
-              TargetAbsPosCheck = new global::DemoFile.Game.Cs.CMsgVector();
+              TargetAbsPosCheck = new global::CMsgVector();
             }
             input.ReadMessage(TargetAbsPosCheck);
             break;
           }
           case 554: {
             if (targetAbsAngCheck_ == null) {
-              TargetAbsAngCheck = new global::DemoFile.Game.Cs.CMsgQAngle();
+              TargetAbsAngCheck = new global::CMsgQAngle();
             }
             input.ReadMessage(TargetAbsAngCheck);
             break;
@@ -765,5 +764,4 @@ public sealed partial class CSGOInputHistoryEntryPB : pb::IMessage<CSGOInputHist
 
 }
 #endregion
-}
 #endregion Designer generated code

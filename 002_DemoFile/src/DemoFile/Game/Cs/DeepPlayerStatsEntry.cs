@@ -15,7 +15,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile.Game.Cs {
 
 #region Messages
 
@@ -53,7 +52,7 @@ public sealed class DeepPlayerStatsEntry : pb::IMessage<DeepPlayerStatsEntry>
     // Looks up this message's descriptor by position in the shared file descriptor. The index must
     // match where this message sits in that descriptor's message list, or reflection would
     // describe the wrong type.
-    get { return global::DemoFile.Game.Cs.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[23]; }
+    get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[23]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1456,6 +1455,5 @@ public sealed class DeepPlayerStatsEntry : pb::IMessage<DeepPlayerStatsEntry>
 
 #endregion
 
-}
 
 #endregion Designer generated code

@@ -11,7 +11,6 @@ using System.Diagnostics;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 
-namespace DemoFile.Game.Cs;
 
 /// <summary>
 /// Nine optional scalar fields numbered 1 to 9, each with its own bit in _hasBits0, so field n uses

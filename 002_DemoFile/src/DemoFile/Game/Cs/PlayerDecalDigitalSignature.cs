@@ -14,7 +14,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
-namespace DemoFile.Game.Cs;
 
 public sealed class PlayerDecalDigitalSignature : pb::IMessage<PlayerDecalDigitalSignature>, pb::IBufferMessage {
   /// <summary>
@@ -40,7 +39,7 @@ public sealed class PlayerDecalDigitalSignature : pb::IMessage<PlayerDecalDigita
   public static pbr::MessageDescriptor Descriptor {
     // The descriptor is found by its position in the shared reflection table's message list, so
     // this index has to match that list's order.
-    get { return global::DemoFile.Game.Cs.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[127]; }
+    get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[127]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -14,7 +14,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile.Game.Cs {
 
   /// <summary>
   /// Implementing IBufferMessage lets the library parse and write through the ref ParseContext and
@@ -46,7 +45,7 @@ namespace DemoFile.Game.Cs {
     public static pbr::MessageDescriptor Descriptor {
       // The index is this message's position among the message types of that file descriptor, so
       // it depends on declaration order in the schema.
-      get { return global::DemoFile.Game.Cs.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[5]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[5]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -549,6 +548,5 @@ namespace DemoFile.Game.Cs {
     }
 
   }
-}
 
 #endregion Designer generated code

@@ -14,7 +14,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace DemoFile.Game.Cs {
   #region Messages
 
   /// <summary>
@@ -50,7 +49,7 @@ namespace DemoFile.Game.Cs {
     public static pbr::MessageDescriptor Descriptor {
       // Looks the descriptor up by its position in the reflection class's message list, so that
       // position has to match where this message is declared there.
-      get { return global::DemoFile.Game.Cs.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[51]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[51]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -784,6 +783,5 @@ namespace DemoFile.Game.Cs {
 
   #endregion
 
-}
 
 #endregion Designer generated code

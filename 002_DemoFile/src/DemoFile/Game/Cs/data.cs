@@ -16,7 +16,6 @@ using Google.Protobuf;
 using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 
-namespace DemoFile.Game.Cs;
 
 /// <summary>
 /// Message with seven optional unsigned fields. Each field owns one bit in _hasBits0, from 1 for

@@ -15,7 +15,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-namespace Google.Protobuf.Cstrike15.GcMessages {
   #region Messages
   /// <summary>
   /// A mutable record filled either by the parser or by property setters. No member takes a lock,
@@ -51,7 +50,7 @@ namespace Google.Protobuf.Cstrike15.GcMessages {
     public static pbr::MessageDescriptor Descriptor {
       // Looks up this message by its position in the file descriptor's message list. Reflection
       // and the JSON text from ToString resolve field names through this descriptor.
-      get { return global::Google.Protobuf.Cstrike15.GcMessages.Cstrike15GcmessagesReflection.Descriptor.MessageTypes[70]; }
+      get { return global::Cstrike15GcmessagesReflection.Descriptor.MessageTypes[70]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -401,11 +400,11 @@ namespace Google.Protobuf.Cstrike15.GcMessages {
     /// Tag 98 = (12 &lt;&lt; 3) | 2. Each Sticker is written as its own length-prefixed nested
     /// message and read back with Sticker.Parser.
     /// </summary>
-    private static readonly pb::FieldCodec<global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker> _repeated_stickers_codec
-        = pb::FieldCodec.ForMessage(98, global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker.Parser);
-    private readonly pbc::RepeatedField<global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker> stickers_ = new pbc::RepeatedField<global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker>();
+    private static readonly pb::FieldCodec<global::CEconItemPreviewDataBlock.Types.Sticker> _repeated_stickers_codec
+        = pb::FieldCodec.ForMessage(98, global::CEconItemPreviewDataBlock.Types.Sticker.Parser);
+    private readonly pbc::RepeatedField<global::CEconItemPreviewDataBlock.Types.Sticker> stickers_ = new pbc::RepeatedField<global::CEconItemPreviewDataBlock.Types.Sticker>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker> Stickers {
+    public pbc::RepeatedField<global::CEconItemPreviewDataBlock.Types.Sticker> Stickers {
       get { return stickers_; }
     }
 
@@ -593,11 +592,11 @@ namespace Google.Protobuf.Cstrike15.GcMessages {
     /// Keychains reuse the Sticker message type. Tag 162 = (20 &lt;&lt; 3) | 2 needs two varint
     /// bytes, like every field from 16 up.
     /// </summary>
-    private static readonly pb::FieldCodec<global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker> _repeated_keychains_codec
-        = pb::FieldCodec.ForMessage(162, global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker.Parser);
-    private readonly pbc::RepeatedField<global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker> keychains_ = new pbc::RepeatedField<global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker>();
+    private static readonly pb::FieldCodec<global::CEconItemPreviewDataBlock.Types.Sticker> _repeated_keychains_codec
+        = pb::FieldCodec.ForMessage(162, global::CEconItemPreviewDataBlock.Types.Sticker.Parser);
+    private readonly pbc::RepeatedField<global::CEconItemPreviewDataBlock.Types.Sticker> keychains_ = new pbc::RepeatedField<global::CEconItemPreviewDataBlock.Types.Sticker>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker> Keychains {
+    public pbc::RepeatedField<global::CEconItemPreviewDataBlock.Types.Sticker> Keychains {
       // Like the other lists, it is readonly and has no setter, so it is never null and is changed
       // in place.
       get { return keychains_; }
@@ -634,11 +633,11 @@ namespace Google.Protobuf.Cstrike15.GcMessages {
     /// Variations also hold Sticker messages, under tag 178 = (22 &lt;&lt; 3) | 2. The tag alone
     /// decides which of the three lists a parsed sticker is appended to.
     /// </summary>
-    private static readonly pb::FieldCodec<global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker> _repeated_variations_codec
-        = pb::FieldCodec.ForMessage(178, global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker.Parser);
-    private readonly pbc::RepeatedField<global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker> variations_ = new pbc::RepeatedField<global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker>();
+    private static readonly pb::FieldCodec<global::CEconItemPreviewDataBlock.Types.Sticker> _repeated_variations_codec
+        = pb::FieldCodec.ForMessage(178, global::CEconItemPreviewDataBlock.Types.Sticker.Parser);
+    private readonly pbc::RepeatedField<global::CEconItemPreviewDataBlock.Types.Sticker> variations_ = new pbc::RepeatedField<global::CEconItemPreviewDataBlock.Types.Sticker>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Types.Sticker> Variations {
+    public pbc::RepeatedField<global::CEconItemPreviewDataBlock.Types.Sticker> Variations {
       get { return variations_; }
     }
 
@@ -1271,7 +1270,7 @@ namespace Google.Protobuf.Cstrike15.GcMessages {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
           // Position 0 in the outer message's nested types.
-          get { return global::Google.Protobuf.Cstrike15.GcMessages.CEconItemPreviewDataBlock.Descriptor.NestedTypes[0]; }
+          get { return global::CEconItemPreviewDataBlock.Descriptor.NestedTypes[0]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1908,6 +1907,5 @@ namespace Google.Protobuf.Cstrike15.GcMessages {
     #endregion
   }
   #endregion
-}
 
 #endregion Designer generated code
