@@ -16,7 +16,7 @@ public partial class SideSelectorControl
     /// </summary>
     public static readonly DependencyProperty SideProperty =
         DependencyProperty.Register(nameof(Side), typeof(Side), typeof(SideSelectorControl),
-            new FrameworkPropertyMetadata(Side.T, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnSideChanged));
+            new FrameworkPropertyMetadata(Side.Terrorist, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnSideChanged));
 
     public static readonly DependencyProperty CommandProperty =
         DependencyProperty.Register(nameof(Command), typeof(ICommand), typeof(SideSelectorControl));
@@ -61,9 +61,9 @@ public partial class SideSelectorControl
     private static void OnSideChanged(DependencyObject source, DependencyPropertyChangedEventArgs args) =>
         ((SideSelectorControl)source).Reflect((Side)args.NewValue);
 
-    private void OnTerroristChecked(object sender, RoutedEventArgs e) => Choose(Side.T);
+    private void OnTerroristChecked(object sender, RoutedEventArgs e) => Choose(Side.Terrorist);
 
-    private void OnCounterTerroristChecked(object sender, RoutedEventArgs e) => Choose(Side.CT);
+    private void OnCounterTerroristChecked(object sender, RoutedEventArgs e) => Choose(Side.CounterTerrorist);
 
     /// <summary>
     /// Side is assigned before Command runs, so a bound source is already updated when the command
@@ -83,8 +83,8 @@ public partial class SideSelectorControl
         // Checking one segment raises its Checked event synchronously; the flag makes Choose
         // ignore those echoes.
         _isSynchronising = true;
-        TerroristSegment.IsChecked = side is Side.T;
-        CounterTerroristSegment.IsChecked = side is Side.CT;
+        TerroristSegment.IsChecked = side is Side.Terrorist;
+        CounterTerroristSegment.IsChecked = side is Side.CounterTerrorist;
         _isSynchronising = false;
     }
 }

@@ -18,7 +18,7 @@ public partial class ThrowTechniqueGlyph
         nameof(Technique),
         typeof(ThrowTechnique),
         typeof(ThrowTechniqueGlyph),
-        new PropertyMetadata(ThrowTechnique.Left, OnTechniqueChanged));
+        new PropertyMetadata(ThrowTechnique.Throw, OnTechniqueChanged));
 
     /// <summary>
     /// The mouse icon for the technique's clicks: left, right or both.
@@ -69,13 +69,13 @@ public partial class ThrowTechniqueGlyph
     {
         // Technique values not listed in any of these patterns give no clicks and no jump.
         bool left = technique is
-            ThrowTechnique.Left or ThrowTechnique.LeftJump or
-            ThrowTechnique.Both or ThrowTechnique.BothJump;
+            ThrowTechnique.Throw or ThrowTechnique.JumpThrow or
+            ThrowTechnique.SoftThrow or ThrowTechnique.JumpSoftThrow;
         bool right = technique is
-            ThrowTechnique.Both or ThrowTechnique.BothJump or
-            ThrowTechnique.Right or ThrowTechnique.RightJump;
+            ThrowTechnique.SoftThrow or ThrowTechnique.JumpSoftThrow or
+            ThrowTechnique.Drop or ThrowTechnique.JumpDrop;
         var jump = technique is
-            ThrowTechnique.LeftJump or ThrowTechnique.BothJump or ThrowTechnique.RightJump;
+            ThrowTechnique.JumpThrow or ThrowTechnique.JumpSoftThrow or ThrowTechnique.JumpDrop;
         return new(left, right, jump);
     }
 

@@ -21,7 +21,7 @@ internal static class UtilityPalette
         [GrenadeType.Smoke] = Frozen(Color.FromRgb(0xB6, 0xBA, 0xC2)),
         [GrenadeType.Flash] = Frozen(Color.FromRgb(0xF2, 0xD1, 0x4E)),
         [GrenadeType.Molotov] = Frozen(Color.FromRgb(0xE0, 0x72, 0x2C)),
-        [GrenadeType.HEGrenade] = Frozen(Color.FromRgb(0xE0, 0x5B, 0x5B)),
+        [GrenadeType.HeGrenade] = Frozen(Color.FromRgb(0xE0, 0x5B, 0x5B)),
         [GrenadeType.Decoy] = Frozen(Color.FromRgb(0x4E, 0xA1, 0xFF)),
     };
 

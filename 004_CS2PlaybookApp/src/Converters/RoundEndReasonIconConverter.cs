@@ -15,9 +15,9 @@ public sealed class RoundEndReasonIconConverter : IValueConverter
         => value is RoundEndReason reason
             ? reason switch
             {
-                RoundEndReason.Exploded => AppIcons.Explosion,
-                RoundEndReason.Defused => AppIcons.Check,
-                RoundEndReason.TimeUp => AppIcons.Timer,
+                RoundEndReason.BombExploded => AppIcons.Explosion,
+                RoundEndReason.BombDefused => AppIcons.Check,
+                RoundEndReason.TimeExpired => AppIcons.Timer,
                 _ => AppIcons.Practice,
             }
             : AppIcons.Practice;

@@ -46,7 +46,7 @@ public static class DomainLabels
         [GrenadeType.Smoke] = "Grenade_Smoke",
         [GrenadeType.Flash] = "Grenade_Flash",
         [GrenadeType.Molotov] = "Grenade_Molotov",
-        [GrenadeType.He] = "Grenade_He",
+        [GrenadeType.HeGrenade] = "Grenade_He",
         [GrenadeType.Decoy] = "Grenade_Decoy",
         [ThrowTechnique.Throw] = "Technique_Throw",
         [ThrowTechnique.JumpThrow] = "Technique_JumpThrow",

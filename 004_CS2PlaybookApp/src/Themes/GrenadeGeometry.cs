@@ -21,7 +21,7 @@ public static class GrenadeGeometry
         {
             [GrenadeType.Smoke] = "#FFB6BAC2",
             [GrenadeType.Flash] = "#FFF2D14E",
-            [GrenadeType.Incendiary] = "#FFE0722C",
+            [GrenadeType.Molotov] = "#FFE0722C",
             [GrenadeType.HeGrenade] = "#FFE05B5B",
             [GrenadeType.Decoy] = "#FF4EA1FF"
         };
@@ -58,9 +58,9 @@ public static class GrenadeGeometry
     /// </summary>
     public static Geometry For(GrenadeType grenade)
     {
-        // Side.CT is passed only to choose a file; for an incendiary that gives the "molotov"
+        // Side.CounterTerrorist is passed only to choose a file; for an incendiary that gives the "molotov"
         // glyph, for other grenades side changes nothing.
-        var glyph = GlyphFor(grenade, Side.CT);
+        var glyph = GlyphFor(grenade, Side.CounterTerrorist);
         if (glyph is null)
         {
             return Geometry.Empty;
@@ -98,7 +98,7 @@ public static class GrenadeGeometry
         {
             GrenadeType.Smoke => "smokegrenade",
             GrenadeType.Flash => "flashbang",
-            GrenadeType.Incendiary => side == Side.T ? "incgrenade" : "molotov",
+            GrenadeType.Molotov => side == Side.Terrorist ? "incgrenade" : "molotov",
             GrenadeType.HeGrenade => "hegrenade",
             _ => "decoy"
         };

@@ -228,7 +228,7 @@ public static class StatsPalette
         {
             RoundBuyType.FullBuy => AccentColor,
             RoundBuyType.Eco => GrenadeGeometry.ColorOf(GrenadeType.Smoke),
-            RoundBuyType.Force => GrenadeGeometry.ColorOf(GrenadeType.Incendiary),
+            RoundBuyType.ForceBuy => GrenadeGeometry.ColorOf(GrenadeType.Molotov),
             _ => null
         };
     }

@@ -10,7 +10,8 @@ public enum CS2LaunchMode
 {
     Standard,
     PracticeMap,
-    WatchDemo
+    WatchDemo,
+    SteamProtocol
 }
 
 /// <summary>

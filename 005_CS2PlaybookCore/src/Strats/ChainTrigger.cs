@@ -69,4 +69,13 @@ public enum ChainTriggerKind
     /// The layer's explicitly authored <see cref="StratLayer.BombPlant"/>.
     /// </summary>
     BombPlant,
+
+    /// <summary>The lineup <see cref="ChainTrigger.LineupId"/> has detonated, plus an offset.</summary>
+    UtilityDetonated,
+
+    /// <summary>The round clock: <see cref="ChainTrigger.Anchor"/> plus an offset.</summary>
+    GameTime,
+
+    /// <summary>Left to the player, planned at <see cref="ChainTrigger.DiscretionDefault"/>.</summary>
+    AtDiscretion,
 }

@@ -28,6 +28,9 @@ public enum ChainIssueKind
 
     /// <summary>A marker was two places at once within one layer's timeline.</summary>
     MarkerDoubleBooked,
+
+    /// <summary>A trigger waits on a <see cref="TempoAnchor"/> the simulation cannot place in time.</summary>
+    UnsimulableAnchor,
 }
 
 /// <summary>

@@ -1,4 +1,5 @@
 using System.Text.Json.Serialization;
+using CS2Playbook.Core.Maps;
 using CS2Playbook.Core.Roles;
 
 namespace CS2Playbook.Core.Strats;
@@ -15,7 +16,13 @@ public sealed class PlayerSlot
     public Guid Id { get; set; } = Guid.NewGuid();
 
     /// <summary>The name persisted with the strat.</summary>
-    public string Name { get; set; } = string.Empty;
+    public string Nickname { get; set; } = string.Empty;
+
+    /// <summary>The team this seat plays on.</summary>
+    public Side Side { get; set; }
+
+    /// <summary>The Steam account seated here; empty for an unlinked seat.</summary>
+    public string SteamId { get; set; } = string.Empty;
 
     /// <summary>Per-slot default skin.</summary>
     public string AvatarUrl { get; set; } = string.Empty;
@@ -39,7 +46,9 @@ public sealed class PlayerSlot
     public PlayerSlot DeepCopy() => new()
     {
         Id = Id,
-        Name = Name,
+        Nickname = Nickname,
+        Side = Side,
+        SteamId = SteamId,
         AvatarUrl = AvatarUrl,
         MarkerSkinIndex = MarkerSkinIndex,
         CommColor = CommColor,

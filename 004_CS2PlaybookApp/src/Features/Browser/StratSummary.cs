@@ -184,8 +184,8 @@ public sealed class StratSummary : CS2Playbook.App.Mvvm.ObservableObject
             // The first marker seen for each id wins, so if the same id carries different sides in
             // different layers, the earliest layer's side decides which count it lands in.
             var roster = Strat.Layers.SelectMany(layer => layer.Markers).GroupBy(marker => marker.Id).Select(group => group.First()).ToList();
-            var tCount = roster.Count(marker => marker.Side == Side.T);
-            var ctCount = roster.Count(marker => marker.Side == Side.CT);
+            var tCount = roster.Count(marker => marker.Side == Side.Terrorist);
+            var ctCount = roster.Count(marker => marker.Side == Side.CounterTerrorist);
             return $"{tCount} T · {ctCount} CT";
         }
     }
@@ -274,7 +274,7 @@ public sealed class StratSummary : CS2Playbook.App.Mvvm.ObservableObject
             GrenadeType.Smoke => ("Browser_UtilityCount_Smoke_One", "Browser_UtilityCount_Smoke_Many"),
             GrenadeType.Flash => ("Browser_UtilityCount_Flash_One", "Browser_UtilityCount_Flash_Many"),
             GrenadeType.Molotov => ("Browser_UtilityCount_Molotov_One", "Browser_UtilityCount_Molotov_Many"),
-            GrenadeType.He => ("Browser_UtilityCount_He_One", "Browser_UtilityCount_He_Many"),
+            GrenadeType.HeGrenade => ("Browser_UtilityCount_He_One", "Browser_UtilityCount_He_Many"),
             GrenadeType.Decoy => ("Browser_UtilityCount_Decoy_One", "Browser_UtilityCount_Decoy_Many"),
             _ => throw new ArgumentOutOfRangeException(nameof(grenade), grenade, null),
         };

@@ -39,7 +39,7 @@ public static class BuilderShortcuts
         new(GrenadeType.Smoke, Key.D1, Key.NumPad1),
         new(GrenadeType.Flash, Key.D2, Key.NumPad2),
         new(GrenadeType.Molotov, Key.D3, Key.NumPad3),
-        new(GrenadeType.HE, Key.D4, Key.NumPad4),
+        new(GrenadeType.HeGrenade, Key.D4, Key.NumPad4),
         new(GrenadeType.Decoy, Key.D5, Key.NumPad5)
     ];
 

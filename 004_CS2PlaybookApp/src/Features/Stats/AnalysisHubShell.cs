@@ -171,7 +171,7 @@ public sealed class RoundRowViewModel : ObservableObject
 
     public string SideColor => TeamRoster.ColorFor(TrackedSide);
 
-    public string SideText => LocalizationManager.Instance[TrackedSide == Side.T ? "Stats_Side_T" : "Stats_Side_CT"];
+    public string SideText => LocalizationManager.Instance[TrackedSide == Side.Terrorist ? "Stats_Side_T" : "Stats_Side_CT"];
 
     public RoundBuyType BuyType => Round.TeamBuyType;
 

@@ -11,7 +11,7 @@ namespace CS2Playbook.App.Features.Team;
 public sealed class TeamMemberAdminViewModel : ObservableObject
 {
     /// <summary>Les deux degrés proposés.</summary>
-    public IReadOnlyList<TeamAccess> AccessOptions { get; } = new[] { TeamAccess.Use, TeamAccess.Read };
+    public IReadOnlyList<TeamAccess> AccessOptions { get; } = new[] { TeamAccess.Contributor, TeamAccess.Reader };
 
     private readonly Func<TeamMemberAdminViewModel, TeamAccess, Task>? _apply;
     private TeamAccess _access;
@@ -27,7 +27,7 @@ public sealed class TeamMemberAdminViewModel : ObservableObject
         // offered.
         _access = Enum.TryParse<TeamAccess>(entry.Member?.Access, ignoreCase: true, out var access)
             ? access
-            : TeamAccess.Read;
+            : TeamAccess.Reader;
     }
 
     public TeamEntryViewModel Entry { get; }

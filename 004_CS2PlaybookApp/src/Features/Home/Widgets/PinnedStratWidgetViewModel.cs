@@ -77,7 +77,7 @@ public sealed class PinnedStratWidgetViewModel : HomeWidget
     /// </summary>
     public Guid Id => Strat?.Id ?? Guid.Empty;
     public string Name => Strat?.Name ?? string.Empty;
-    public Side Side => Strat?.Side ?? Side.Attack;
+    public Side Side => Strat?.Side ?? Side.Terrorist;
 
     /// <summary>The map's name in the user's locale, or the raw id when the map
     /// itself cannot be resolved — never an empty string, because a strat with

@@ -1,0 +1,15 @@
+namespace CS2Playbook.Core.Teams;
+
+/// <summary>The linked team as last read: its identity, invite code, crest and role names.</summary>
+public sealed record TeamSnapshot(
+    string TeamId,
+    string TeamName,
+    string InviteCode,
+    int? CrestColourIndex,
+    string CrestUrl,
+    TeamRoleNames? RoleNames);
+
+/// <summary>The names a team gives its five places, in place of the default ones.</summary>
+public sealed class TeamRoleNames
+{
+}
