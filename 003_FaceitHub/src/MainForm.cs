@@ -778,7 +778,7 @@ public sealed class MainForm : Form
         if (api == null) return;
         try
         {
-            var player = await api.GetPlayerAsync();
+            var player = await api.GetPlayerAsync(null);
             var page = await api.GetHistoryAsync(player, 1);
             var last = page.FirstOrDefault();
             // No match yet, or the same match as last time, ends the check.

@@ -206,8 +206,8 @@ public sealed class Ts3Host
         // Clears six style bits and sets one before reparenting, keeping all other bits.
         long s = _origStyle.ToInt64(); s &= ~(0x80000000L | 0x00C00000L | 0x00080000L | 0x00040000L | 0x00020000L | 0x00010000L); s |= 0x40000000L;
         long e = _origExStyle.ToInt64(); e &= ~0x00040301L;
-        Native.SetWindowLongPtr(h, Native.GWL_STYLE, new nint(s));
-        Native.SetWindowLongPtr(h, Native.GWL_EXSTYLE, new nint(e));
+        Native.SetWindowLongPtr(h, Native.GWL_STYLE, (nint)s);
+        Native.SetWindowLongPtr(h, Native.GWL_EXSTYLE, (nint)e);
         Native.SetParent(h, _host.Handle);
         // Same flags as Detach, sized to the host's client area so the window fills it.
         Native.SetWindowPos(h, nint.Zero, 0, 0, _host.ClientSize.Width, _host.ClientSize.Height, 0x0064);
@@ -257,7 +257,7 @@ public sealed class Ts3Host
     public static void OpenLink(string exePath, string uri)
     {
         // The URI is passed as a single argument; a failed start is silently ignored.
-        try { Process.Start(new ProcessStartInfo(exePath) { ArgumentList = { uri }, UseShellExecute = false }); }
+        try { Process.Start(new ProcessStartInfo(exePath) { Arguments = "\"" + uri + "\"", UseShellExecute = false }); }
         catch { }
     }
 }

@@ -378,7 +378,7 @@ internal sealed class SocialLoginForm : System.Windows.Forms.Form
         Icon = owner.Icon;
         StartPosition = FormStartPosition.CenterParent;
         // Size is converted from logical to device pixels using the owner's DPI.
-        ClientSize = new System.Drawing.Size(owner.LogicalToDeviceUnits(480), owner.LogicalToDeviceUnits(680));
+        ClientSize = new System.Drawing.Size(owner.ToDeviceUnits(480), owner.ToDeviceUnits(680));
         MinimizeBox = false;
         BackColor = Bg;
         Controls.Add(_web);

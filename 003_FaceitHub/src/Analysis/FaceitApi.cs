@@ -114,7 +114,7 @@ public sealed class FaceitApi : IDisposable
             // was on; with no score object it is empty.
             var score = sc is null ? "" : $"{sc["faction1"]} - {sc["faction2"]}";
             list.Add(new MatchSummary(id, DateTimeOffset.FromUnixTimeSeconds(ts).LocalDateTime, "", score,
-                winner != null && side != null ? winner == side : null));
+                winner != null && side != null ? winner == side : null, ""));
         }
         return list;
     }
@@ -213,8 +213,8 @@ public sealed class FaceitApi : IDisposable
         using var res = await plain.GetAsync(url, HttpCompletionOption.ResponseHeadersRead, ct);
         res.EnsureSuccessStatusCode();
         var total = res.Content.Headers.ContentLength;
-        await using var src = await res.Content.ReadAsStreamAsync(ct);
-        await using var dst = File.Create(target);
+        using var src = await res.Content.ReadAsStreamAsync(ct);
+        using var dst = File.Create(target);
         var buf = new byte[65536];
         long read = 0, lastReport = 0;
         int n;

@@ -5,8 +5,6 @@
  * helpers T and Has sum or probe a named stat across those entries. Per-round rates divide by a
  * round total that assumes 22 for matches reporting no rounds.
  */
-using FaceitHub.Faceit;
-
 namespace FaceitHub.Analysis;
 
 public static class OverviewBuilder

@@ -8,4 +8,5 @@ public enum Severity
     Kritik = 3,
     Önemli = 2,
     Küçük = 1,
+    Bilgi = 0,
 }
