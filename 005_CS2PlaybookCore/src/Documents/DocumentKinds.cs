@@ -20,5 +20,5 @@ public enum InternalLinkKind
     Lineup,
 }
 
-/// <summary>A saved document, and the images it references that are missing locally.</summary>
-public sealed record DocumentSaveOutcome(PlaybookDocument Document, IReadOnlyList<Guid> MissingImages);
+/// <summary>What a document save found: the images it references that are missing locally.</summary>
+public sealed record DocumentSaveOutcome(IReadOnlyList<Guid> MissingImages);
