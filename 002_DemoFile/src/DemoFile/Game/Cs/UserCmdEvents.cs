@@ -1,3 +1,4 @@
+using System;
 using DemoFile.Game.Cs;
 
 namespace DemoFile.Game.Cs;
@@ -94,7 +95,7 @@ internal static class UserCmdDeltaDecoder
         var r = new ProtoDeltaReader(delta);
         while (r.TryReadTag(out var field, out var wt))
         {
-            if (field == 1 && wt == 2) { m.IgnoredReason = System.Text.Encoding.UTF8.GetString(r.ReadLengthDelimited()); continue; }
+            if (field == 1 && wt == 2) { m.IgnoredReason = System.Text.Encoding.UTF8.GetString(r.ReadLengthDelimited().ToArray()); continue; }
             if (field == 1 && wt == 7) { m.ClearIgnoredReason(); continue; }
             ApplyFieldReflection(m, field, wt, ref r);
         }
@@ -364,7 +365,7 @@ internal static class UserCmdDeltaDecoder
                 }
             case Google.Protobuf.Reflection.FieldType.String:
                 if (wireType != 2) return false;
-                value = System.Text.Encoding.UTF8.GetString(r.ReadLengthDelimited());
+                value = System.Text.Encoding.UTF8.GetString(r.ReadLengthDelimited().ToArray());
                 return true;
             case Google.Protobuf.Reflection.FieldType.Bytes:
                 if (wireType != 2) return false;
