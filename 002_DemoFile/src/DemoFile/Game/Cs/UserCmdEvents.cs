@@ -1,4 +1,3 @@
-using System;
 using DemoFile.Game.Cs;
 
 namespace DemoFile.Game.Cs;
