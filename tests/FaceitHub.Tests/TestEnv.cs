@@ -17,6 +17,9 @@ internal static class TestEnv
         Assert.StartsWith(Home, Environment.GetFolderPath(Environment.SpecialFolder.Personal));
     }
 
+    /// <summary>Async continuations of the hub's code come back to this thread, as on the app's UI thread.</summary>
+    public static void UseUiThread() => SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
+
     /// <summary>Runs the WinForms message loop until the condition holds or the time is up.</summary>
     public static bool Pump(Func<bool> done, int ms = 10000)
     {

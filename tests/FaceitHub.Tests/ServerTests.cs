@@ -1,0 +1,136 @@
+using System.Collections.Concurrent;
+using System.Windows.Forms;
+using FaceitHub;
+using FaceitHub.Analysis;
+using Microsoft.Web.WebView2.Core;
+using Xunit;
+
+namespace FaceitHub.Tests;
+
+/// <summary>The hub's jobs against the stand-in hub server on 127.0.0.1.</summary>
+public class ServerTests
+{
+    public ServerTests() => TestEnv.Init();
+
+    private const string Events =
+        "{\"type\":\"counts\",\"data\":{\"messages\":2,\"requests\":1}}\n" +
+        "{\"type\":\"message\",\"data\":{\"from\":\"KAAN\",\"text\":\"kendi mesajım\"}}\n" +
+        "{\"type\":\"message\",\"data\":{\"from\":\"elif\",\"text\":\"maça var mısın?\"}}\n";
+
+    [Fact]
+    public async Task Account_refresh_reads_me_and_raises_Changed_and_a_401_raises_Expired()
+    {
+        using var server = new StandInServer(d => File.WriteAllText(Path.Combine(d, "me.json"), "{\"nickname\":\"kaan\",\"level\":7,\"elo\":1625}"));
+        var cfg = server.Config();
+        using var acct = new SocialAccount(cfg);
+        int changed = 0, expired = 0;
+        acct.Changed += () => changed++;
+        acct.Expired += () => expired++;
+        await acct.RefreshAsync();
+        Assert.Equal(("kaan", 7, 1625, 1, 0), (acct.Nick, acct.Level, acct.Elo, changed, expired));
+
+        cfg.SocialToken = "not-the-servers-token-0123";
+        await acct.RefreshAsync();
+        Assert.Equal((null, 2, 1), (acct.Nick, changed, expired));
+    }
+
+    [Fact]
+    public async Task Premium_counts_only_while_its_end_date_is_ahead()
+    {
+        using var server = new StandInServer();
+        using var acct = new SocialAccount(server.Config());
+        async Task<bool> With(string fields)
+        {
+            File.WriteAllText(Path.Combine(server.Data, "me.json"), "{\"nickname\":\"kaan\"" + fields + "}");
+            await acct.RefreshAsync();
+            return acct.HasPremium;
+        }
+        long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        Assert.False(await With(",\"premium\":\"pro\""));
+        Assert.False(await With($",\"premium\":\"pro\",\"premiumUntil\":{now - 60}"));
+        Assert.True(await With($",\"premium\":\"pro\",\"premiumUntil\":{now + 3600}"));
+    }
+
+    [Fact]
+    public void Chat_events_become_counts_and_messages_but_not_ones_own()
+    {
+        using var server = new StandInServer(d => File.WriteAllText(Path.Combine(d, "events.txt"), Events));
+        using var chat = new ChatEvents(server.Config(), () => "kaan");
+        var from = new ConcurrentQueue<string>();
+        int counts = 0, raw = 0;
+        chat.CountsChanged += () => Interlocked.Increment(ref counts);
+        chat.Message += (nick, _) => from.Enqueue(nick);
+        chat.Raw += _ => Interlocked.Increment(ref raw);
+        chat.Restart();
+        Assert.True(SpinWait.SpinUntil(() => raw == 3, 15000));
+        Assert.Equal((1, 2, 1, 3), (counts, chat.UnreadMessages, chat.FriendRequests, chat.Total));
+        Assert.Equal(["elif"], from.ToArray());
+    }
+
+    [Fact]
+    public async Task FaceitApi_turns_401_428_and_server_errors_into_their_messages()
+    {
+        int expired = 0;
+        Action onExpired = () => expired++;
+        FaceitApi.SessionExpired += onExpired;
+        try
+        {
+            string url;
+            using (var server = new StandInServer())
+            {
+                url = server.Url;
+                async Task<string> Fails(AppConfig cfg, string? nick = null)
+                {
+                    using var api = FaceitApi.FromConfig(cfg)!;
+                    return (await Assert.ThrowsAsync<InvalidOperationException>(() => api.GetPlayerAsync(nick))).Message;
+                }
+                Assert.StartsWith("NAYS Hub oturumun sona ermiş.", await Fails(server.Config("not-the-servers-token-0123")));
+                Assert.Equal(1, expired);
+                Assert.Equal("Oyuncu bulunamadı.", await Fails(server.Config(), "nobody-of-that-name"));
+                File.WriteAllText(Path.Combine(server.Data, "consent-required.txt"), "Gizlilik metnini onayla.");
+                Assert.StartsWith("Gizlilik metni güncellendi", await Fails(server.Config()));
+            }
+            using var gone = FaceitApi.FromConfig(new AppConfig { SocialServer = url, SocialToken = "any-token-0123456789" })!;
+            Assert.StartsWith("NAYS Hub sunucusuna bağlanılamadı.", (await Assert.ThrowsAsync<InvalidOperationException>(() => gone.GetPlayerAsync(null))).Message);
+        }
+        finally { FaceitApi.SessionExpired -= onExpired; }
+    }
+
+    [Fact]
+    public void Signed_in_hub_shows_the_account_chat_counters_and_a_report_of_a_new_match()
+    {
+        TestEnv.UseUiThread();
+        if (Directory.Exists(AppConfig.ReportsDir)) Directory.Delete(AppConfig.ReportsDir, true);
+        using var server = new StandInServer(d => File.WriteAllText(Path.Combine(d, "events.txt"), Events));
+        var cfg = server.Config();
+        cfg.LastReportedMatch = "an-earlier-match";
+        using var form = new MainForm(cfg);
+        form.Show();
+        var header = form.Controls.OfType<HeaderBar>().Single();
+        Assert.True(TestEnv.Pump(() => header.Nick != null && header.ChatBadge != null && header.Badge != null, 30000));
+        Assert.Equal(("kaan", "3"), (header.Nick, header.ChatBadge));
+        Assert.Single(Directory.GetFiles(AppConfig.ReportsDir, "*_otomatik.html"));
+        Assert.NotEqual("an-earlier-match", cfg.LastReportedMatch);
+        form.Close();
+    }
+
+    [Fact]
+    public void Login_window_keeps_the_token_the_server_redirects_to()
+    {
+        TestEnv.UseUiThread();
+        using var server = new StandInServer();
+        var cfg = server.Config();
+        cfg.SocialToken = null;
+        using var owner = new Form();
+        owner.Show();
+        var pages = new PagesController(cfg, owner);
+        int changed = 0;
+        pages.SocialChanged += () => changed++;
+        // Closes the login window should it never see the token, so the test ends either way.
+        using var watchdog = new System.Windows.Forms.Timer { Interval = 20000 };
+        watchdog.Tick += (_, _) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != owner).ToList()) f.Close(); };
+        watchdog.Start();
+        _ = pages.SocialLoginAsync(CoreWebView2Environment.CreateAsync().Result);
+        Assert.Equal((server.Token, 1), (cfg.SocialToken, changed));
+    }
+}
