@@ -193,6 +193,7 @@ public sealed class PagesController
         {
             case "appAction" or "setting": AppCommand?.Invoke(type, m); break;
             case "overview": await RunAsync(() => OverviewAsync((string?)m!["nick"])); break;
+            case "demo" when (string?)m!["matchId"] is { } id: await RunAsync(() => DemoAsync(id, (string?)m["nick"])); break;
         }
     }
 
@@ -217,5 +218,22 @@ public sealed class PagesController
         using var api = Api();
         var (player, data) = await AnalysisService.LoadRecentAsync(api, nick, 20);
         if (player != null) Post(new { type = "overview", data = OverviewBuilder.Build(player, data) });
+    }
+
+    /// <summary>
+    /// Premium işi: premium yoksa premium sekmesine gidilir. Otherwise the match's demo is analysed
+    /// with its progress sent to the page, and the report replaces the page.
+    /// </summary>
+    private async Task DemoAsync(string matchId, string? nick)
+    {
+        if (!(PremiumCheck != null && await PremiumCheck()))
+        {
+            AppCommand?.Invoke("appAction", new JsonObject { ["action"] = "goTab", ["tab"] = "premium" });
+            return;
+        }
+        using var api = Api();
+        var player = await api.GetPlayerAsync(nick) ?? throw new InvalidOperationException("Oyuncu bulunamadı.");
+        var report = await AnalysisService.AnalyzeDemoAsync(api, player, matchId, new Progress<double>(p => Post(new { type = "progress", value = p })), CancellationToken.None);
+        ShowReport(ReportHtml.Render(report));
     }
 }

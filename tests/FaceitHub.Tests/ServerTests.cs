@@ -1,8 +1,10 @@
 using System.Collections.Concurrent;
+using System.Text.Json.Nodes;
 using System.Windows.Forms;
 using FaceitHub;
 using FaceitHub.Analysis;
 using Microsoft.Web.WebView2.Core;
+using Microsoft.Web.WebView2.WinForms;
 using Xunit;
 
 namespace FaceitHub.Tests;
@@ -132,5 +134,48 @@ public class ServerTests
         watchdog.Start();
         _ = pages.SocialLoginAsync(CoreWebView2Environment.CreateAsync().Result);
         Assert.Equal((server.Token, 1), (cfg.SocialToken, changed));
+    }
+
+    [Fact]
+    public void Analysis_page_turns_a_downloaded_recording_into_a_demo_report_for_premium_only()
+    {
+        TestEnv.UseUiThread();
+        string matchId = "";
+        using var server = new StandInServer(d =>
+        {
+            var nick = (string?)JsonNode.Parse(File.ReadAllText(Path.Combine(d, "me.json")))!["nickname"];
+            var me = Directory.GetFiles(Path.Combine(d, "players")).Select(f => JsonNode.Parse(File.ReadAllText(f))!).First(p => (string?)p["nickname"] == nick);
+            var steamId = (string?)me["games"]!["cs2"]!["game_player_id"] ?? (string?)me["steam_id_64"];
+            var matchFile = Directory.GetFiles(Path.Combine(d, "matches")).First();
+            var match = JsonNode.Parse(File.ReadAllText(matchFile))!;
+            matchId = (string)match["match_id"]!;
+            match["demo_url"] = new JsonArray("https://demos.example/cs2/test.dem");
+            File.WriteAllText(matchFile, match.ToJsonString());
+            Directory.CreateDirectory(Path.Combine(d, "demos"));
+            File.WriteAllText(Path.Combine(d, "demos", "test.dem"),
+                "demo version=1 map=de_mirage ticks=640 tickrate=64\n" +
+                $"player slot=1 steamid={steamId} name={nick} team=2\nplayer slot=2 steamid=76561190000000002 name=rakip team=3\n" +
+                "rules warmup=0 freeze=1 rounds=0\n64 round_freeze_end\n100 weapon_fire player=1 weapon=weapon_ak47\n" +
+                "110 player_hurt player=2 attacker=1 weapon=ak47 dmg_health=100 hitgroup=1\n110 player_death player=2 attacker=1 weapon=ak47\n" +
+                "500 round_end winner=2 reason=9\nend\n");
+        });
+        if (Directory.Exists(AppConfig.ReportsDir)) Directory.Delete(AppConfig.ReportsDir, true);
+        var cfg = server.Config();
+        cfg.StartTab = "analysis";
+        using var form = new MainForm(cfg);
+        form.Show();
+        var header = form.Controls.OfType<HeaderBar>().Single();
+        var pages = form.Controls.OfType<SplitContainer>().Single().Panel1.Controls.OfType<WebView2>().Single(v => v.Visible); // the pages view, on the analysis tab
+        Assert.True(TestEnv.Pump(() => pages.CoreWebView2?.Source.EndsWith("/app/analysis") == true));
+        var demo = "{\"type\":\"demo\",\"matchId\":\"" + matchId + "\"}";
+
+        pages.CoreWebView2.PostMessageFromPage(demo);
+        Assert.True(TestEnv.Pump(() => header.Tab == "premium"));
+
+        File.WriteAllText(Path.Combine(server.Data, "me.json"), "{\"nickname\":\"kaan\",\"premium\":\"pro\",\"premiumUntil\":" + (DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 3600) + "}");
+        pages.CoreWebView2.PostMessageFromPage(demo);
+        Assert.True(TestEnv.Pump(() => pages.CoreWebView2.DocumentTitle == "Hata raporu", 30000));
+        Assert.Contains("Demo analizi", File.ReadAllText(Directory.GetFiles(AppConfig.ReportsDir, "*_demo.html").Single()));
+        form.Close();
     }
 }

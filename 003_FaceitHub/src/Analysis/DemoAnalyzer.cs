@@ -41,7 +41,7 @@ public static class DemoAnalyzer
 
     public static async Task<DemoResult> AnalyzeAsync(string path, IProgress<double>? progress, CancellationToken ct)
     {
-        await using var stream = await OpenDemoAsync(path, ct);
+        using var stream = await OpenDemoAsync(path, ct);
         var result = new DemoResult();
         var demo = new CsDemoParser();
         int round = 0;
@@ -394,7 +394,7 @@ public static class DemoAnalyzer
         // Only the first four bytes decide the format. A shorter file leaves zeros there and opens
         // as a raw stream.
         byte[] head = new byte[4];
-        await using (var f = File.OpenRead(path)) await f.ReadAsync(head, ct);
+        using (var f = File.OpenRead(path)) await f.ReadAsync(head, ct);
 
         Stream raw = File.OpenRead(path);
         Stream? dec = null;
@@ -426,7 +426,7 @@ public static class DemoAnalyzer
                                 65536, FileOptions.DeleteOnClose | FileOptions.SequentialScan | FileOptions.Asynchronous);
         try
         {
-            await using (dec)
+            using (dec)
                 await dec.CopyToAsync(fs, 1048576, ct);
             // Rewound so the parser reads from the start.
             fs.Position = 0;
