@@ -31,6 +31,8 @@ public sealed class PagesController
     /// <summary>A report that arrived before the view was started, shown once it is.</summary>
     private string? _pendingHtml;
     private int _jobs;
+    /// <summary>The last "settings" message, sent again to each newly loaded page.</summary>
+    private string? _settings;
 
     public WebView2 View { get; private set; } = NewView();
     public bool Loaded => View.CoreWebView2 != null;
@@ -63,8 +65,10 @@ public sealed class PagesController
         // The session token goes only to pages of our own server.
         core.NavigationCompleted += (_, e) =>
         {
-            if (e.IsSuccess && core.Source.StartsWith(Server + "/app/", StringComparison.OrdinalIgnoreCase))
-                Post(new JsonObject { ["type"] = "init", ["tab"] = _tab, ["theme"] = _cfg.Theme, ["token"] = _cfg.SocialToken });
+            if (!e.IsSuccess || !core.Source.StartsWith(Server + "/app/", StringComparison.OrdinalIgnoreCase)) return;
+            Post(new JsonObject { ["type"] = "init", ["tab"] = _tab, ["theme"] = _cfg.Theme, ["token"] = _cfg.SocialToken });
+            // Settings sent while the page was still loading reach the new page now.
+            if (_settings != null) core.PostWebMessageAsJson(_settings);
         };
         if (_pendingHtml != null) { ShowReport(_pendingHtml); _pendingHtml = null; }
         else await GoAsync();
@@ -105,7 +109,11 @@ public sealed class PagesController
         Post(new JsonObject { ["type"] = "theme", ["theme"] = theme });
     }
 
-    public void SendAppSettings(JsonObject settings) => Post(new JsonObject { ["type"] = "settings", ["settings"] = settings });
+    public void SendAppSettings(JsonObject settings)
+    {
+        _settings = new JsonObject { ["type"] = "settings", ["settings"] = settings }.ToJsonString();
+        if (Loaded) View.CoreWebView2.PostWebMessageAsJson(_settings);
+    }
 
     /// <summary>Chat event from the server's stream, passed on unchanged inside a "chatEvent" message.</summary>
     public void ChatEvent(string json)

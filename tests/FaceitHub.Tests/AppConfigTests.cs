@@ -34,5 +34,6 @@ public class AppConfigTests
         File.WriteAllText(path, "{ not json");
         Assert.Equal("dark", AppConfig.Load().Theme);
         Assert.True(File.Exists(path + ".bozuk"));
+        File.Delete(path);
     }
 }
