@@ -55,6 +55,9 @@ public sealed class Round
     /// <summary>Already resolves the half-time side swap.</summary>
     public bool WonByTrackedTeam { get; set; }
 
+    /// <summary>The side the tracked team played this round.</summary>
+    public Side TrackedSide { get; set; }
+
     /// <summary>What the tracked team bought this round.</summary>
     public RoundBuyType TeamBuyType { get; set; }
 

@@ -8,8 +8,3 @@ public sealed record TeamSnapshot(
     int? CrestColourIndex,
     string CrestUrl,
     TeamRoleNames? RoleNames);
-
-/// <summary>The names a team gives its five places, in place of the default ones.</summary>
-public sealed class TeamRoleNames
-{
-}
