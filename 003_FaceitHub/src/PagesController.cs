@@ -31,6 +31,8 @@ public sealed class PagesController
     /// <summary>A report that arrived before the view was started, shown once it is.</summary>
     private string? _pendingHtml;
     private int _jobs;
+    /// <summary>The last "settings" message, sent again to each newly loaded page.</summary>
+    private string? _settings;
 
     public WebView2 View { get; private set; } = NewView();
     public bool Loaded => View.CoreWebView2 != null;
@@ -63,8 +65,10 @@ public sealed class PagesController
         // The session token goes only to pages of our own server.
         core.NavigationCompleted += (_, e) =>
         {
-            if (e.IsSuccess && core.Source.StartsWith(Server + "/app/", StringComparison.OrdinalIgnoreCase))
-                Post(new JsonObject { ["type"] = "init", ["tab"] = _tab, ["theme"] = _cfg.Theme, ["token"] = _cfg.SocialToken });
+            if (!e.IsSuccess || !core.Source.StartsWith(Server + "/app/", StringComparison.OrdinalIgnoreCase)) return;
+            Post(new JsonObject { ["type"] = "init", ["tab"] = _tab, ["theme"] = _cfg.Theme, ["token"] = _cfg.SocialToken });
+            // Settings sent while the page was still loading reach the new page now.
+            if (_settings != null) core.PostWebMessageAsJson(_settings);
         };
         if (_pendingHtml != null) { ShowReport(_pendingHtml); _pendingHtml = null; }
         else await GoAsync();
@@ -105,7 +109,11 @@ public sealed class PagesController
         Post(new JsonObject { ["type"] = "theme", ["theme"] = theme });
     }
 
-    public void SendAppSettings(JsonObject settings) => Post(new JsonObject { ["type"] = "settings", ["settings"] = settings });
+    public void SendAppSettings(JsonObject settings)
+    {
+        _settings = new JsonObject { ["type"] = "settings", ["settings"] = settings }.ToJsonString();
+        if (Loaded) View.CoreWebView2.PostWebMessageAsJson(_settings);
+    }
 
     /// <summary>Chat event from the server's stream, passed on unchanged inside a "chatEvent" message.</summary>
     public void ChatEvent(string json)
@@ -193,6 +201,7 @@ public sealed class PagesController
         {
             case "appAction" or "setting": AppCommand?.Invoke(type, m); break;
             case "overview": await RunAsync(() => OverviewAsync((string?)m!["nick"])); break;
+            case "demo" when (string?)m!["matchId"] is { } id: await RunAsync(() => DemoAsync(id, (string?)m["nick"])); break;
         }
     }
 
@@ -217,5 +226,22 @@ public sealed class PagesController
         using var api = Api();
         var (player, data) = await AnalysisService.LoadRecentAsync(api, nick, 20);
         if (player != null) Post(new { type = "overview", data = OverviewBuilder.Build(player, data) });
+    }
+
+    /// <summary>
+    /// Premium işi: premium yoksa premium sekmesine gidilir. Otherwise the match's demo is analysed
+    /// with its progress sent to the page, and the report replaces the page.
+    /// </summary>
+    private async Task DemoAsync(string matchId, string? nick)
+    {
+        if (!(PremiumCheck != null && await PremiumCheck()))
+        {
+            AppCommand?.Invoke("appAction", new JsonObject { ["action"] = "goTab", ["tab"] = "premium" });
+            return;
+        }
+        using var api = Api();
+        var player = await api.GetPlayerAsync(nick) ?? throw new InvalidOperationException("Oyuncu bulunamadı.");
+        var report = await AnalysisService.AnalyzeDemoAsync(api, player, matchId, new Progress<double>(p => Post(new { type = "progress", value = p })), CancellationToken.None);
+        ShowReport(ReportHtml.Render(report));
     }
 }
