@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using System.IO;
 using System.Windows.Input;
 using CS2Playbook.App.Features.Home.Widgets;
 using CS2Playbook.App.Features.Stats;
@@ -382,7 +383,7 @@ public sealed class HomeViewModel : ObservableObject, IWorkspaceViewModel
         var maps = await mapsTask.ConfigureAwait(true);
 
         // A snapshot without a club name is still valid because personal matches may be present.
-        LibraryNotice = MatchLibraryNotice.TextFor(library.Team, offline: false);
+        LibraryNotice = MatchLibraryNotice.TextFor(library.Team, teamScreen: false);
         // The tonight reading is passed only when its task has already finished; otherwise null is
         // passed and the strat card is built in its waiting state, to be swapped later by
         // ApplyTonightAsync.
@@ -504,7 +505,7 @@ public sealed class HomeViewModel : ObservableObject, IWorkspaceViewModel
                 hasSteamAccount,
                 hasMatches: matches.Count > 0,
                 hasStrats: strats.Count > 0,
-                hasRoster: roster.Count > 0));
+                hasTeam: roster.Count > 0));
         }
         board.Add(new GameLauncherWidgetViewModel(isCS2Installed, isCS2Running));
 
