@@ -23,6 +23,9 @@ public sealed class Match
     /// <summary>Empty until someone names the opponent.</summary>
     public string OpponentName { get; set; } = string.Empty;
 
+    /// <summary>When the opponent was last named by hand; null while nobody has named it.</summary>
+    public DateTimeOffset? OpponentNameAnnotatedAt { get; set; }
+
     /// <summary>The game mode as the source names it (e.g. "Premier"); empty when unknown.</summary>
     public string MatchType { get; set; } = string.Empty;
 
@@ -42,6 +45,9 @@ public sealed class Match
 
     /// <summary>At most one per round, by <see cref="StratExecution.RoundNumber"/>.</summary>
     public List<StratExecution> StratExecutions { get; set; } = [];
+
+    /// <summary>When <see cref="StratExecutions"/> were last edited by hand; null while never edited.</summary>
+    public DateTimeOffset? LinksAnnotatedAt { get; set; }
 }
 
 /// <summary>One round of a <see cref="Match"/>.</summary>
@@ -60,6 +66,9 @@ public sealed class Round
 
     /// <summary>What the tracked team bought this round.</summary>
     public RoundBuyType TeamBuyType { get; set; }
+
+    /// <summary>What the opponent bought this round.</summary>
+    public RoundBuyType OpponentBuyType { get; set; }
 
     /// <summary>The side each player played this round.</summary>
     public List<RoundPlayerSide> Sides { get; set; } = [];

@@ -9,6 +9,19 @@ internal static class PlayerLines
             ? null
             : match.PlayerStats.FirstOrDefault(player => string.Equals(player.SteamId, steamId, StringComparison.Ordinal));
 
+    /// <summary>The rounds the player's team won and lost in the match.</summary>
+    public static int ScoreFor(Match match, PlayerMatchStats line) => line.IsTrackedTeam ? match.ScoreTeam : match.ScoreOpponent;
+
+    public static int ScoreAgainst(Match match, PlayerMatchStats line) => line.IsTrackedTeam ? match.ScoreOpponent : match.ScoreTeam;
+
+    public static bool Won(Match match, PlayerMatchStats line) => ScoreFor(match, line) > ScoreAgainst(match, line);
+
+    /// <summary>
+    /// True when the match was read from its rounds (a demo), so its damage figures (ADR, rating,
+    /// utility damage) are measured rather than left at 0 by a source that has none.
+    /// </summary>
+    public static bool HasTrustedDamage(Match match) => match.Rounds.Count > 0;
+
     /// <summary>Kills over deaths; the kills themselves when there is no death.</summary>
     public static double KillDeathRatio(int kills, int deaths) => deaths == 0 ? kills : (double)kills / deaths;
 

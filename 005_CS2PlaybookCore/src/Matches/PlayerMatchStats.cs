@@ -25,6 +25,24 @@ public sealed class PlayerMatchStats
     /// <summary>Damage dealt with grenades over the match.</summary>
     public int UtilityDamage { get; set; }
 
+    /// <summary>
+    /// Flashbang figures: enemies and teammates blinded, and the seconds enemies stayed blind.
+    /// Null when the source records no flashes.
+    /// </summary>
+    public int? EnemiesFlashed { get; set; }
+    public int? TeammatesFlashed { get; set; }
+    public double? EnemyBlindSeconds { get; set; }
+
+    /// <summary>The money worth of grenades still held at death over the match; null when not recorded.</summary>
+    public int? UnusedUtilityValue { get; set; }
+
+    /// <summary>Shots fired and shots that hit a player; null when not recorded.</summary>
+    public int? ShotsFired { get; set; }
+    public int? ShotsHit { get; set; }
+
+    /// <summary>Damage dealt to players by the body region hit; null when not recorded.</summary>
+    public Dictionary<HitRegion, int>? DamageByHitRegion { get; set; }
+
     public double AverageDamagePerRound { get; set; }
 
     /// <summary>0–100.</summary>
