@@ -13,22 +13,22 @@ public static class ModuleRegistrationExtensions
 {
     public static IServiceCollection AddWorkspaceModule<TViewModel, TView>(
         this IServiceCollection services,
-        string id,
+        string key,
         string titleKey,
         AppIcon icon,
         int order,
-        bool isAlpha = false,
+        bool advanced = false,
         NavGroup group = NavGroup.None)
         where TViewModel : class, IWorkspaceViewModel
         where TView : FrameworkElement, new()
     {
         // One view model instance per module, so switching modules keeps its state.
         services.AddSingleton<TViewModel>();
-        services.AddSingleton(new WorkspaceModule(id, titleKey, icon, order, typeof(TViewModel), typeof(TView), isAlpha, group));
+        services.AddSingleton(new WorkspaceModule(key, titleKey, icon, order, typeof(TViewModel), typeof(TView), advanced, group));
         return services;
     }
 
-    public static void InstallViewTemplates(ResourceDictionary resources, IEnumerable<WorkspaceModule> modules)
+    public static void InstallViewTemplates(this ResourceDictionary resources, IEnumerable<WorkspaceModule> modules)
     {
         ArgumentNullException.ThrowIfNull(resources);
         ArgumentNullException.ThrowIfNull(modules);

@@ -12,4 +12,10 @@ public interface IStartupWarmable
     /// service.
     /// </summary>
     Task PreloadAsync(CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// The warmables this one waits for: every registered warmable that is an instance of one of these
+    /// types finishes before it starts. None by default.
+    /// </summary>
+    IReadOnlyCollection<Type> DependsOn => [];
 }

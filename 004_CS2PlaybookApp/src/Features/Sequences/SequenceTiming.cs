@@ -1,7 +1,7 @@
 using CS2Playbook.App.Localization;
 using CS2Playbook.Core.Strats;
 
-namespace CS2Playbook.App.Features.Sequences;
+namespace CS2Playbook.App.Features.Library;
 
 /// <summary>
 /// The verdict a selected sequence earns, served whole through
