@@ -1,4 +1,5 @@
 using System.Windows;
+using CS2Playbook.Core.Themes;
 
 namespace CS2Playbook.App.Themes;
 
@@ -14,15 +15,16 @@ public sealed class ThemeManager
 
     public static ThemeManager Instance { get; } = new();
 
-    /// <summary>"light" or "dark": the code of the dictionary last applied.</summary>
-    public string CurrentThemeCode { get; private set; } = "dark";
+    /// <summary>One of the <see cref="ThemeCodes"/>: the code of the dictionary last applied.</summary>
+    public string CurrentThemeCode { get; private set; } = ThemeCodes.Dark;
 
     /// <summary>
-    /// "light", in any casing, selects the light theme; any other code, null included, the dark one.
+    /// <see cref="ThemeCodes.Light"/>, in any casing, selects the light theme; any other code, null
+    /// included, the dark one.
     /// </summary>
     public void ApplyThemeCode(string? code)
     {
-        var next = string.Equals(code, "light", StringComparison.OrdinalIgnoreCase) ? "light" : "dark";
+        var next = string.Equals(code, ThemeCodes.Light, StringComparison.OrdinalIgnoreCase) ? ThemeCodes.Light : ThemeCodes.Dark;
         var dictionaries = Application.Current.Resources.MergedDictionaries;
 
         // Each theme dictionary holds its own code under "ThemeCode"; the one in place (App.xaml
@@ -34,7 +36,7 @@ public sealed class ThemeManager
 
         dictionaries.Add(new ResourceDictionary
         {
-            Source = new Uri(next == "light" ? "/CS2Playbook.App;component/src/Themes/Light.xaml" : "/CS2Playbook.App;component/src/Themes/Dark.xaml", UriKind.Relative)
+            Source = new Uri(next == ThemeCodes.Light ? "/CS2Playbook.App;component/src/Themes/Light.xaml" : "/CS2Playbook.App;component/src/Themes/Dark.xaml", UriKind.Relative)
         });
         CurrentThemeCode = next;
     }
