@@ -37,6 +37,7 @@ public sealed class PlaybookPaths
     public string CollisionMeshesFolder => Path.Combine(Root, "collision-meshes");
     public string GcpdSamplesFolder => Path.Combine(Root, "gcpd-samples");
     public string ReplayCacheFolder => Path.Combine(Root, "replay-cache");
+    public string ImageCacheFolder => Path.Combine(Root, "image-cache");
 
     /// <summary>The WebView2 user-data folders of the Steam session window and the video preview.</summary>
     public string SteamSessionProfileFolder => Path.Combine(Root, "webview", "steam");

@@ -46,7 +46,7 @@ public sealed partial class JsonDocumentRepository : IDocumentRepository
         {
             var stored = await JsonFiles.TryReadAsync<PlaybookDocument>(PathOf(document.Id), cancellationToken);
             if (stored is not null && stored.Version != document.Version)
-                throw new DocumentVersionConflictException(document.Id, document.Version, stored.Version);
+                throw new DocumentVersionConflictException(document.Id, document.Version);
             document.Version++;
             document.UpdatedUtc = DateTimeOffset.UtcNow;
             await JsonFiles.WriteAsync(PathOf(document.Id), document, cancellationToken);
@@ -80,5 +80,5 @@ public sealed partial class JsonDocumentRepository : IDocumentRepository
 }
 
 /// <summary>A document save refused because another save changed the document since it was read.</summary>
-public sealed class DocumentVersionConflictException(Guid documentId, int version, int storedVersion)
-    : InvalidOperationException($"Document {documentId} was saved at version {storedVersion} since version {version} was read.");
+public sealed class DocumentVersionConflictException(Guid documentId, int version)
+    : InvalidOperationException($"Document {documentId} was saved elsewhere since version {version} was read.");
