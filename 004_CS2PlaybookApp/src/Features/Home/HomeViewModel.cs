@@ -462,10 +462,10 @@ public sealed class HomeViewModel : ObservableObject, IWorkspaceViewModel
             new TeamPulseWidgetViewModel(strats, lineups, matches, roster),
         };
 
-        board.Add(new PinnedStratWidgetViewModel(
+        board.Add(
             tonight == null
                 ? PinnedStratWidgetViewModel.Pending(strats, nowUtc ?? DateTimeOffset.UtcNow)
-                : PinnedStratWidgetViewModel.Compose(strats, tonight, roster, FindMap, nowUtc ?? DateTimeOffset.UtcNow)));
+                : PinnedStratWidgetViewModel.Compose(strats, tonight, roster, FindMap, nowUtc ?? DateTimeOffset.UtcNow));
         // The map is looked up only when there is a match; with no match, both arguments are null.
         board.Add(new LastMatchWidgetViewModel(last, last == null ? null : FindMap(last.MapId)));
 

@@ -84,7 +84,7 @@ public sealed class TeamPlayerFormViewModel
     public double UtilityShare { get; }
 
     /// <summary>La couleur de la famille de grenades d'utilité, comme sur les tracés.</summary>
-    public string UtilityColor => GrenadeGeometry.ColorOf(GrenadeType.Utility);
+    public string UtilityColor => GrenadeGeometry.ColorOf("utility");
     public bool HasUtility => Form.UtilityMatches > 0;
     public string UtilityCaption => Form.UtilityDamagePerMatch is { } damage
         ? string.Format(CultureInfo.CurrentCulture, LocalizationManager.Instance["Team_Form_UtilityDamage"],
