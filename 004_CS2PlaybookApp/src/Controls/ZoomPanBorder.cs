@@ -275,7 +275,7 @@ public sealed class ZoomPanBorder: Border
             if (classification.Acts) route = GestureRoute.Act;
         }
 
-        if (route == GestureRoute.Suppress)
+        if (route is GestureRoute.Suppress or GestureRoute.Act)
         {
             // Cancelling the manipulation before it starts leaves the contact
             // to be handled as ordinary input.

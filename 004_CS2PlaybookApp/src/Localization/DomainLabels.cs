@@ -73,7 +73,7 @@ public static class DomainLabels
     };
 
     /// <summary>The localized label for a domain value. Roles resolve through the team's renamed roles.</summary>
-    public static string Describe(Enum value)
+    public static string Describe(this Enum value)
     {
         // Describe takes any Enum, so a null boxed value is rejected here rather than surfacing as
         // a KeyNotFound or NullReference inside the dictionary lookup.

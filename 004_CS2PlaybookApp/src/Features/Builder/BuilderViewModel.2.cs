@@ -68,6 +68,17 @@ public sealed class ChainTriggerEditorViewModel : ObservableObject
     private readonly Action<ChainTrigger?> _write;
     private readonly Action _onChanged;
 
+    /// <param name="read">Reads the step's trigger, null when none is written.</param>
+    /// <param name="write">Writes the step's trigger back, null to clear it.</param>
+    /// <param name="onChanged">Runs after every edit, so the schedule is recomputed.</param>
+    public ChainTriggerEditorViewModel(Func<ChainTrigger?> read, Action<ChainTrigger?> write, Action onChanged)
+    {
+        _read = read ?? throw new ArgumentNullException(nameof(read));
+        _write = write ?? throw new ArgumentNullException(nameof(write));
+        _onChanged = onChanged ?? throw new ArgumentNullException(nameof(onChanged));
+        Kinds = Enum.GetValues<ChainTriggerKind>();
+    }
+
     /// <summary>Every trigger kind, as the advance picker's option list.</summary>
     public IReadOnlyList<ChainTriggerKind> Kinds { get; }
 

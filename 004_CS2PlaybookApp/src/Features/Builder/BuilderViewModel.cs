@@ -4,7 +4,6 @@ using System.Text.Json;
 using System.Windows.Input;
 using CS2Playbook.App.Dialogs;
 using CS2Playbook.App.Features.Library;
-using CS2Playbook.App.Features.Shell;
 using CS2Playbook.App.Localization;
 using CS2Playbook.App.Modules;
 using CS2Playbook.App.Mvvm;
@@ -1302,7 +1301,7 @@ public sealed class BuilderViewModel : ObservableObject, IWorkspaceViewModel, IH
         }
         // Dragging a marker that belongs to a multi-selection moves the whole selection. Dragging
         // any other marker moves only that one, even if others are selected.
-        var moved = Selection.IsMultiple && Selection.Contains(marker)
+        IEnumerable<MarkerViewModel> moved = Selection.IsMultiple && Selection.Contains(marker)
             ? Selection.Markers
             : [marker];
         // Start positions are recorded per marker so EndMarkerDrag can record a single undo step.
