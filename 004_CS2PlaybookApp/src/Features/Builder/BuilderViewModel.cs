@@ -538,6 +538,17 @@ public sealed class BuilderViewModel : ObservableObject, IWorkspaceViewModel, IH
         OnSelectionChanged();
     }
 
+    /// <summary>Rubber band over the map: selects the current layer's markers inside the rectangle.</summary>
+    public void SelectWithin(NormalizedPoint corner, NormalizedPoint opposite, bool add)
+    {
+        if (SelectedLayer is null)
+        {
+            return;
+        }
+        Selection.SelectWithin(corner, opposite, SelectedLayer.Markers, add);
+        OnSelectionChanged();
+    }
+
     private void NotifySelectionProjections()
     {
         OnPropertyChanged(nameof(SelectedMarker));
@@ -1641,6 +1652,11 @@ public sealed class BuilderViewModel : ObservableObject, IWorkspaceViewModel, IH
     /// </summary>
     private void OnLayerPropertyChanged(object? sender, System.ComponentModel.PropertyChangedEventArgs args)
     {
+        // A layer shown or hidden as a ghost changes the overlay beneath the selected one.
+        if (args.PropertyName == nameof(LayerViewModel.IsVisibleAsGhost))
+        {
+            OnPropertyChanged(nameof(GhostLayers));
+        }
         if (args.PropertyName == nameof(LayerViewModel.DurationSeconds))
         {
             // Assigning the reverted duration raises DurationSeconds again. This flag stops that
