@@ -506,8 +506,8 @@ public sealed class TeamOverviewViewModel : ObservableObject
     /// </summary>
     private TeamActivityMatchOutcome? OutcomeOf(TeamActivityInfo entry)
     {
-        // Only entries whose kind is "Match", in any letter case, can carry a score.
-        if (!string.Equals(entry.Kind, "Match", StringComparison.OrdinalIgnoreCase)) return null;
+        // Only match entries (kind "Event", in any letter case, as the activity line reads them) can carry a score.
+        if (!string.Equals(entry.Kind, nameof(TeamActivityKind.Event), StringComparison.OrdinalIgnoreCase)) return null;
         // The match is found by exact equality of the play time and a case-insensitive map id. If
         // several matches fit, the first one in the list wins.
         Match? match = (_data.Matches ?? Array.Empty<Match>())
