@@ -4,7 +4,6 @@ using System.Text.Json;
 using System.Windows.Input;
 using CS2Playbook.App.Dialogs;
 using CS2Playbook.App.Features.Library;
-using CS2Playbook.App.Features.Shell;
 using CS2Playbook.App.Localization;
 using CS2Playbook.App.Modules;
 using CS2Playbook.App.Mvvm;
@@ -536,6 +535,17 @@ public sealed class BuilderViewModel : ObservableObject, IWorkspaceViewModel, IH
             return;
         }
         Selection.Toggle(marker);
+        OnSelectionChanged();
+    }
+
+    /// <summary>Rubber band over the map: selects the current layer's markers inside the rectangle.</summary>
+    public void SelectWithin(NormalizedPoint corner, NormalizedPoint opposite, bool add)
+    {
+        if (SelectedLayer is null)
+        {
+            return;
+        }
+        Selection.SelectWithin(corner, opposite, SelectedLayer.Markers, add);
         OnSelectionChanged();
     }
 
@@ -1302,7 +1312,7 @@ public sealed class BuilderViewModel : ObservableObject, IWorkspaceViewModel, IH
         }
         // Dragging a marker that belongs to a multi-selection moves the whole selection. Dragging
         // any other marker moves only that one, even if others are selected.
-        var moved = Selection.IsMultiple && Selection.Contains(marker)
+        IEnumerable<MarkerViewModel> moved = Selection.IsMultiple && Selection.Contains(marker)
             ? Selection.Markers
             : [marker];
         // Start positions are recorded per marker so EndMarkerDrag can record a single undo step.
@@ -1642,6 +1652,11 @@ public sealed class BuilderViewModel : ObservableObject, IWorkspaceViewModel, IH
     /// </summary>
     private void OnLayerPropertyChanged(object? sender, System.ComponentModel.PropertyChangedEventArgs args)
     {
+        // A layer shown or hidden as a ghost changes the overlay beneath the selected one.
+        if (args.PropertyName == nameof(LayerViewModel.IsVisibleAsGhost))
+        {
+            OnPropertyChanged(nameof(GhostLayers));
+        }
         if (args.PropertyName == nameof(LayerViewModel.DurationSeconds))
         {
             // Assigning the reverted duration raises DurationSeconds again. This flag stops that
