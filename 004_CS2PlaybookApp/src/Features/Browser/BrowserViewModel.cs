@@ -65,9 +65,9 @@ public sealed class BrowserViewModel : ObservableObject, IWorkspaceViewModel
             parameter => parameter is StratSummary);
         OpenInViewerCommand = new SimpleCommand(async parameter => await OpenAsync(parameter as StratSummary, "viewer"),
             parameter => parameter is StratSummary);
-        // A new strat starts on the branch being browsed, or on the Builder's own defaults.
+        // A new strat starts on the map and side being browsed, else on the first map, terrorist side.
         NewStratCommand = new SimpleCommand(async _ => await _navigation.NavigateAsync("builder",
-            _branch is null ? null : new NewStratRequest(_branch.MapId, _branch.Side)));
+            new NewStratRequest(_mapId ?? _mapDefinitions.FirstOrDefault()?.Id ?? string.Empty, _branch?.Side ?? Side.Terrorist)));
         ToggleFavouriteCommand = new SimpleCommand(async parameter =>
         {
             if (parameter is not StratSummary summary) return;
