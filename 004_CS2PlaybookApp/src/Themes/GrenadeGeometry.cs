@@ -58,7 +58,7 @@ public static class GrenadeGeometry
     /// </summary>
     public static Geometry For(GrenadeType grenade)
     {
-        // Side.CounterTerrorist is passed only to choose a file; for an incendiary that gives the "molotov"
+        // Side.CounterTerrorist is passed only to choose a file; for the fire grenade that gives the "incgrenade"
         // glyph, for other grenades side changes nothing.
         var glyph = GlyphFor(grenade, Side.CounterTerrorist);
         if (glyph is null)
@@ -98,7 +98,7 @@ public static class GrenadeGeometry
         {
             GrenadeType.Smoke => "smokegrenade",
             GrenadeType.Flash => "flashbang",
-            GrenadeType.Molotov => side == Side.Terrorist ? "incgrenade" : "molotov",
+            GrenadeType.Molotov => side == Side.Terrorist ? "molotov" : "incgrenade",
             GrenadeType.HeGrenade => "hegrenade",
             _ => "decoy"
         };
