@@ -10,7 +10,7 @@ public class MainFormTests
     public MainFormTests() => TestEnv.Init();
 
     [Fact]
-    public void Opens_from_config_and_a_found_match_shows_banner_and_overlay_whose_accept_posts_accept()
+    public void Opens_from_config_and_a_found_match_shows_banner_and_overlay_whose_accept_posts_accept() => TestEnv.OnUiThread(() =>
     {
         var cfg = new AppConfig { LaunchAtStartup = false, AutoStartTs3 = false, AutoAccept = false, WindowMaximized = false };
         Exception? error = null;
@@ -36,5 +36,5 @@ public class MainFormTests
         Assert.Equal(MatchCard.CardState.Accepted, card.State);
         form.Close();
         Assert.Null(error);
-    }
+    });
 }

@@ -99,9 +99,8 @@ public class ServerTests
     }
 
     [Fact]
-    public void Signed_in_hub_shows_the_account_chat_counters_and_a_report_of_a_new_match()
+    public void Signed_in_hub_shows_the_account_chat_counters_and_a_report_of_a_new_match() => TestEnv.OnUiThread(() =>
     {
-        TestEnv.UseUiThread();
         if (Directory.Exists(AppConfig.ReportsDir)) Directory.Delete(AppConfig.ReportsDir, true);
         using var server = new StandInServer(d => File.WriteAllText(Path.Combine(d, "events.txt"), Events));
         var cfg = server.Config();
@@ -114,12 +113,11 @@ public class ServerTests
         Assert.Single(Directory.GetFiles(AppConfig.ReportsDir, "*_otomatik.html"));
         Assert.NotEqual("an-earlier-match", cfg.LastReportedMatch);
         form.Close();
-    }
+    });
 
     [Fact]
-    public void Login_window_keeps_the_token_the_server_redirects_to()
+    public void Login_window_keeps_the_token_the_server_redirects_to() => TestEnv.OnUiThread(() =>
     {
-        TestEnv.UseUiThread();
         using var server = new StandInServer();
         var cfg = server.Config();
         cfg.SocialToken = null;
@@ -134,12 +132,11 @@ public class ServerTests
         watchdog.Start();
         _ = pages.SocialLoginAsync(CoreWebView2Environment.CreateAsync().Result);
         Assert.Equal((server.Token, 1), (cfg.SocialToken, changed));
-    }
+    });
 
     [Fact]
-    public void Analysis_page_turns_a_downloaded_recording_into_a_demo_report_for_premium_only()
+    public void Analysis_page_turns_a_downloaded_recording_into_a_demo_report_for_premium_only() => TestEnv.OnUiThread(() =>
     {
-        TestEnv.UseUiThread();
         string matchId = "";
         using var server = new StandInServer(d =>
         {
@@ -177,5 +174,5 @@ public class ServerTests
         Assert.True(TestEnv.Pump(() => pages.CoreWebView2.DocumentTitle == "Hata raporu", 30000));
         Assert.Contains("Demo analizi", File.ReadAllText(Directory.GetFiles(AppConfig.ReportsDir, "*_demo.html").Single()));
         form.Close();
-    }
+    });
 }

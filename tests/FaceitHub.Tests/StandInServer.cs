@@ -18,7 +18,7 @@ internal sealed class StandInServer : IDisposable
     {
         var root = AppDomain.CurrentDomain.BaseDirectory;
         while (!File.Exists(Path.Combine(root, "Games.sln"))) root = Path.GetDirectoryName(root)!;
-        Data = Path.Combine(TestEnv.Home, "server-" + Guid.NewGuid().ToString("N"));
+        Data = Path.Combine(TestEnv.Run, "server-" + Guid.NewGuid().ToString("N"));
         Copy(Path.Combine(root, "stubs", "HubServer", "data"), Data);
         prepare?.Invoke(Data);
         var dll = Path.Combine(root, "stubs", "HubServer", "bin", "Debug", "net10.0", "HubServer.dll");
