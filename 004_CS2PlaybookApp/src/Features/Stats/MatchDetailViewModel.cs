@@ -476,6 +476,9 @@ public sealed partial class MatchDetailViewModel : ObservableObject, IDisposable
 
     public bool IsDiffOpen => Diff is not null;
 
+    /// <summary>Whether the selected round is linked to a strat layer that still exists.</summary>
+    public bool CanOpenDiff => ResolvePlanned() is not null;
+
     /// <summary>Opens the diff against the round's linked layer; no-op without one.</summary>
     public ICommand OpenDiffCommand { get; }
 

@@ -1,4 +1,6 @@
 using System.ComponentModel;
+using System.IO;
+using System.Net.Http;
 using System.Runtime.CompilerServices;
 using CS2Playbook.App.Dialogs;
 using CS2Playbook.App.Maps;
@@ -368,7 +370,7 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
         var map = FindMap(match.MapId);
         // The radar is resolved before the report is shown, so the report does not open on a blank radar.
         var radar = await LoadRadarAsync(match.MapId);
-        Detail = new MatchDetailViewModel(match, map?.DisplayName ?? match.MapId, map, strats, _matches, radar, _pathfinding, _visionCones, _coneWarmup, _replaySource, library: _personalLibrary);
+        Detail = new MatchDetailViewModel(match, map?.DisplayName ?? match.MapId, map, strats, _matches, radar, _pathfinding, _visionCones, _coneWarmup, _replaySource, localMatches: _personalLibrary);
         // The replay load is started but not awaited, so the report is shown while the replay
         // still loads.
         Detail.LoadReplayAsync();
