@@ -79,6 +79,48 @@ public class GeometryTests
     }
 
     [Fact]
+    public async Task MeshFloorsGiveStanceHeightsAndOpenCells()
+    {
+        // On de_dust2 (radar corner -2476, 3239; 4.4 units a pixel): a floor at Z 0 over the radar's
+        // top-left quarter, and a crate top at Z 40 over a corner of it, too low to stand under. Upward faces wind anticlockwise seen from above.
+        float left = -2476, top = 3239, middle = -2476 + 2252.8f, centre = 3239 - 2252.8f;
+        float[] floats =
+        [
+            left, top, 0, middle, centre, 0, middle, top, 0,
+            left, top, 0, left, centre, 0, middle, centre, 0,
+            left, top, 40, left + 500, top - 500, 40, left + 500, top, 40,
+        ];
+        var bytes = new byte[floats.Length * 4];
+        Buffer.BlockCopy(floats, 0, bytes, 0, bytes.Length);
+        var geometric = new CS2Playbook.Infrastructure.Navigation.GeometricPathfindingService(new Meshes(bytes), new NoRadars());
+
+        Assert.False(await geometric.PrepareAsync("de_unknown"));
+        Assert.Null(geometric.StanceFloorZAt("de_dust2", new NormalizedPoint(0.25, 0.25), Core.Matches.Capture.MapLevel.Default));
+        Assert.True(await geometric.PrepareAsync("de_dust2"));
+        Assert.Equal(0f, geometric.StanceFloorZAt("de_dust2", new NormalizedPoint(0.25, 0.25), Core.Matches.Capture.MapLevel.Default));
+        Assert.Equal(40f, geometric.StanceFloorZAt("de_dust2", new NormalizedPoint(0.05, 0.01), Core.Matches.Capture.MapLevel.Lower)!.Value, 3);
+        Assert.Null(geometric.StanceFloorZAt("de_dust2", new NormalizedPoint(0.75, 0.75), Core.Matches.Capture.MapLevel.Default));
+
+        // Off the floor a point snaps back onto it.
+        var snapped = geometric.SnapToPlayable("de_dust2", new NormalizedPoint(0.75, 0.75));
+        Assert.True(snapped.WasSnapped && snapped.Point.X < 0.5 && snapped.Point.Y < 0.5);
+        Assert.False(geometric.SnapToPlayable("de_dust2", new NormalizedPoint(0.25, 0.25)).WasSnapped);
+    }
+
+    private sealed class Meshes(byte[] dust2) : IMapCollisionMeshSource
+    {
+        public Task<Stream?> OpenAsync(string mapId, CancellationToken cancellationToken = default) =>
+            Task.FromResult<Stream?>(mapId == "de_dust2" ? new MemoryStream(dust2) : null);
+    }
+
+    private sealed class NoRadars : IMapRadarCatalog
+    {
+        public string? LayersFolder => null;
+
+        public Task<MapRadar?> GetRadarAsync(string mapId, CancellationToken cancellationToken = default) => Task.FromResult<MapRadar?>(null);
+    }
+
+    [Fact]
     public void LocatorFindsTheGameInASteamLibraryFolder()
     {
         var root = Directory.CreateTempSubdirectory("cs2-locator").FullName;
