@@ -139,7 +139,7 @@ namespace DemoFile.Game.Cs
     /// <summary>
     /// The state and events of a CS2 match as its recording is read.
     /// </summary>
-    public sealed class CsDemoParser : DemoParser<CsDemoParser>
+    public sealed partial class CsDemoParser : DemoParser<CsDemoParser>
     {
         private readonly SortedDictionary<int, CCSPlayerController> _players = new();
         private readonly Dictionary<int, CBaseEntity> _entities = new();
@@ -249,6 +249,7 @@ namespace DemoFile.Game.Cs
                     case "weapons": pawn.Weapons = kv.Value.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(CreateEntity).ToList(); break;
                 }
             }
+            pawn.FirePostUpdateEvent();
         }
 
         internal CCSPlayerController? PlayerAt(Recording line, string key) =>
@@ -327,7 +328,7 @@ namespace DemoFile.Game.Cs
     /// <summary>
     /// One game event line: its name and fields, with the players it names by slot.
     /// </summary>
-    public sealed class Source1GameEvent
+    public sealed partial class Source1GameEvent
     {
         private readonly Recording _fields;
 
@@ -355,7 +356,7 @@ namespace DemoFile.Game.Cs
     /// <summary>
     /// The game events that subscribers can follow, by their game names.
     /// </summary>
-    public sealed class Source1GameEvents
+    public sealed partial class Source1GameEvents
     {
         public event Action<Source1GameEvent>? RoundFreezeEnd;
         public event Action<Source1GameEvent>? RoundEnd;
@@ -378,7 +379,7 @@ namespace DemoFile.Game.Cs
                 "player_hurt" => PlayerHurt,
                 "player_blind" => PlayerBlind,
                 "player_death" => PlayerDeath,
-                _ => null,
+                _ => PlaybookEvent(e.Name),
             };
             handler?.Invoke(e);
         }
