@@ -143,23 +143,11 @@ public sealed class PlayerProfileViewModel : ObservableObject
 
     public IReadOnlyList<RankRegionViewModel> RankRegions { get; }
 
-    /// <summary>The match table in the order of <see cref="SortColumn"/>.</summary>
+    /// <summary>The match table in the order of the column last picked, newest first at the start.</summary>
     public IReadOnlyList<PlayerProfileMatchViewModel> Matches
     {
         get => _sortedMatches;
         private set => SetProperty(ref _sortedMatches, value);
-    }
-
-    public MatchColumn SortColumn
-    {
-        get => _sortColumn;
-        private set => SetProperty(ref _sortColumn, value);
-    }
-
-    public bool IsSortAscending
-    {
-        get => _isSortAscending;
-        private set => SetProperty(ref _isSortAscending, value);
     }
 
     /// <summary>Sorts the table by the <see cref="MatchColumn"/> given; the same column again flips the direction.</summary>
@@ -168,21 +156,21 @@ public sealed class PlayerProfileViewModel : ObservableObject
     private void SortBy(MatchColumn column)
     {
         // Another column starts from the highest (or newest) value.
-        if (column == SortColumn)
+        if (column == _sortColumn)
         {
-            IsSortAscending = !IsSortAscending;
+            _isSortAscending = !_isSortAscending;
         }
         else
         {
-            SortColumn = column;
-            IsSortAscending = false;
+            _sortColumn = column;
+            _isSortAscending = false;
         }
         ApplySort();
     }
 
-    private void ApplySort() => Matches = IsSortAscending
-        ? [.. _matches.OrderBy(match => match.SortValueOf(SortColumn))]
-        : [.. _matches.OrderByDescending(match => match.SortValueOf(SortColumn))];
+    private void ApplySort() => Matches = _isSortAscending
+        ? [.. _matches.OrderBy(match => match.SortValueOf(_sortColumn))]
+        : [.. _matches.OrderByDescending(match => match.SortValueOf(_sortColumn))];
 
     private void SelectSeason(PlayerSeasonViewModel? selected)
     {

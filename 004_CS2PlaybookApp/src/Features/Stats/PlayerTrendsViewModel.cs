@@ -48,8 +48,6 @@ public sealed class PlayerTrendsViewModel : ObservableObject
 
     public IReadOnlyList<PlayerChipViewModel> Chips { get; }
 
-    public bool HasChips => Chips.Count > 0;
-
     /// <summary>The player whose profile is shown; selecting another builds his profile.</summary>
     public PlayerChipViewModel? SelectedChip
     {

@@ -216,6 +216,7 @@ public sealed class StudyViewModel : ObservableObject, IWorkspaceViewModel
         Documents = await _documents.GetAllAsync().ConfigureAwait(true);
         SelectedDocument = Sheets.Concat(Documents).FirstOrDefault(document => document.Id == select);
         OnPropertyChanged(nameof(IsSelectedEditable));
+        RefreshCommands();
     }
 
     private void RebuildBlocks() => Blocks = SelectedDocument is null

@@ -10,6 +10,11 @@ namespace CS2Playbook.App.Features.Viewer;
 /// </summary>
 public sealed class ViewerMapCardViewModel
 {
+    /// <summary>Strats with at least one sequence for the role on screen; null while no role is known.</summary>
+    private readonly int? _yours;
+    private readonly string _roleLabel;
+    private readonly ViewerCardFilter _filter;
+
     public ViewerMapCardViewModel(
         MapDefinition map,
         int terrorist,
@@ -25,9 +30,9 @@ public sealed class ViewerMapCardViewModel
         // The favourites counter opens the map with the favourites filter on; its branch only
         // carries the map.
         Favourites = new ViewerSideCounterViewModel(null, favourites, new LibraryBranchKey(map.Id, Side.Terrorist), true);
-        Yours = yours;
-        RoleLabel = roleLabel ?? string.Empty;
-        Filter = filter;
+        _yours = yours;
+        _roleLabel = roleLabel ?? string.Empty;
+        _filter = filter;
     }
 
     public MapDefinition Map { get; }
@@ -42,30 +47,19 @@ public sealed class ViewerMapCardViewModel
 
     public bool HasFavourites => Favourites.Count > 0;
 
-    public int Total => Terrorist.Count + CounterTerrorist.Count;
+    public bool HasYours => _yours is not null;
 
-    public bool IsEmpty => Total == 0;
-
-    /// <summary>Strats with at least one sequence for the role on screen; null while no role is known.</summary>
-    public int? Yours { get; }
-
-    public string RoleLabel { get; }
-
-    public bool HasYours => Yours is not null;
-
-    public string YoursText => Yours is { } count
-        ? string.Format(LocalizationManager.Instance.CurrentCulture, LocalizationManager.Instance["Viewer_Card_Yours_Format"], count, RoleLabel)
+    public string YoursText => _yours is { } count
+        ? string.Format(LocalizationManager.Instance.CurrentCulture, LocalizationManager.Instance["Viewer_Card_Yours_Format"], count, _roleLabel)
         : string.Empty;
 
-    public ViewerCardFilter Filter { get; }
-
     /// <summary>Says what the counts are limited to; empty when nothing filters them.</summary>
-    public string FilterText => Filter switch
+    public string FilterText => _filter switch
     {
         ViewerCardFilter.Favourites => LocalizationManager.Instance["Viewer_Card_Filter_Favourites"],
         ViewerCardFilter.Search => LocalizationManager.Instance["Viewer_Card_Filter_Search"],
         _ => string.Empty,
     };
 
-    public bool HasFilter => Filter != ViewerCardFilter.None;
+    public bool HasFilter => _filter != ViewerCardFilter.None;
 }

@@ -11,16 +11,15 @@ public sealed class PlayerMatchSheetViewModel
     public PlayerMatchSheetViewModel(Match match, PlayerMatchStats player)
     {
         ArgumentNullException.ThrowIfNull(match);
-        Player = player ?? throw new ArgumentNullException(nameof(player));
+        ArgumentNullException.ThrowIfNull(player);
+        TitleText = player.Nickname;
         Lines = [.. match.PlayerStats
             .OrderByDescending(line => line.IsTrackedTeam)
             .ThenByDescending(line => line.Rating)
             .Select(line => new PlayerMatchSheetLineViewModel(line, ReferenceEquals(line, player)))];
     }
 
-    public PlayerMatchStats Player { get; }
-
-    public string TitleText => Player.Nickname;
+    public string TitleText { get; }
 
     public IReadOnlyList<PlayerMatchSheetLineViewModel> Lines { get; }
 }

@@ -68,26 +68,24 @@ public sealed class RoundDiffViewModel : ObservableObject
 
     public string TitleText { get; }
 
-    public bool HasReplay => _round.ReplayTicks.Count > 0;
-
     public bool HasPlan => _plan is not null;
 
     /// <summary>The longer of the round's replay and the strat's simulated run.</summary>
-    public TimeSpan TotalDuration
+    private TimeSpan TotalDuration
     {
         get
         {
-            var played = HasReplay ? _round.ReplayTicks[^1].Timestamp : TimeSpan.Zero;
+            var played = _round.ReplayTicks.Count > 0 ? _round.ReplayTicks[^1].Timestamp : TimeSpan.Zero;
             var planned = _plan?.ComputedDuration ?? TimeSpan.Zero;
             var longest = played > planned ? played : planned;
             return longest > TimeSpan.Zero ? longest : TimeSpan.FromSeconds(115);
         }
     }
 
-    public TimeSpan CurrentTime
+    private TimeSpan CurrentTime
     {
         get => _currentTime;
-        private set
+        set
         {
             if (SetProperty(ref _currentTime, value))
             {
