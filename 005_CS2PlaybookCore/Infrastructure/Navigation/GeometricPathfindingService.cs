@@ -48,7 +48,8 @@ public sealed class GeometricPathfindingService : IRadarPathfindingService
     {
         if (string.IsNullOrWhiteSpace(mapId) || !WorldRadarCalibration.Calibrations.ContainsKey(mapId))
             return false;
-        var build = _fields.GetOrAdd(mapId, BuildAsync);
+        // Off the caller's thread: reading a large mesh and laying it over the grid take a while.
+        var build = _fields.GetOrAdd(mapId, id => Task.Run(() => BuildAsync(id)));
         try
         {
             return await build.WaitAsync(cancellationToken).ConfigureAwait(false) is not null;
@@ -101,7 +102,7 @@ public sealed class GeometricPathfindingService : IRadarPathfindingService
             triangles = TriMeshParser.ParseBinaryTri(mesh);
         }
         var radar = await _radars.GetRadarAsync(mapId).ConfigureAwait(false);
-        return await Task.Run(() => Build(triangles, calibration, radar?.LowerBaseImage is not null)).ConfigureAwait(false);
+        return Build(triangles, calibration, radar?.LowerBaseImage is not null);
     }
 
     private static HeightField Build(List<Triangle> triangles, RadarCalibration calibration, bool hasLowerSection)

@@ -31,7 +31,7 @@ public sealed class CS2LauncherService : ICS2LauncherService
     public bool Launch(CS2LaunchMode mode, string? extraArgument = null)
     {
         if (mode == CS2LaunchMode.SteamProtocol)
-            return Open(string.IsNullOrWhiteSpace(extraArgument) ? SteamRunGame : SteamRunGame + "//" + extraArgument);
+            return Open(string.IsNullOrWhiteSpace(extraArgument) ? SteamRunGame : SteamRunGame + "//" + extraArgument.Replace(" ", "%20"));
         if (_locator.FindCS2ExecutablePath() is not { } executable)
             return false;
         var arguments = mode switch

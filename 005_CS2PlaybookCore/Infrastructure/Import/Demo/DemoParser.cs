@@ -106,6 +106,8 @@ internal sealed class DemoMatchReading
         events.HegrenadeDetonate += e => OnDetonate(e, GrenadeType.HeGrenade, null);
         events.FlashbangDetonate += e =>
         {
+            if (_round is null)
+                return;
             OnDetonate(e, GrenadeType.Flash, null);
             Capture(e, e.Player, null, 0);
         };
