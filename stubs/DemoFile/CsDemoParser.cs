@@ -34,9 +34,8 @@
  *       zeroes the rounds, player_death kills the player. Raised to Source1GameEvents:
  *       round_freeze_end, round_end, begin_new_match, weapon_fire (weapon=weapon_ak47),
  *       weapon_reload, player_hurt (weapon=ak47 dmg_health=27 hitgroup=1, 1 is the head),
- *       player_blind (blind_duration=2.5) and player_death (weapon=ak47). Others, such as
- *       bomb_planted site=A, bomb_defused, grenade_thrown weapon=flashbang or
- *       smokegrenade_detonate origin=x,y,z, are read and raise nothing yet.
+ *       player_blind (blind_duration=2.5) and player_death (weapon=ak47); the bomb and grenade
+ *       events are raised as PlaybookEvents.cs says. Any other event is read and raises nothing.
  *
  * The game time is the tick divided by the tick rate.
  */

@@ -34,6 +34,7 @@ namespace CS2Playbook.Infrastructure.Server;
 /// GET    api/lineups/catalog                         → Lineup[] (read-only catalog)
 /// GET    api/me/matches                              → Match[] (the account's own history)
 /// POST   api/me/history/sync                         → {hasCredentials, refused, queued}
+/// POST   api/me/gcpd                [matches]        the matches read from the Steam GCPD pages
 /// GET    api/steam/profiles/{steamId}                → SteamProfile
 /// GET    auth/steam?returnTo={url}                   browser sign-in, back to returnTo?steamId=…&amp;token=…
 /// </code>
