@@ -3,6 +3,8 @@ using CS2Playbook.Core.Abstractions;
 using CS2Playbook.Core.Maps;
 using CS2Playbook.Core.Matches;
 using CS2Playbook.Core.Navigation;
+using CS2Playbook.Core.Strats;
+using CS2Playbook.Infrastructure;
 using CS2Playbook.Infrastructure.Import.Demo;
 using CS2Playbook.Infrastructure.Services;
 using CS2Playbook.Infrastructure.Visibility;
@@ -150,10 +152,13 @@ public class GeometryTests
     }
 
     [Fact]
-    public async Task WatcherReportsTheMatchOfADemoDroppedInTheFolder()
+    public async Task WatcherSavesAndReportsTheMatchOfADemoDroppedInTheFolder()
     {
         var folder = Directory.CreateTempSubdirectory("cs2-replays").FullName;
-        var watcher = new DemoWatcherService(new FileNameParser(), new CS2LocatorService(folder));
+        var paths = new PlaybookPaths(Path.Combine(folder, "playbook"));
+        var matches = new JsonMatchRepository(paths);
+        var ticks = new LocalTickArtifactRepository(paths);
+        var watcher = new DemoWatcherService(new FileNameParser(), new CS2LocatorService(folder), matches, ticks, new JsonSettingsStore(paths), new NoRoster());
         try
         {
             watcher.Start(folder);
@@ -166,7 +171,10 @@ public class GeometryTests
             File.WriteAllText(Path.Combine(folder, "de_mirage.dem"), "demo");
             File.WriteAllText(Path.Combine(folder, "callout_prac_1.dem"), "demo");
 
-            Assert.Equal("de_mirage", (await synced.Task.WaitAsync(TimeSpan.FromSeconds(20))).MapId);
+            var match = await synced.Task.WaitAsync(TimeSpan.FromSeconds(20));
+            Assert.Equal("de_mirage", match.MapId);
+            Assert.Equal("de_mirage", (await matches.GetByIdAsync(match.Id))?.MapId);
+            Assert.NotNull(await ticks.GetAsync(match.Id));
             Assert.EndsWith("callout_prac_1.dem", await practice.Task.WaitAsync(TimeSpan.FromSeconds(20)));
             watcher.Stop();
             Assert.False(watcher.IsEnabled);
@@ -186,5 +194,11 @@ public class GeometryTests
 
         public Task<DemoParseResult> ParseAsync(Stream demoStream, DemoSource source, CancellationToken cancellationToken = default) =>
             throw new NotSupportedException();
+    }
+
+    private sealed class NoRoster : ITeamRosterProvider
+    {
+        public Task<IReadOnlyList<TeamMember>> GetMembersAsync(CancellationToken cancellationToken = default) =>
+            Task.FromResult<IReadOnlyList<TeamMember>>([]);
     }
 }

@@ -41,6 +41,7 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
     private readonly CS2Playbook.Infrastructure.Server.PersonalMatchSync? _personalMatches;
     private readonly IMatchRepository? _personalLibrary;
     private readonly IMatchLibrary _library;
+    private readonly CS2Playbook.Infrastructure.Import.Gcpd.GcpdSyncService? _gcpd;
     private MatchLibrarySnapshot? _snapshot;
     private bool _initialized;
 
@@ -67,7 +68,8 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
         VisionConeService? visionCones = null,
         IVisionConeWarmup? coneWarmup = null,
         IMatchReplaySource? replaySource = null,
-        IMatchLibrary? library = null)
+        IMatchLibrary? library = null,
+        CS2Playbook.Infrastructure.Import.Gcpd.GcpdSyncService? gcpd = null)
     {
         _pathfinding = pathfinding;
         _replaySource = replaySource;
@@ -88,6 +90,7 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
         _cs2Locator = cs2Locator;
         _personalMatches = personalMatches;
         _personalLibrary = personalLibrary;
+        _gcpd = gcpd;
         // The library screen reads the team and personal matches through one provider.
         _library = library ?? CS2Playbook.Infrastructure.Server.MatchLibraryProvider.Over(_matches, personalLibrary);
 
@@ -260,6 +263,8 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
         StatusMessage = LocalizationManager.Instance[LocalizationKeys.Stats_Status_Refreshing];
         try
         {
+            // The matches the Steam GCPD pages list go to the server first, so the history read next holds them.
+            if (_gcpd is not null) await _gcpd.SyncAsync();
             var (sync, restored) = await _personalMatches.RefreshAsync();
             await SaveRestoredAsync(restored);
             await ReloadAsync();
