@@ -34,9 +34,8 @@
  *       zeroes the rounds, player_death kills the player. Raised to Source1GameEvents:
  *       round_freeze_end, round_end, begin_new_match, weapon_fire (weapon=weapon_ak47),
  *       weapon_reload, player_hurt (weapon=ak47 dmg_health=27 hitgroup=1, 1 is the head),
- *       player_blind (blind_duration=2.5) and player_death (weapon=ak47). Others, such as
- *       bomb_planted site=A, bomb_defused, grenade_thrown weapon=flashbang or
- *       smokegrenade_detonate origin=x,y,z, are read and raise nothing yet.
+ *       player_blind (blind_duration=2.5) and player_death (weapon=ak47); the bomb and grenade
+ *       events are raised as PlaybookEvents.cs says. Any other event is read and raises nothing.
  *
  * The game time is the tick divided by the tick rate.
  */
@@ -139,7 +138,7 @@ namespace DemoFile.Game.Cs
     /// <summary>
     /// The state and events of a CS2 match as its recording is read.
     /// </summary>
-    public sealed class CsDemoParser : DemoParser<CsDemoParser>
+    public sealed partial class CsDemoParser : DemoParser<CsDemoParser>
     {
         private readonly SortedDictionary<int, CCSPlayerController> _players = new();
         private readonly Dictionary<int, CBaseEntity> _entities = new();
@@ -249,6 +248,7 @@ namespace DemoFile.Game.Cs
                     case "weapons": pawn.Weapons = kv.Value.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(CreateEntity).ToList(); break;
                 }
             }
+            pawn.FirePostUpdateEvent();
         }
 
         internal CCSPlayerController? PlayerAt(Recording line, string key) =>
@@ -327,7 +327,7 @@ namespace DemoFile.Game.Cs
     /// <summary>
     /// One game event line: its name and fields, with the players it names by slot.
     /// </summary>
-    public sealed class Source1GameEvent
+    public sealed partial class Source1GameEvent
     {
         private readonly Recording _fields;
 
@@ -355,7 +355,7 @@ namespace DemoFile.Game.Cs
     /// <summary>
     /// The game events that subscribers can follow, by their game names.
     /// </summary>
-    public sealed class Source1GameEvents
+    public sealed partial class Source1GameEvents
     {
         public event Action<Source1GameEvent>? RoundFreezeEnd;
         public event Action<Source1GameEvent>? RoundEnd;
@@ -378,7 +378,7 @@ namespace DemoFile.Game.Cs
                 "player_hurt" => PlayerHurt,
                 "player_blind" => PlayerBlind,
                 "player_death" => PlayerDeath,
-                _ => null,
+                _ => PlaybookEvent(e.Name),
             };
             handler?.Invoke(e);
         }

@@ -3,6 +3,8 @@ using CS2Playbook.Core.Abstractions;
 using CS2Playbook.Core.Maps;
 using CS2Playbook.Core.Matches;
 using CS2Playbook.Core.Navigation;
+using CS2Playbook.Core.Strats;
+using CS2Playbook.Infrastructure;
 using CS2Playbook.Infrastructure.Import.Demo;
 using CS2Playbook.Infrastructure.Services;
 using CS2Playbook.Infrastructure.Visibility;
@@ -79,6 +81,48 @@ public class GeometryTests
     }
 
     [Fact]
+    public async Task MeshFloorsGiveStanceHeightsAndOpenCells()
+    {
+        // On de_dust2 (radar corner -2476, 3239; 4.4 units a pixel): a floor at Z 0 over the radar's
+        // top-left quarter, and a crate top at Z 40 over a corner of it, too low to stand under. Upward faces wind anticlockwise seen from above.
+        float left = -2476, top = 3239, middle = -2476 + 2252.8f, centre = 3239 - 2252.8f;
+        float[] floats =
+        [
+            left, top, 0, middle, centre, 0, middle, top, 0,
+            left, top, 0, left, centre, 0, middle, centre, 0,
+            left, top, 40, left + 500, top - 500, 40, left + 500, top, 40,
+        ];
+        var bytes = new byte[floats.Length * 4];
+        Buffer.BlockCopy(floats, 0, bytes, 0, bytes.Length);
+        var geometric = new CS2Playbook.Infrastructure.Navigation.GeometricPathfindingService(new Meshes(bytes), new NoRadars());
+
+        Assert.False(await geometric.PrepareAsync("de_unknown"));
+        Assert.Null(geometric.StanceFloorZAt("de_dust2", new NormalizedPoint(0.25, 0.25), Core.Matches.Capture.MapLevel.Default));
+        Assert.True(await geometric.PrepareAsync("de_dust2"));
+        Assert.Equal(0f, geometric.StanceFloorZAt("de_dust2", new NormalizedPoint(0.25, 0.25), Core.Matches.Capture.MapLevel.Default));
+        Assert.Equal(40f, geometric.StanceFloorZAt("de_dust2", new NormalizedPoint(0.05, 0.01), Core.Matches.Capture.MapLevel.Lower)!.Value, 3);
+        Assert.Null(geometric.StanceFloorZAt("de_dust2", new NormalizedPoint(0.75, 0.75), Core.Matches.Capture.MapLevel.Default));
+
+        // Off the floor a point snaps back onto it.
+        var snapped = geometric.SnapToPlayable("de_dust2", new NormalizedPoint(0.75, 0.75));
+        Assert.True(snapped.WasSnapped && snapped.Point.X < 0.5 && snapped.Point.Y < 0.5);
+        Assert.False(geometric.SnapToPlayable("de_dust2", new NormalizedPoint(0.25, 0.25)).WasSnapped);
+    }
+
+    private sealed class Meshes(byte[] dust2) : IMapCollisionMeshSource
+    {
+        public Task<Stream?> OpenAsync(string mapId, CancellationToken cancellationToken = default) =>
+            Task.FromResult<Stream?>(mapId == "de_dust2" ? new MemoryStream(dust2) : null);
+    }
+
+    private sealed class NoRadars : IMapRadarCatalog
+    {
+        public string? LayersFolder => null;
+
+        public Task<MapRadar?> GetRadarAsync(string mapId, CancellationToken cancellationToken = default) => Task.FromResult<MapRadar?>(null);
+    }
+
+    [Fact]
     public void LocatorFindsTheGameInASteamLibraryFolder()
     {
         var root = Directory.CreateTempSubdirectory("cs2-locator").FullName;
@@ -108,10 +152,13 @@ public class GeometryTests
     }
 
     [Fact]
-    public async Task WatcherReportsTheMatchOfADemoDroppedInTheFolder()
+    public async Task WatcherSavesAndReportsTheMatchOfADemoDroppedInTheFolder()
     {
         var folder = Directory.CreateTempSubdirectory("cs2-replays").FullName;
-        var watcher = new DemoWatcherService(new FileNameParser(), new CS2LocatorService(folder));
+        var paths = new PlaybookPaths(Path.Combine(folder, "playbook"));
+        var matches = new JsonMatchRepository(paths);
+        var ticks = new LocalTickArtifactRepository(paths);
+        var watcher = new DemoWatcherService(new FileNameParser(), new CS2LocatorService(folder), matches, ticks, new JsonSettingsStore(paths), new NoRoster());
         try
         {
             watcher.Start(folder);
@@ -124,7 +171,10 @@ public class GeometryTests
             File.WriteAllText(Path.Combine(folder, "de_mirage.dem"), "demo");
             File.WriteAllText(Path.Combine(folder, "callout_prac_1.dem"), "demo");
 
-            Assert.Equal("de_mirage", (await synced.Task.WaitAsync(TimeSpan.FromSeconds(20))).MapId);
+            var match = await synced.Task.WaitAsync(TimeSpan.FromSeconds(20));
+            Assert.Equal("de_mirage", match.MapId);
+            Assert.Equal("de_mirage", (await matches.GetByIdAsync(match.Id))?.MapId);
+            Assert.NotNull(await ticks.GetAsync(match.Id));
             Assert.EndsWith("callout_prac_1.dem", await practice.Task.WaitAsync(TimeSpan.FromSeconds(20)));
             watcher.Stop();
             Assert.False(watcher.IsEnabled);
@@ -144,5 +194,11 @@ public class GeometryTests
 
         public Task<DemoParseResult> ParseAsync(Stream demoStream, DemoSource source, CancellationToken cancellationToken = default) =>
             throw new NotSupportedException();
+    }
+
+    private sealed class NoRoster : ITeamRosterProvider
+    {
+        public Task<IReadOnlyList<TeamMember>> GetMembersAsync(CancellationToken cancellationToken = default) =>
+            Task.FromResult<IReadOnlyList<TeamMember>>([]);
     }
 }

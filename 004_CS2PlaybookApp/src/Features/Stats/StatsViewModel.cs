@@ -1,4 +1,6 @@
 using System.ComponentModel;
+using System.IO;
+using System.Net.Http;
 using System.Runtime.CompilerServices;
 using CS2Playbook.App.Dialogs;
 using CS2Playbook.App.Maps;
@@ -39,6 +41,7 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
     private readonly CS2Playbook.Infrastructure.Server.PersonalMatchSync? _personalMatches;
     private readonly IMatchRepository? _personalLibrary;
     private readonly IMatchLibrary _library;
+    private readonly CS2Playbook.Infrastructure.Import.Gcpd.GcpdSyncService? _gcpd;
     private MatchLibrarySnapshot? _snapshot;
     private bool _initialized;
 
@@ -65,7 +68,8 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
         VisionConeService? visionCones = null,
         IVisionConeWarmup? coneWarmup = null,
         IMatchReplaySource? replaySource = null,
-        IMatchLibrary? library = null)
+        IMatchLibrary? library = null,
+        CS2Playbook.Infrastructure.Import.Gcpd.GcpdSyncService? gcpd = null)
     {
         _pathfinding = pathfinding;
         _replaySource = replaySource;
@@ -86,6 +90,7 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
         _cs2Locator = cs2Locator;
         _personalMatches = personalMatches;
         _personalLibrary = personalLibrary;
+        _gcpd = gcpd;
         // The library screen reads the team and personal matches through one provider.
         _library = library ?? CS2Playbook.Infrastructure.Server.MatchLibraryProvider.Over(_matches, personalLibrary);
 
@@ -258,6 +263,8 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
         StatusMessage = LocalizationManager.Instance[LocalizationKeys.Stats_Status_Refreshing];
         try
         {
+            // The matches the Steam GCPD pages list go to the server first, so the history read next holds them.
+            if (_gcpd is not null) await _gcpd.SyncAsync();
             var (sync, restored) = await _personalMatches.RefreshAsync();
             await SaveRestoredAsync(restored);
             await ReloadAsync();
@@ -368,7 +375,7 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
         var map = FindMap(match.MapId);
         // The radar is resolved before the report is shown, so the report does not open on a blank radar.
         var radar = await LoadRadarAsync(match.MapId);
-        Detail = new MatchDetailViewModel(match, map?.DisplayName ?? match.MapId, map, strats, _matches, radar, _pathfinding, _visionCones, _coneWarmup, _replaySource, library: _personalLibrary);
+        Detail = new MatchDetailViewModel(match, map?.DisplayName ?? match.MapId, map, strats, _matches, radar, _pathfinding, _visionCones, _coneWarmup, _replaySource, localMatches: _personalLibrary);
         // The replay load is started but not awaited, so the report is shown while the replay
         // still loads.
         Detail.LoadReplayAsync();
