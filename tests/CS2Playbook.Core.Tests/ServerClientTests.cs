@@ -47,15 +47,12 @@ public sealed class ServerClientTests : IDisposable
     public async Task A401MarksTheSessionExpiredAndASuccessRevivesIt()
     {
         var session = new ServerSession();
-        var expiries = 0;
-        session.Expired += (_, _) => expiries++;
         var clients = new PlaybookHttpClients(new ExpiredSessionHandler(session, _server));
         var api = new PlaybookApiClient(clients.Ordinary, clients.Extended);
 
         _server.Answer = _ => new HttpResponseMessage(HttpStatusCode.Unauthorized);
         Assert.Null(await api.GetTeamMembersAsync("http://team.test", "old", "t1"));
         Assert.True(session.IsExpired);
-        Assert.Equal(1, expiries);
 
         _server.Answer = _ => Json("[]");
         await api.GetTeamMembersAsync("http://team.test", "new", "t1");

@@ -11,14 +11,7 @@ public sealed class ServerSession
 
     public bool IsExpired => Volatile.Read(ref _expired) == 1;
 
-    /// <summary>Raised once each time the session goes from valid to expired.</summary>
-    public event EventHandler? Expired;
-
-    public void MarkExpired()
-    {
-        if (Interlocked.Exchange(ref _expired, 1) == 0)
-            Expired?.Invoke(this, EventArgs.Empty);
-    }
+    public void MarkExpired() => Volatile.Write(ref _expired, 1);
 
     public void MarkValid() => Volatile.Write(ref _expired, 0);
 }
