@@ -41,7 +41,7 @@ namespace CS2Playbook.Infrastructure.Server;
 /// A missing item (404) reads as null. The team methods answer null or false on any failure; the
 /// generic ones throw <see cref="HttpRequestException"/> carrying the status code.
 /// </summary>
-public sealed partial class PlaybookApiClient
+public sealed class PlaybookApiClient
 {
     private readonly HttpClient _ordinary;
     private readonly HttpClient _extended;
