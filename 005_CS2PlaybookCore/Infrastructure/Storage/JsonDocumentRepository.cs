@@ -1,4 +1,3 @@
-using System.Text.RegularExpressions;
 using CS2Playbook.Core.Abstractions;
 using CS2Playbook.Core.Documents;
 
@@ -8,7 +7,7 @@ namespace CS2Playbook.Infrastructure;
 /// The user's documents, one <c>{id}.json</c> file each under <see cref="PlaybookPaths.DocumentsFolder"/>,
 /// saved under optimistic concurrency on <see cref="PlaybookDocument.Version"/>.
 /// </summary>
-public sealed partial class JsonDocumentRepository : IDocumentRepository
+public sealed class JsonDocumentRepository : IDocumentRepository
 {
     private readonly string _folder;
     private readonly string _imagesFolder;
@@ -55,7 +54,9 @@ public sealed partial class JsonDocumentRepository : IDocumentRepository
         {
             _saveGate.Release();
         }
-        return new DocumentSaveOutcome(ReferencedImages(document.Markdown)
+        return new DocumentSaveOutcome(MarkdownParser.Parse(document.Markdown).OfType<MarkdownImage>()
+            .Select(image => image.ImageId)
+            .Distinct()
             .Where(id => !Directory.Exists(_imagesFolder) || !Directory.EnumerateFiles(_imagesFolder, $"{id:N}.*").Any())
             .ToList());
     }
@@ -65,16 +66,6 @@ public sealed partial class JsonDocumentRepository : IDocumentRepository
         JsonFiles.Delete(PathOf(id));
         return Task.CompletedTask;
     }
-
-    /// <summary>The distinct images a markdown text references (<c>playbook-image:{guid}</c>).</summary>
-    internal static IEnumerable<Guid> ReferencedImages(string markdown) =>
-        ImageReference().Matches(markdown ?? string.Empty)
-            .Select(match => PlaybookImage.TryParseReference(match.Value, out var id) ? id : Guid.Empty)
-            .Where(id => id != Guid.Empty)
-            .Distinct();
-
-    [GeneratedRegex(PlaybookImage.ReferenceScheme + ":[0-9a-fA-F]{32}")]
-    private static partial Regex ImageReference();
 
     private string PathOf(Guid id) => Path.Combine(_folder, $"{id:N}.json");
 }
