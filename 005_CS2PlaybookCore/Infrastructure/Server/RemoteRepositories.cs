@@ -27,9 +27,7 @@ public sealed class RemoteStratRepository(PlaybookApiClient api, ISettingsStore 
     /// <summary>Reads a strat file from this device, upgrades it and adds it to the team's library.</summary>
     public async Task<Strat> ImportAsync(string filePath, CancellationToken cancellationToken = default)
     {
-        var strat = await JsonFiles.ReadAsync<Strat>(filePath, cancellationToken)
-                    ?? throw new FileNotFoundException("Strat file not found or empty.", filePath);
-        StratMigrations.Upgrade(strat);
+        var strat = await JsonStratRepository.ReadFileAsync(filePath, cancellationToken);
         await SaveAsync(strat, cancellationToken);
         return strat;
     }

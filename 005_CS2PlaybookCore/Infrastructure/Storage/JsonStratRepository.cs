@@ -41,12 +41,15 @@ public sealed class JsonStratRepository : IStratRepository
     /// <summary>Reads a strat file, upgrades it and keeps it in the library under its own id.</summary>
     public async Task<Strat> ImportAsync(string filePath, CancellationToken cancellationToken = default)
     {
-        var strat = await JsonFiles.ReadAsync<Strat>(filePath, cancellationToken)
-                    ?? throw new FileNotFoundException("Strat file not found or empty.", filePath);
-        StratMigrations.Upgrade(strat);
+        var strat = await ReadFileAsync(filePath, cancellationToken);
         await SaveAsync(strat, cancellationToken);
         return strat;
     }
+
+    /// <summary>The strat of a strat file, upgraded; a missing or empty file throws.</summary>
+    internal static async Task<Strat> ReadFileAsync(string filePath, CancellationToken cancellationToken) =>
+        StratMigrations.Upgrade(await JsonFiles.ReadAsync<Strat>(filePath, cancellationToken)
+                                ?? throw new FileNotFoundException("Strat file not found or empty.", filePath));
 
     public Task ExportAsync(Strat strat, string filePath, CancellationToken cancellationToken = default) =>
         JsonFiles.WriteAsync(filePath, strat, cancellationToken);
