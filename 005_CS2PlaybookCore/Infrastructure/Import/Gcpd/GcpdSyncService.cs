@@ -1,6 +1,5 @@
 using System.Globalization;
 using System.Net;
-using System.Text.Json;
 using System.Text.RegularExpressions;
 using CS2Playbook.Core.Abstractions;
 using CS2Playbook.Infrastructure.Server;
@@ -59,11 +58,10 @@ public sealed partial class GcpdSyncService
                 found.AddRange(ReadPage(await steam.GetStringAsync(PageAddress + tab, cancellationToken).ConfigureAwait(false)));
         }
 
-        Directory.CreateDirectory(_samplesFolder);
         foreach (var sample in found)
         {
             var name = $"{sample.PlayedAt.UtcDateTime:yyyyMMddHHmmss}-{string.Concat(sample.Map.Split(Path.GetInvalidFileNameChars()))}.json";
-            await File.WriteAllTextAsync(Path.Combine(_samplesFolder, name), JsonSerializer.Serialize(sample, PlaybookJson.Options), cancellationToken).ConfigureAwait(false);
+            await JsonFiles.WriteAsync(Path.Combine(_samplesFolder, name), sample, cancellationToken).ConfigureAwait(false);
         }
 
         var settings = await _settings.LoadAsync(cancellationToken).ConfigureAwait(false);
