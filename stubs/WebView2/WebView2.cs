@@ -26,34 +26,30 @@ namespace Microsoft.Web.WebView2.Core
     public enum CoreWebView2PermissionState { Default, Allow, Deny }
     public enum CoreWebView2PreferredColorScheme { Auto, Light, Dark }
     public enum CoreWebView2MemoryUsageTargetLevel { Normal, Low }
-    public enum CoreWebView2ProcessKind { Browser, Renderer }
     public enum CoreWebView2ProcessFailedKind { BrowserProcessExited, RenderProcessExited, RenderProcessUnresponsive }
     public enum CoreWebView2ProcessFailedReason { Unexpected, Unresponsive, Terminated, Crashed, LaunchFailed, OutOfMemory }
     public enum CoreWebView2WebErrorStatus { Unknown, ConnectionAborted, CannotConnect, HostNameNotResolved, OperationCanceled, RedirectFailed, UnexpectedError }
 
-    /// <summary>The shared browser profile: here only its folder, created as the real one is.</summary>
+    /// <summary>The shared browser profile: here it only creates its folder, as the real one does.</summary>
     public sealed class CoreWebView2Environment
     {
         private const string Version = "stand-in 1.0";
-        public string UserDataFolder { get; }
 
-        private CoreWebView2Environment(string userDataFolder) => UserDataFolder = userDataFolder;
+        private CoreWebView2Environment() { }
 
         public static string GetAvailableBrowserVersionString(string browserExecutableFolder = null) => Version;
 
         public static Task<CoreWebView2Environment> CreateAsync(string browserExecutableFolder = null, string userDataFolder = null, CoreWebView2EnvironmentOptions options = null)
         {
             if (!string.IsNullOrEmpty(userDataFolder)) Directory.CreateDirectory(userDataFolder);
-            return Task.FromResult(new CoreWebView2Environment(userDataFolder ?? ""));
+            return Task.FromResult(new CoreWebView2Environment());
         }
-
-        internal static CoreWebView2Environment Default() => new("");
 
         /// <summary>No browser processes exist: this process is the only one listed.</summary>
         public IReadOnlyList<CoreWebView2ProcessInfo> GetProcessInfos()
         {
             using var self = Process.GetCurrentProcess();
-            return [new CoreWebView2ProcessInfo(self.Id, CoreWebView2ProcessKind.Browser)];
+            return [new CoreWebView2ProcessInfo(self.Id)];
         }
     }
 
@@ -62,10 +58,9 @@ namespace Microsoft.Web.WebView2.Core
         public string AdditionalBrowserArguments { get; set; } = additionalBrowserArguments;
     }
 
-    public sealed class CoreWebView2ProcessInfo(int processId, CoreWebView2ProcessKind kind)
+    public sealed class CoreWebView2ProcessInfo(int processId)
     {
         public int ProcessId { get; } = processId;
-        public CoreWebView2ProcessKind Kind { get; } = kind;
     }
 
     public sealed class CoreWebView2Settings
@@ -97,9 +92,8 @@ namespace Microsoft.Web.WebView2.Core
 
     public sealed class CoreWebView2SourceChangedEventArgs : EventArgs { }
 
-    public sealed class CoreWebView2WebMessageReceivedEventArgs(string json, string source) : EventArgs
+    public sealed class CoreWebView2WebMessageReceivedEventArgs(string json) : EventArgs
     {
-        public string Source { get; } = source;
         public string WebMessageAsJson { get; } = json;
 
         /// <summary>The message as text when the page posted a string; otherwise ArgumentException, as in the real control.</summary>
@@ -154,9 +148,8 @@ namespace Microsoft.Web.WebView2.Core
         private CancellationTokenSource _nav;
         private readonly Action _changed;
 
-        internal CoreWebView2(CoreWebView2Environment environment, Action changed) { Environment = environment; _changed = changed; }
+        internal CoreWebView2(Action changed) => _changed = changed;
 
-        public CoreWebView2Environment Environment { get; }
         public CoreWebView2Settings Settings { get; } = new();
         public CoreWebView2Profile Profile { get; } = new();
         public CoreWebView2MemoryUsageTargetLevel MemoryUsageTargetLevel { get; set; }
@@ -197,11 +190,10 @@ namespace Microsoft.Web.WebView2.Core
         }
 
         public void PostWebMessageAsJson(string webMessageAsJson) => PostedMessages.Add(webMessageAsJson);
-        public void PostWebMessageAsString(string webMessageAsString) => PostedMessages.Add(System.Text.Json.JsonSerializer.Serialize(webMessageAsString));
 
         /// <summary>What a page's chrome.webview.postMessage(json) does: raises WebMessageReceived.</summary>
         public void PostMessageFromPage(string webMessageAsJson) =>
-            WebMessageReceived?.Invoke(this, new CoreWebView2WebMessageReceivedEventArgs(webMessageAsJson, Source));
+            WebMessageReceived?.Invoke(this, new CoreWebView2WebMessageReceivedEventArgs(webMessageAsJson));
 
         /// <summary>
         /// Raises NavigationStarting for the address and for every redirect, fetches http(s)
@@ -278,8 +270,7 @@ namespace Microsoft.Web.WebView2.WinForms
 
         public Task EnsureCoreWebView2Async(CoreWebView2Environment environment = null)
         {
-            CoreWebView2 ??= new CoreWebView2(environment ?? CoreWebView2Environment.Default(),
-                () => { if (IsHandleCreated && !IsDisposed) BeginInvoke(new Action(Invalidate)); });
+            CoreWebView2 ??= new CoreWebView2(() => { if (IsHandleCreated && !IsDisposed) BeginInvoke(new Action(Invalidate)); });
             return Task.CompletedTask;
         }
 
