@@ -1,5 +1,5 @@
 /*
- * Ranks analysis warnings on three levels; higher values are more severe.
+ * Ranks analysis warnings on four levels, Bilgi (information) the lowest; higher values are more severe.
  */
 namespace FaceitHub.Analysis;
 
