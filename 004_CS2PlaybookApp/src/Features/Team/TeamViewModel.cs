@@ -63,6 +63,8 @@ public sealed class TeamViewModel : ObservableObject, IWorkspaceViewModel
         _maps = maps ?? throw new ArgumentNullException(nameof(maps));
         _navigation = navigation ?? throw new ArgumentNullException(nameof(navigation));
         _dialogs = dialogs ?? throw new ArgumentNullException(nameof(dialogs));
+        // The match button of a member's profile opens that match's report in Stats.
+        OpenDetailCommand = new SimpleCommand(async parameter => await _navigation.NavigateAsync("stats", parameter));
     }
 
     /// <summary>The overview first, then the members, players before staff, then the settings.</summary>
@@ -126,6 +128,9 @@ public sealed class TeamViewModel : ObservableObject, IWorkspaceViewModel
 
     /// <summary>The create-or-join form, the same one the rail shows.</summary>
     public TeamJoinViewModel Join => _contexts.Join;
+
+    /// <summary>Opens the match whose id is the parameter in the Stats report, from a member's profile.</summary>
+    public SimpleCommand OpenDetailCommand { get; }
 
     public async Task ActivateAsync(object? parameter = null)
     {
@@ -248,10 +253,13 @@ public sealed class TeamViewModel : ObservableObject, IWorkspaceViewModel
             .Where(line => string.Equals(line.AuthorSteamId, member.SteamId, StringComparison.Ordinal))
             .Select(line => new TeamActivityLineViewModel(line, entry.DisplayName, _data.DisplayNameOf(line.MapId ?? string.Empty)))
             .ToList();
+        // The member's profile as the Stats screen builds it, over the team's matches; none without a match.
+        var profile = PlayerProfile.Build(_data.Matches ?? [], member.SteamId);
         return new TeamMemberDetailViewModel(
             member,
             _data.AppearancesOf(member.SteamId),
             activity,
-            TeamMemberPerformance.Of(_data.Matches ?? [], member.SteamId));
+            TeamMemberPerformance.Of(_data.Matches ?? [], member.SteamId),
+            profile.MatchesPlayed > 0 ? new PlayerProfileViewModel(profile, _data.Maps ?? []) : null);
     }
 }
