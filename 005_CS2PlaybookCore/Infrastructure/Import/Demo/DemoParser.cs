@@ -218,6 +218,7 @@ internal sealed class DemoMatchReading
         }
         if (round.Clutchers.TryGetValue(winner, out var clutcher))
             clutcher.ClutchesWon++;
+        round.Round.ReplayTicks = ReplayFrames(round);
         _rounds.Add(round.Round);
         _round = null;
     }
@@ -415,6 +416,54 @@ internal sealed class DemoMatchReading
             Pitch = TickQuantization.QuantizeAngle(pawn.EyeAngles.Pitch),
             IsAlive = player.PawnIsAlive,
         });
+    }
+
+    /// <summary>
+    /// The round's 2D replay, a frame every <see cref="StratSimulationEngine.FrameStep"/> from its start
+    /// to now: each player where their last sample puts them, each grenade along the line between its
+    /// throw and burst samples. Points off the radar (or on a map without calibration) are left out.
+    /// </summary>
+    private List<ReplayTickFrame> ReplayFrames(RoundReading round)
+    {
+        var mapId = _demo.ServerInfo?.MapName ?? string.Empty;
+        TimeSpan TimeOf(int tick) => TimeSpan.FromSeconds((tick - round.StartTick) * TickInterval);
+        var samples = _artifact.PlayerTicks;
+        int next = samples.FindLastIndex(sample => sample.Tick < round.StartTick) + 1;
+        var players = round.Players.Zip(round.Round.Sides, (player, side) => (Player: player, side.Side, Id: long.Parse(player.SteamId, System.Globalization.CultureInfo.InvariantCulture))).ToList();
+        var grenades = _artifact.GrenadeTicks.Where(sample => sample.Tick >= round.StartTick).ToList();
+        var flights = grenades.Zip(grenades.Skip(1)).Where(pair => pair.First.Id == pair.Second.Id && pair.First.Tick < pair.Second.Tick).ToList();
+        var last = new Dictionary<long, PlayerTickSample>();
+        var frames = new List<ReplayTickFrame>();
+        for (var time = TimeSpan.Zero; time <= SinceRoundStart; time += StratSimulationEngine.FrameStep)
+        {
+            for (; next < samples.Count && TimeOf(samples[next].Tick) <= time; next++)
+                last[samples[next].SteamId] = samples[next];
+            var frame = new ReplayTickFrame { Timestamp = time };
+            foreach (var (player, side, id) in players)
+            {
+                if (last.TryGetValue(id, out var sample) && RadarPoint(World(sample.X, sample.Y)) is { } position)
+                    frame.Players.Add(new ReplayPlayerState
+                    {
+                        PlayerId = player.SteamId,
+                        Nickname = player.Nickname,
+                        Side = side,
+                        Position = position,
+                        Yaw = TickQuantization.DequantizeAngle(sample.Yaw),
+                        IsAlive = sample.IsAlive,
+                    });
+            }
+            foreach (var (from, to) in flights.Where(pair => TimeOf(pair.First.Tick) <= time && time < TimeOf(pair.Second.Tick)))
+            {
+                var fraction = (float)((time - TimeOf(from.Tick)) / (TimeOf(to.Tick) - TimeOf(from.Tick)));
+                if (RadarPoint(Vector2.Lerp(World(from.X, from.Y), World(to.X, to.Y), fraction)) is { } position)
+                    frame.Grenades.Add(new ReplayGrenadeState { Type = from.Type, Position = position });
+            }
+            frames.Add(frame);
+        }
+        return frames;
+
+        static Vector2 World(int x, int y) => new(TickQuantization.DequantizePosition(x), TickQuantization.DequantizePosition(y));
+        NormalizedPoint? RadarPoint(Vector2 world) => WorldRadarCalibration.ToNormalized(world.X, world.Y, mapId);
     }
 
     private void Capture(Source1GameEvent e, CCSPlayerController? actor, CCSPlayerController? target, int value) =>
