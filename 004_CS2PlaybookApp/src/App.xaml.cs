@@ -28,7 +28,6 @@ using CS2Playbook.Core.Navigation;
 using CS2Playbook.Core.Settings;
 using CS2Playbook.Core.Teams;
 using CS2Playbook.Core.Themes;
-using CS2Playbook.Core.Visibility;
 using CS2Playbook.Infrastructure;
 using CS2Playbook.Infrastructure.Import.Demo;
 using CS2Playbook.Infrastructure.Import.Gcpd;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CS2Playbook.Core.Maps;
-using CS2Playbook.Core.Players;
 using CS2Playbook.Core.Strats;
 
 namespace CS2Playbook.Core.Matches;

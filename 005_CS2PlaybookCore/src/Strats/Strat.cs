@@ -1,6 +1,5 @@
 using System.Text.Json.Serialization;
 using CS2Playbook.Core.Maps;
-using CS2Playbook.Core.SmokeOverlap;
 
 namespace CS2Playbook.Core.Strats;
 
