@@ -11,7 +11,7 @@
  *   - a message named Unnamed_* only keeps a slot in its file's message order (so the indices of
  *     Descriptor.MessageTypes stay those the sources look up): its class is dropped and its entry
  *     in the descriptor's type table becomes null, as protoc does for map entries.
- * The first-commit copy of a class is thus always the one that is built, and the generated
+ * The hand-written copy of a class is thus always the one that is built, and the generated
  * Reflection class of a file is used only where no source holds one.
  */
 using System;

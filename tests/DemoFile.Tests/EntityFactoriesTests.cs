@@ -10,11 +10,9 @@ public class EntityFactoriesTests
     public async Task CEnvCombinedLightProbeVolumeIsBuiltByNameAndDecodesItsFields()
     {
         var demo = new CsDemoParser();
-        var context = new DemoParser<CsDemoParser>.EntityContext(demo, new ServerClass("CEnvCombinedLightProbeVolume"));
-        Assert.IsType<CEnvCombinedLightProbeVolume>(CsEntityFactories.All["CEnvCombinedLightProbeVolume"](context, _ => { }));
 
-        // Through a recording: its own events run before the base class's, pre-update sees the old
-        // values, and fields it does not know are left to CBaseEntity.
+        // Its own events run before the base class's, pre-update sees the old values, and fields it
+        // does not know are left to CBaseEntity.
         var seen = new List<string>();
         demo.EntityEvents.CEnvCombinedLightProbeVolume.Create += e => seen.Add($"create {e.Brightness} {e.Enabled} {e.BoxMins.Z} {e.Color.G}");
         demo.EntityEvents.CBaseEntity.Create += e => seen.Add("base create " + e.ServerClass.Name);

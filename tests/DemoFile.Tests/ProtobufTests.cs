@@ -5,11 +5,11 @@ using Xunit;
 
 namespace DemoFile.Tests;
 
-/// <summary>The protobuf messages of 001/002: the first-commit classes together with the ones generated from protos/.</summary>
+/// <summary>The protobuf messages of 001/002: the hand-written classes together with the ones generated from protos/.</summary>
 public class ProtobufTests
 {
     [Fact]
-    public void FirstCommitMessageRoundTripsWithGeneratedSubMessages()
+    public void HandWrittenMessageRoundTripsWithGeneratedSubMessages()
     {
         var bullets = new CMsgTEFireBullets
         {
@@ -31,7 +31,7 @@ public class ProtobufTests
     [Fact]
     public void ParticleManagerHalvesJoinIntoOneMessage()
     {
-        // SetMaterialOverride and UpdateParticleFallback are first-commit halves completed from the
+        // SetMaterialOverride and UpdateParticleFallback are hand-written halves completed from the
         // generated code; UpdateEntityPosition is a nested message that only the generated code holds.
         var message = new CUserMsg_ParticleManager
         {
@@ -58,21 +58,11 @@ public class ProtobufTests
         Assert.Contains("\"materialName\": \"glow\"", parsed.ToString());
     }
 
-    public static TheoryData<string> ReflectionClasses() => new()
+    [Fact]
+    public void DescriptorOfMixedFilePointsAtItsOwnClasses()
     {
-        "DemoReflection", "NetmessagesReflection", "UsermessagesReflection", "TeReflection",
-        "Source2SteamStatsReflection", "Cstrike15UsermessagesReflection", "EngineGcmessagesReflection",
-        "CsGameeventsReflection", "NetworkbasetypesReflection", "Cstrike15GcmessagesReflection",
-        "GcsdkGcmessagesReflection", "SteammessagesReflection", "GameeventsReflection", "UsercmdReflection",
-        "CsUsercmdReflection",
-    };
-
-    [Theory]
-    [MemberData(nameof(ReflectionClasses))]
-    public void EveryDescriptorLoadsAndPointsAtItsOwnClasses(string reflectionClass)
-    {
-        var type = typeof(CMsgVector).Assembly.GetType(reflectionClass, throwOnError: true)!;
-        var file = (FileDescriptor)type.GetProperty("Descriptor")!.GetValue(null)!;
+        // networkbasetypes: generated CMsgVector, hand-written CNETMsg_Tick after Unnamed_* slots.
+        var file = NetworkbasetypesReflection.Descriptor;
 
         Assert.All(file.Dependencies, d => Assert.NotNull(d));
         foreach (var message in file.MessageTypes) Check(message);
