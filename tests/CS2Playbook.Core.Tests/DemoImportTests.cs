@@ -114,12 +114,12 @@ public class DemoImportTests
             100 end
             """;
         var parser = new DemoParser(new MapCollisionMeshProvider(new Mesh([])));
-        await Assert.ThrowsAsync<InvalidDataException>(() => parser.ParseAsync(Text(warmupOnly), new DemoSource("warmup.dem", null)));
+        await Assert.ThrowsAsync<NotSupportedException>(() => parser.ParseAsync(Text(warmupOnly), new DemoSource("warmup.dem", null)));
         var file = Path.GetTempFileName();
         try
         {
             File.WriteAllText(file, "not a demo");
-            await Assert.ThrowsAsync<InvalidDataException>(() => parser.ParseAsync(file));
+            await Assert.ThrowsAsync<NotSupportedException>(() => parser.ParseAsync(file));
         }
         finally
         {

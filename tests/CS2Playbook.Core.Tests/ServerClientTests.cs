@@ -77,6 +77,17 @@ public sealed class ServerClientTests : IDisposable
     }
 
     [Fact]
+    public async Task AnUnreachableTeamListReadsEmptyAndIsNotKept()
+    {
+        _server.Answer = _ => new HttpResponseMessage(HttpStatusCode.ServiceUnavailable);
+        var routed = new RoutedStratRepository(new RemoteStratRepository(Api(), _settings), new JsonStratRepository(_paths), _settings);
+
+        Assert.Empty(await routed.GetAllAsync());
+        _server.Answer = _ => Json("""[{"name":"Team","schemaVersion":1}]""");
+        Assert.Equal("Team", Assert.Single(await routed.GetAllAsync()).Name);
+    }
+
+    [Fact]
     public async Task TheRosterIsServedFromCacheUntilTheTeamSwitches()
     {
         _server.Answer = _ => Json("""[{"steamId":"7656","personaName":"apEX","kind":"Player","roleTerrorist":"awp","roleCounterTerrorist":""}]""");
@@ -142,6 +153,22 @@ public sealed class ServerClientTests : IDisposable
 
         Assert.Equal((2, TeamPartitionOutcome.Partial), (snapshot.Team.Listed, snapshot.Team.Outcome));
         Assert.Equal(["de_anubis", "de_train"], snapshot.Matches.Select(match => match.MapId).Order());
+    }
+
+    [Fact]
+    public async Task AHistoryMatchIsOfferedAgainUntilItIsSaved()
+    {
+        var id = Guid.NewGuid();
+        _server.Answer = request => request.RequestUri!.AbsolutePath == "/api/me/matches"
+            ? Json($$"""[{"id":"{{id}}","mapId":"de_nuke"}]""")
+            : new HttpResponseMessage(HttpStatusCode.NotFound);
+        var sync = new PersonalMatchSync(Api(), _settings, new JsonMatchRepository(_paths), new JsonPersonalSyncMemo(_paths),
+            new RemoteTeamRosterProvider(Api(), _settings));
+
+        Assert.Equal(id, Assert.Single(await sync.SyncAsync()).Id);
+        var offeredAgain = Assert.Single(await sync.SyncAsync());
+        await sync.RememberSavedAsync([offeredAgain]);
+        Assert.Empty(await sync.SyncAsync());
     }
 
     private static HttpResponseMessage Json(string body) =>

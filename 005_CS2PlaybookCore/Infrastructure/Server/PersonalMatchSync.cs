@@ -19,8 +19,9 @@ public sealed record HistorySyncReport
 /// <summary>
 /// Keeps the laptop's personal match pile in step with the account's own history on the server
 /// (<c>api/me/matches</c>): a server match that is neither on the laptop nor restored before is
-/// handed back to be saved (the caller saves it), then remembered, so a match deleted here stays
-/// deleted. Roster members' names and avatars fill the restored lines that lack them.
+/// handed back to be saved; once the caller has saved it, <see cref="RememberSavedAsync"/> remembers
+/// it, so a match deleted here stays deleted and one never saved is handed back again. Roster
+/// members' names and avatars fill the restored lines that lack them.
 /// </summary>
 public sealed class PersonalMatchSync : IStartupWarmable
 {
@@ -72,9 +73,12 @@ public sealed class PersonalMatchSync : IStartupWarmable
             if (string.IsNullOrWhiteSpace(player.AvatarUrl))
                 player.AvatarUrl = member.AvatarUrl;
         }
-        await _memo.RememberAsync(missing.Select(match => match.Id), cancellationToken);
         return missing;
     }
+
+    /// <summary>Remembers the restored matches the caller has saved, so no later sync hands them back.</summary>
+    public Task RememberSavedAsync(IEnumerable<Match> saved, CancellationToken cancellationToken = default) =>
+        _memo.RememberAsync(saved.Select(match => match.Id), cancellationToken);
 
     /// <summary>
     /// Asks the server to read the account's Steam match history again (<c>api/me/history/sync</c>),

@@ -18,7 +18,8 @@ internal static class ServerSettings
 /// <summary>
 /// The routing every Routed* repository shares: the server-backed repository while the settings
 /// link a team (<see cref="ServerSettings.IsTeamLinked"/>), the device's own otherwise. The team's
-/// list is kept for <see cref="CacheLifetimes.TeamData"/>, dropped on every write and team switch.
+/// list is kept for <see cref="CacheLifetimes.TeamData"/>, dropped on every write and team switch;
+/// while the server cannot be read it is empty and nothing is kept.
 /// </summary>
 internal sealed class TeamRoute<TRepository, TItem>(TRepository remote, TRepository local, ISettingsStore settings)
     where TRepository : class
@@ -38,7 +39,16 @@ internal sealed class TeamRoute<TRepository, TItem>(TRepository remote, TReposit
             return await read(local, cancellationToken);
         if (_teamList.TryGet(out var cached))
             return cached;
-        var list = await read(remote, cancellationToken);
+        IReadOnlyList<TItem> list;
+        try
+        {
+            list = await read(remote, cancellationToken);
+        }
+        catch (Exception exception) when (PlaybookApiClient.IsFailure(exception) && !cancellationToken.IsCancellationRequested)
+        {
+            ClientTrace.Log("Liste de l'équipe indisponible : " + exception.Message);
+            return [];
+        }
         _teamList.Set(list);
         return list;
     }

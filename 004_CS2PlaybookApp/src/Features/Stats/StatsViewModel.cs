@@ -329,6 +329,8 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
             if (_personalLibrary is not null)
                 await _personalLibrary.SaveAsync(match);
         }
+        if (_personalLibrary is not null && _personalMatches is not null)
+            await _personalMatches.RememberSavedAsync(restored);
     }
 
     private async Task<MatchLibrarySnapshot> LoadLibraryAsync() => await _library.ReadAsync();

@@ -17,7 +17,8 @@ namespace CS2Playbook.Infrastructure.Import.Demo;
 /// nothing and a new match start drops all that came before. The tracked team is the recording
 /// player's (the first player's when the demo has none), followed across the half-time swap.
 /// Kills are wallbangs when the map's collision mesh stands between the killer's eye and the
-/// victim. A demo without a played round is no match: <see cref="InvalidDataException"/>.
+/// victim. A file the parser cannot read, or a demo without a played round, is no match:
+/// <see cref="NotSupportedException"/>.
 /// </summary>
 public sealed class DemoParser : IDemoParser
 {
@@ -41,7 +42,14 @@ public sealed class DemoParser : IDemoParser
         ArgumentNullException.ThrowIfNull(source);
         var demo = new CsDemoParser();
         var reading = new DemoMatchReading(demo);
-        await DemoFileReader.Create(demo, demoStream).ReadAllAsync(cancellationToken).ConfigureAwait(false);
+        try
+        {
+            await DemoFileReader.Create(demo, demoStream).ReadAllAsync(cancellationToken).ConfigureAwait(false);
+        }
+        catch (InvalidDataException exception)
+        {
+            throw new NotSupportedException(exception.Message, exception);
+        }
         var (match, artifact) = reading.Finish(source);
         await MarkWallbangsAsync(match.MapId, reading.KillLines).ConfigureAwait(false);
         return new DemoParseResult(match, artifact);
@@ -131,7 +139,7 @@ internal sealed class DemoMatchReading
     public (Match Match, TickArtifact Artifact) Finish(DemoSource source)
     {
         if (_rounds.Count == 0)
-            throw new InvalidDataException("The demo holds no played round, so it is no match.");
+            throw new NotSupportedException("The demo holds no played round, so it is no match.");
         var mapId = _demo.ServerInfo?.MapName ?? string.Empty;
         var match = new Match
         {
