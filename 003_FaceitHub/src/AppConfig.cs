@@ -230,7 +230,7 @@ public sealed class AppConfig
                 }
                 // This check runs after the migrations, so an unknown tab value from any version
                 // falls back to the default tab.
-                if (loaded.StartTab is not ("faceit" or "home" or "analysis" or "optimize")) loaded.StartTab = "faceit"; return loaded;
+                if (loaded.StartTab is not ("faceit" or "home" or "team" or "chat" or "analysis" or "optimize")) loaded.StartTab = "faceit"; return loaded;
             }
         }
         catch (Exception ex)

@@ -9,7 +9,6 @@
  * to the page are kept in PostedMessages, and PostMessageFromPage raises WebMessageReceived the way
  * a page's chrome.webview.postMessage would.
  */
-using System.Diagnostics;
 using System.Drawing;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -45,12 +44,8 @@ namespace Microsoft.Web.WebView2.Core
             return Task.FromResult(new CoreWebView2Environment());
         }
 
-        /// <summary>No browser processes exist: this process is the only one listed.</summary>
-        public IReadOnlyList<CoreWebView2ProcessInfo> GetProcessInfos()
-        {
-            using var self = Process.GetCurrentProcess();
-            return [new CoreWebView2ProcessInfo(self.Id)];
-        }
+        /// <summary>The stand-in starts no browser process, so none is listed.</summary>
+        public IReadOnlyList<CoreWebView2ProcessInfo> GetProcessInfos() => [];
     }
 
     public sealed class CoreWebView2EnvironmentOptions(string additionalBrowserArguments = null)
@@ -165,11 +160,11 @@ namespace Microsoft.Web.WebView2.Core
 
         public event EventHandler<object> DocumentTitleChanged;
         public event EventHandler<object> HistoryChanged;
-#pragma warning disable CS0067 // raised only by a real engine (page scripts, window.open, process crashes)
-        public event EventHandler<object> WindowCloseRequested;
         public event EventHandler<CoreWebView2NavigationStartingEventArgs> NavigationStarting;
         public event EventHandler<CoreWebView2NavigationCompletedEventArgs> NavigationCompleted;
         public event EventHandler<CoreWebView2SourceChangedEventArgs> SourceChanged;
+#pragma warning disable CS0067 // raised only by a real engine (page scripts, window.open, process crashes)
+        public event EventHandler<object> WindowCloseRequested;
         public event EventHandler<CoreWebView2NewWindowRequestedEventArgs> NewWindowRequested;
         public event EventHandler<CoreWebView2ProcessFailedEventArgs> ProcessFailed;
         public event EventHandler<CoreWebView2PermissionRequestedEventArgs> PermissionRequested;

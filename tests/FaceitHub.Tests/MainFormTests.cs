@@ -12,7 +12,8 @@ public class MainFormTests
     [Fact]
     public void Opens_from_config_and_a_found_match_shows_banner_and_overlay_whose_accept_posts_accept() => TestEnv.OnUiThread(() =>
     {
-        var cfg = new AppConfig { LaunchAtStartup = false, AutoStartTs3 = false, AutoAccept = false, WindowMaximized = false };
+        using var server = new StandInServer();
+        var cfg = new AppConfig { StartUrl = server.Url, LaunchAtStartup = false, AutoStartTs3 = false, AutoAccept = false, WindowMaximized = false };
         Exception? error = null;
         Application.ThreadException += (_, e) => error = e.Exception;
         using var form = new MainForm(cfg);

@@ -99,6 +99,15 @@ public class ServerTests
     }
 
     [Fact]
+    public async Task Recent_matches_pair_a_match_without_stats_with_null()
+    {
+        using var server = new StandInServer(d => File.Delete(Path.Combine(d, "stats", "1-8d2e0000-0000-4000-8000-000000000001.json")));
+        using var api = FaceitApi.FromConfig(server.Config())!;
+        var (_, recent) = await AnalysisService.LoadRecentAsync(api, null, 10);
+        Assert.Equal([true, true, false], recent.Select(x => x.Item2 != null));
+    }
+
+    [Fact]
     public void Signed_in_hub_shows_the_account_chat_counters_and_a_report_of_a_new_match() => TestEnv.OnUiThread(() =>
     {
         if (Directory.Exists(AppConfig.ReportsDir)) Directory.Delete(AppConfig.ReportsDir, true);

@@ -36,9 +36,9 @@ internal sealed class StandInServer : IDisposable
         foreach (var d in Directory.GetDirectories(from)) Copy(d, Path.Combine(to, Path.GetFileName(d)));
     }
 
-    /// <summary>A config pointing at this server, signed in with its token unless told otherwise.</summary>
+    /// <summary>A config pointing at this server (the site view too), signed in with its token unless told otherwise.</summary>
     public AppConfig Config(string? token = null) =>
-        new() { SocialServer = Url, SocialToken = token ?? Token, LaunchAtStartup = false, AutoStartTs3 = false, WindowMaximized = false };
+        new() { SocialServer = Url, StartUrl = Url, SocialToken = token ?? Token, LaunchAtStartup = false, AutoStartTs3 = false, WindowMaximized = false };
 
     public void Dispose()
     {

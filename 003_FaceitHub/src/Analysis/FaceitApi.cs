@@ -5,7 +5,7 @@
  * InvalidOperationException with a user-facing message. The player, history, per-match stats and
  * demo-link methods then pick fields out of the returned JSON tree. A 401 also raises the static
  * SessionExpired event, and demo files are streamed through a separate client with no bearer
- * header, reporting fractional progress.
+ * header, reporting fractional progress. A 404 for a match's stats gives null, not an error.
  */
 using System.Globalization;
 using System.Net;
@@ -50,7 +50,7 @@ public sealed class FaceitApi : IDisposable
         return new FaceitApi(cfg.SocialServer, t);
     }
 
-    private async Task<JsonNode?> GetAsync(string path, CancellationToken ct)
+    private async Task<JsonNode?> GetAsync(string path, CancellationToken ct, bool missingIsNull = false)
     {
         HttpResponseMessage res;
         // Only connection failures and timeouts are translated here; a TaskCanceledException
@@ -64,6 +64,7 @@ public sealed class FaceitApi : IDisposable
             // On success the whole body is parsed as JSON; for failures the body is still read so
             // the server's own error text can be used.
             if (res.IsSuccessStatusCode) return JsonNode.Parse(body);
+            if (missingIsNull && res.StatusCode == HttpStatusCode.NotFound) return null;
             string? err = null;
             // Any parse failure is swallowed, so a non-JSON error body falls back to the generic
             // message with the numeric status code.
@@ -140,7 +141,7 @@ public sealed class FaceitApi : IDisposable
     /// <summary>Bir oyuncunun tek bir maçtaki istatistiği (ilk round kaydından).</summary>
     public async Task<PlayerMatchStats?> GetPlayerMatchStatsAsync(string matchId, string playerId, DateTime started, CancellationToken ct = default)
     {
-        var j = await GetAsync($"matches/{matchId}/stats", ct);
+        var j = await GetAsync($"matches/{matchId}/stats", ct, missingIsNull: true);
         // Only the first entry in rounds is read; a missing or empty array returns null.
         var round = j?["rounds"]?.AsArray().FirstOrDefault();
         if (round is null) return null;
