@@ -1,7 +1,7 @@
 /*
  * Stand-in for the hub's own server (the sign-in and game-data service that AppConfig.SocialServer
- * points at; it is not rebuilt here). It listens on 127.0.0.1 only and reads every answer from the
- * data folder named as its first argument, at the time of each request:
+ * points at): it serves the routes the hub calls from files. It listens on 127.0.0.1 only and reads
+ * every answer from the data folder named as its first argument, at the time of each request:
  *   token.txt              the one bearer token: /auth/login hands it out, every /api/ call must send it (401 otherwise)
  *   me.json                the signed-in account, sent as is by GET /api/me
  *   events.txt             one {"type":...,"data":{...}} a line: GET /api/events sends each as a server-sent
