@@ -2462,6 +2462,7 @@ public sealed class BuilderViewModel : ObservableObject, IWorkspaceViewModel, IH
                 // here.
                 await _strats.DeleteAsync(conflict.Id);
             }
+            _strat.UpdatedUtc = DateTimeOffset.UtcNow;
             await _strats.SaveAsync(_strat);
         }
         catch (Exception ex)
@@ -2469,7 +2470,7 @@ public sealed class BuilderViewModel : ObservableObject, IWorkspaceViewModel, IH
             StatusMessage = string.Format(LocalizationManager.Instance["Builder_Status_SaveFailed"], ex.Message);
             return false;
         }
-        LastSavedUtc = DateTime.UtcNow;
+        LastSavedUtc = _strat.UpdatedUtc.UtcDateTime;
         StatusMessage = string.Empty;
         // The fingerprint is refreshed only after a successful save, so a failed save keeps the
         // changes marked as unsaved.
