@@ -197,8 +197,13 @@ public sealed class ProfileViewModel : ObservableObject, IWorkspaceViewModel
 
     private async Task SignInAsync()
     {
-        SteamAccount? account = await _steam.SignInAsync().ConfigureAwait(true);
-        if (account is null)
+        SteamAccount account;
+        try
+        {
+            account = await _steam.SignInAsync().ConfigureAwait(true);
+        }
+        // The authenticators throw these for a cancelled, refused or timed-out sign-in.
+        catch (Exception exception) when (exception is OperationCanceledException or InvalidOperationException)
         {
             StatusMessage = LocalizationManager.Instance["Profile_Status_SignInCancelled"];
             return;
