@@ -2553,8 +2553,13 @@ public sealed class BuilderViewModel : ObservableObject, IWorkspaceViewModel, IH
         // has no access token. Otherwise the stored Steam id is reused.
         if (NeedsInteractiveSignIn(settings))
         {
-            var account = await _steam.SignInAsync();
-            if (account is null)
+            SteamAccount account;
+            try
+            {
+                account = await _steam.SignInAsync();
+            }
+            // The authenticators throw these for a cancelled, refused or timed-out sign-in.
+            catch (Exception exception) when (exception is OperationCanceledException or InvalidOperationException)
             {
                 StatusMessage = LocalizationManager.Instance["Builder_Status_SteamCancelled"];
                 return;
