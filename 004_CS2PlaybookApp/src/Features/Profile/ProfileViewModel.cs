@@ -29,9 +29,7 @@ public sealed class ProfileViewModel : ObservableObject, IWorkspaceViewModel
     private string _avatarUrl = string.Empty;
     private string _teamName = string.Empty;
     private string _statusMessage = string.Empty;
-    private PlayerProfile? _profile;
-    private IReadOnlyList<PlayerMapCardViewModel> _mapCards = [];
-    private IReadOnlyList<PlayerProfileMatchViewModel> _matches = [];
+    private PlayerProfileViewModel? _profile;
 
     public ProfileViewModel(
         ISettingsStore settings,
@@ -114,8 +112,9 @@ public sealed class ProfileViewModel : ObservableObject, IWorkspaceViewModel
     /// <summary>Signs in with Steam and keeps the account's name and picture on this device.</summary>
     public ICommand SignInCommand { get; }
 
-    /// <summary>The player's figures over the library; null without an account or a match played.</summary>
-    public PlayerProfile? Profile
+    /// <summary>The player's figures, map cards and matches over the library, as the Stats screen builds them;
+    /// null without an account or a match played.</summary>
+    public PlayerProfileViewModel? Profile
     {
         get => _profile;
         private set
@@ -124,45 +123,13 @@ public sealed class ProfileViewModel : ObservableObject, IWorkspaceViewModel
             {
                 OnPropertyChanged(nameof(HasProfile));
                 OnPropertyChanged(nameof(HasNoProfile));
-                OnPropertyChanged(nameof(MatchesPlayedText));
-                OnPropertyChanged(nameof(WinRateText));
-                OnPropertyChanged(nameof(KillDeathText));
-                OnPropertyChanged(nameof(RatingText));
-                OnPropertyChanged(nameof(AdrText));
-                OnPropertyChanged(nameof(HeadshotText));
             }
         }
     }
 
-    public bool HasProfile => Profile is { MatchesPlayed: > 0 };
+    public bool HasProfile => Profile is not null;
 
     public bool HasNoProfile => !HasProfile;
-
-    public string MatchesPlayedText => Profile?.MatchesPlayed.ToString(PlayerProfileViewModel.Culture) ?? string.Empty;
-
-    public string WinRateText => Profile is null ? string.Empty : PlayerProfileViewModel.Percent(Profile.WinRate);
-
-    public string KillDeathText => Profile?.KillDeathRatio.ToString("F2", PlayerProfileViewModel.Culture) ?? string.Empty;
-
-    public string RatingText => Profile?.Rating.ToString("F2", PlayerProfileViewModel.Culture) ?? string.Empty;
-
-    public string AdrText => Profile?.AverageDamagePerRound.ToString("F0", PlayerProfileViewModel.Culture) ?? string.Empty;
-
-    public string HeadshotText => Profile is null ? string.Empty : PlayerProfileViewModel.Percent(Profile.HeadshotPercentage);
-
-    /// <summary>One card a map, measured against the player's own average.</summary>
-    public IReadOnlyList<PlayerMapCardViewModel> Maps
-    {
-        get => _mapCards;
-        private set => SetProperty(ref _mapCards, value);
-    }
-
-    /// <summary>The player's matches in the profile's order.</summary>
-    public IReadOnlyList<PlayerProfileMatchViewModel> Matches
-    {
-        get => _matches;
-        private set => SetProperty(ref _matches, value);
-    }
 
     public async Task ActivateAsync(object? parameter = null)
     {
@@ -175,25 +142,15 @@ public sealed class ProfileViewModel : ObservableObject, IWorkspaceViewModel
         if (!HasSteamAccount)
         {
             Profile = null;
-            Maps = [];
-            Matches = [];
             return;
         }
 
         var libraryTask = _library.ReadAsync();
         var mapsTask = _maps.GetMapsAsync();
         await Task.WhenAll(libraryTask, mapsTask).ConfigureAwait(true);
-        var maps = mapsTask.Result;
         var profile = PlayerProfile.Build(libraryTask.Result.Matches, settings.SteamId);
-        var scale = PlayerMapDeviationScale.Measure(profile);
-
-        Maps = [.. profile.ByMap.Select(map => new PlayerMapCardViewModel(map, MapOf(maps, map.MapId), profile, scale))];
-        Matches = [.. profile.Matches.Select(match => new PlayerProfileMatchViewModel(match, MapOf(maps, match.MapId)))];
-        Profile = profile;
+        Profile = profile.MatchesPlayed > 0 ? new PlayerProfileViewModel(profile, mapsTask.Result) : null;
     }
-
-    private static Core.Maps.MapDefinition? MapOf(IReadOnlyList<Core.Maps.MapDefinition> maps, string mapId) =>
-        maps.FirstOrDefault(map => string.Equals(map.Id, mapId, StringComparison.Ordinal));
 
     private async Task SignInAsync()
     {
