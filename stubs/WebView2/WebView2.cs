@@ -4,8 +4,7 @@
  * members the hub calls. Navigate fetches an http(s) address with a plain HttpClient, following
  * redirects itself so that NavigationStarting sees every address, then sets Source, reads the
  * page's <title> and raises SourceChanged, HistoryChanged, DocumentTitleChanged and
- * NavigationCompleted with the real outcome. No page is drawn (the control paints its background,
- * the title and the address) and no script runs: injected scripts are only kept, messages posted
+ * NavigationCompleted with the real outcome. No page is drawn and no script runs: messages posted
  * to the page are kept in PostedMessages, and PostMessageFromPage raises WebMessageReceived the way
  * a page's chrome.webview.postMessage would.
  */
@@ -16,20 +15,17 @@ using System.Windows.Forms;
 
 namespace Microsoft.Web.WebView2.Core
 {
-    public class WebView2RuntimeNotFoundException : Exception
-    {
-        public WebView2RuntimeNotFoundException(string message) : base(message) { }
-    }
+    public class WebView2RuntimeNotFoundException : Exception { }
 
-    public enum CoreWebView2PermissionKind { UnknownPermission, Microphone, Camera, Geolocation, Notifications, OtherSensors, ClipboardRead }
-    public enum CoreWebView2PermissionState { Default, Allow, Deny }
+    public enum CoreWebView2PermissionKind { UnknownPermission, Notifications }
+    public enum CoreWebView2PermissionState { Default, Allow }
     public enum CoreWebView2PreferredColorScheme { Auto, Light, Dark }
     public enum CoreWebView2MemoryUsageTargetLevel { Normal, Low }
     public enum CoreWebView2ProcessFailedKind { BrowserProcessExited, RenderProcessExited, RenderProcessUnresponsive }
-    public enum CoreWebView2ProcessFailedReason { Unexpected, Unresponsive, Terminated, Crashed, LaunchFailed, OutOfMemory }
-    public enum CoreWebView2WebErrorStatus { Unknown, ConnectionAborted, CannotConnect, HostNameNotResolved, OperationCanceled, RedirectFailed, UnexpectedError }
+    public enum CoreWebView2ProcessFailedReason { Unexpected }
+    public enum CoreWebView2WebErrorStatus { Unknown, CannotConnect, OperationCanceled }
 
-    /// <summary>The shared browser profile: here it only creates its folder, as the real one does.</summary>
+    /// <summary>The shared browser profile.</summary>
     public sealed class CoreWebView2Environment
     {
         private const string Version = "stand-in 1.0";
@@ -38,19 +34,16 @@ namespace Microsoft.Web.WebView2.Core
 
         public static string GetAvailableBrowserVersionString(string browserExecutableFolder = null) => Version;
 
-        public static Task<CoreWebView2Environment> CreateAsync(string browserExecutableFolder = null, string userDataFolder = null, CoreWebView2EnvironmentOptions options = null)
-        {
-            if (!string.IsNullOrEmpty(userDataFolder)) Directory.CreateDirectory(userDataFolder);
-            return Task.FromResult(new CoreWebView2Environment());
-        }
+        public static Task<CoreWebView2Environment> CreateAsync(string browserExecutableFolder = null, string userDataFolder = null, CoreWebView2EnvironmentOptions options = null) =>
+            Task.FromResult(new CoreWebView2Environment());
 
         /// <summary>The stand-in starts no browser process, so none is listed.</summary>
         public IReadOnlyList<CoreWebView2ProcessInfo> GetProcessInfos() => [];
     }
 
-    public sealed class CoreWebView2EnvironmentOptions(string additionalBrowserArguments = null)
+    public sealed class CoreWebView2EnvironmentOptions
     {
-        public string AdditionalBrowserArguments { get; set; } = additionalBrowserArguments;
+        public CoreWebView2EnvironmentOptions(string additionalBrowserArguments = null) { }
     }
 
     public sealed class CoreWebView2ProcessInfo(int processId)
@@ -141,9 +134,6 @@ namespace Microsoft.Web.WebView2.Core
         private readonly List<string> _history = [];
         private int _index = -1;
         private CancellationTokenSource _nav;
-        private readonly Action _changed;
-
-        internal CoreWebView2(Action changed) => _changed = changed;
 
         public CoreWebView2Settings Settings { get; } = new();
         public CoreWebView2Profile Profile { get; } = new();
@@ -153,8 +143,6 @@ namespace Microsoft.Web.WebView2.Core
         public bool CanGoBack => _index > 0;
         public bool CanGoForward => _index < _history.Count - 1;
 
-        /// <summary>Scripts the real engine would run in every document; kept, never run.</summary>
-        public List<string> Scripts { get; } = [];
         /// <summary>Every message the host posted to the page, as JSON, oldest first.</summary>
         public List<string> PostedMessages { get; } = [];
 
@@ -178,11 +166,8 @@ namespace Microsoft.Web.WebView2.Core
         public void GoForward() { if (CanGoForward) _ = LoadAsync(_history[++_index], null, push: false); }
         public void Stop() => _nav?.Cancel();
 
-        public Task<string> AddScriptToExecuteOnDocumentCreatedAsync(string javaScript)
-        {
-            Scripts.Add(javaScript);
-            return Task.FromResult(Scripts.Count.ToString());
-        }
+        /// <summary>The script the real engine would run in every document; never run here.</summary>
+        public Task<string> AddScriptToExecuteOnDocumentCreatedAsync(string javaScript) => Task.FromResult("");
 
         public void PostWebMessageAsJson(string webMessageAsJson) => PostedMessages.Add(webMessageAsJson);
 
@@ -205,13 +190,12 @@ namespace Microsoft.Web.WebView2.Core
             {
                 try
                 {
-                    for (int hops = 0; ; hops++)
+                    while (true)
                     {
                         using var res = await Http.GetAsync(u, cts.Token);
                         status = (int)res.StatusCode;
                         if (status is >= 300 and < 400 && res.Headers.Location is { } loc)
                         {
-                            if (hops >= 10) { error = CoreWebView2WebErrorStatus.RedirectFailed; break; }
                             u = new Uri(u, loc);
                             uri = u.AbsoluteUri;
                             if (!Starting(uri)) return;
@@ -236,7 +220,6 @@ namespace Microsoft.Web.WebView2.Core
             HistoryChanged?.Invoke(this, null);
             var title = html == null ? "" : Regex.Match(html, "<title>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline).Groups[1].Value.Trim();
             if (title != DocumentTitle) { DocumentTitle = title; DocumentTitleChanged?.Invoke(this, null); }
-            _changed();
             NavigationCompleted?.Invoke(this, new CoreWebView2NavigationCompletedEventArgs(
                 error == CoreWebView2WebErrorStatus.Unknown && status is >= 200 and < 300, error, status));
 
@@ -256,7 +239,7 @@ namespace Microsoft.Web.WebView2.WinForms
 {
     using Microsoft.Web.WebView2.Core;
 
-    /// <summary>The WinForms control: paints its background, the page title and the address.</summary>
+    /// <summary>The WinForms control: it draws only its background.</summary>
     public class WebView2 : Control
     {
         public CoreWebView2 CoreWebView2 { get; private set; }
@@ -265,18 +248,10 @@ namespace Microsoft.Web.WebView2.WinForms
 
         public Task EnsureCoreWebView2Async(CoreWebView2Environment environment = null)
         {
-            CoreWebView2 ??= new CoreWebView2(() => { if (IsHandleCreated && !IsDisposed) BeginInvoke(new Action(Invalidate)); });
+            CoreWebView2 ??= new CoreWebView2();
             return Task.CompletedTask;
         }
 
         public void Reload() => CoreWebView2?.Reload();
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            if (CoreWebView2 == null) return;
-            TextRenderer.DrawText(e.Graphics, CoreWebView2.DocumentTitle + "\n" + CoreWebView2.Source, Font, ClientRectangle,
-                Color.Gray, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
-        }
     }
 }
