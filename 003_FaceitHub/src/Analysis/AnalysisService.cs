@@ -43,13 +43,12 @@ public static class AnalysisService
         finally { try { File.Delete(file); } catch { } }
     }
 
-    /// <summary>Raporu HTML olarak Reports klasörüne yazar; dosyanın yolunu döndürür.</summary>
-    public static string SaveReport(MatchReport report, string name)
+    /// <summary>Raporu HTML olarak Reports klasörüne yazar.</summary>
+    public static void SaveReport(MatchReport report, string name)
     {
         Directory.CreateDirectory(AppConfig.ReportsDir);
         foreach (var c in Path.GetInvalidFileNameChars()) name = name.Replace(c, '_');
         var path = Path.Combine(AppConfig.ReportsDir, $"{DateTime.Now:yyyy-MM-dd_HH-mm-ss}_{name}.html");
         File.WriteAllText(path, ReportHtml.Render(report));
-        return path;
     }
 }
