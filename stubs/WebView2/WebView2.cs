@@ -4,8 +4,8 @@
  * members the hub calls. Navigate fetches an http(s) address with a plain HttpClient, following
  * redirects itself so that NavigationStarting sees every address, then sets Source, reads the
  * page's <title> and raises SourceChanged, HistoryChanged, DocumentTitleChanged and
- * NavigationCompleted with the real outcome. No page is drawn and no script runs: messages posted
- * to the page are kept in PostedMessages, and PostMessageFromPage raises WebMessageReceived the way
+ * NavigationCompleted with the real outcome. No page is drawn and no script runs: injected scripts
+ * are kept in Scripts, messages posted to the page in PostedMessages, and PostMessageFromPage raises WebMessageReceived the way
  * a page's chrome.webview.postMessage would.
  */
 using System.Drawing;
@@ -143,6 +143,8 @@ namespace Microsoft.Web.WebView2.Core
         public bool CanGoBack => _index > 0;
         public bool CanGoForward => _index < _history.Count - 1;
 
+        /// <summary>Scripts the real engine would run in every document; kept, never run.</summary>
+        public List<string> Scripts { get; } = [];
         /// <summary>Every message the host posted to the page, as JSON, oldest first.</summary>
         public List<string> PostedMessages { get; } = [];
 
@@ -166,8 +168,11 @@ namespace Microsoft.Web.WebView2.Core
         public void GoForward() { if (CanGoForward) _ = LoadAsync(_history[++_index], null, push: false); }
         public void Stop() => _nav?.Cancel();
 
-        /// <summary>The script the real engine would run in every document; never run here.</summary>
-        public Task<string> AddScriptToExecuteOnDocumentCreatedAsync(string javaScript) => Task.FromResult("");
+        public Task<string> AddScriptToExecuteOnDocumentCreatedAsync(string javaScript)
+        {
+            Scripts.Add(javaScript);
+            return Task.FromResult(Scripts.Count.ToString());
+        }
 
         public void PostWebMessageAsJson(string webMessageAsJson) => PostedMessages.Add(webMessageAsJson);
 

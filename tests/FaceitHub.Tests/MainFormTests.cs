@@ -19,7 +19,7 @@ public class MainFormTests
         using var form = new MainForm(cfg);
         form.Show();
         var site = form.Controls.OfType<SplitContainer>().Single().Panel1.Controls.OfType<WebView2>().First();
-        Assert.True(TestEnv.Pump(() => site.CoreWebView2 != null));
+        Assert.True(TestEnv.Pump(() => site.CoreWebView2?.Scripts.Count > 0));
         var header = form.Controls.OfType<HeaderBar>().Single();
         Assert.NotNull(form.Controls.OfType<FooterBar>().SingleOrDefault());
 
