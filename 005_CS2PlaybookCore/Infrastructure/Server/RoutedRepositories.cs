@@ -86,7 +86,7 @@ public sealed class RoutedLineupRepository(ILineupRepository remote, ILineupRepo
 /// The team's matches on the server while a team is linked, the laptop's otherwise. Also reads the
 /// team's share of the match library with how the read went (<see cref="ReadTeamAsync"/>).
 /// </summary>
-public sealed class RoutedMatchRepository(IMatchRepository remote, IMatchRepository local, ISettingsStore settings, ServerSession? session = null)
+public sealed class RoutedMatchRepository(RemoteMatchRepository remote, IMatchRepository local, ISettingsStore settings, ServerSession? session = null)
     : IMatchRepository, IStartupWarmable, ITeamScopedCache
 {
     private readonly TeamRoute<IMatchRepository, Match> _route = new(remote, local, settings);
@@ -113,11 +113,7 @@ public sealed class RoutedMatchRepository(IMatchRepository remote, IMatchReposit
             return null;
         try
         {
-            var (listed, matches) = remote is RemoteMatchRepository server
-                ? await server.ReadAllAsync(cancellationToken)
-                : (-1, (await remote.GetAllAsync(cancellationToken)).ToList());
-            if (listed < 0)
-                listed = matches.Count;
+            var (listed, matches) = await remote.ReadAllAsync(cancellationToken);
             var outcome = listed == 0 ? TeamPartitionOutcome.TeamEmpty
                 : matches.Count < listed ? TeamPartitionOutcome.Partial
                 : TeamPartitionOutcome.Complete;
