@@ -15,9 +15,6 @@ public sealed class ThemeManager
 
     public static ThemeManager Instance { get; } = new();
 
-    /// <summary>One of the <see cref="ThemeCodes"/>: the code of the dictionary last applied.</summary>
-    public string CurrentThemeCode { get; private set; } = ThemeCodes.Dark;
-
     /// <summary>
     /// <see cref="ThemeCodes.Light"/>, in any casing, selects the light theme; any other code, null
     /// included, the dark one.
@@ -38,6 +35,5 @@ public sealed class ThemeManager
         {
             Source = new Uri(next == ThemeCodes.Light ? "/CS2Playbook.App;component/src/Themes/Light.xaml" : "/CS2Playbook.App;component/src/Themes/Dark.xaml", UriKind.Relative)
         });
-        CurrentThemeCode = next;
     }
 }
