@@ -5,8 +5,6 @@ namespace CS2Playbook.App.Services;
 /// <summary>Decoded document images by image id (<see cref="DocumentImageCache"/>).</summary>
 public interface IDocumentImageCache
 {
-    bool TryGet(Guid id, out ImageSource? source);
-
     /// <summary>The decoded image, or null when the file is missing or is not a picture.</summary>
     Task<ImageSource?> LoadAsync(Guid id);
 }
