@@ -1,8 +1,7 @@
 namespace CS2Playbook.App.Localization;
 
 /// <summary>
-/// Keys of the Stats screen's strings that its code names in more than one place; each key's value
-/// is its own name.
+/// Keys of the Stats screen's strings that its code reads by constant; each key's value is its own name.
 /// </summary>
 public static class LocalizationKeys
 {
