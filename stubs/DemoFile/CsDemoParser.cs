@@ -243,7 +243,7 @@ namespace DemoFile.Game.Cs
                     case "alive": c.PawnIsAlive = kv.Value == "1"; break;
                     case "origin": pawn.Origin = Vector.Parse(kv.Value); break;
                     case "velocity": pawn.Velocity = Vector.Parse(kv.Value); break;
-                    case "yaw": pawn.EyeAngles = new QAngle(pawn.EyeAngles.Pitch, line.Float("yaw"), pawn.EyeAngles.Roll); break;
+                    case "yaw": pawn.EyeAngles = new QAngle(pawn.EyeAngles.Pitch, line.Float("yaw")); break;
                     case "place": pawn.LastPlaceName = kv.Value; break;
                     case "weapons": pawn.Weapons = kv.Value.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(CreateEntity).ToList(); break;
                 }

@@ -6,7 +6,7 @@
  * current `entity` line: each field name gets, once per class, a decoder from the class's
  * CreateFieldDecoder, and that decoder reads the field's text through the FieldDecode readers.
  * Every entity class that CsEntityFactories names is here, each a plain CBaseEntity; only the
- * player controller and pawn carry the members that the hub's demo analysis reads.
+ * player controller and pawn carry the members that the hub's and the playbook's demo readers read.
  */
 #nullable enable
 using System;
@@ -79,7 +79,7 @@ namespace DemoFile
 
     /// <summary>
     /// Readers of a field's current text: numbers in invariant culture, bools as 1/0 or true/false,
-    /// vectors as x,y,z and colours as r,g,b[,a].
+    /// vectors as x,y,z and colours as r,g,b[,a]; a handle keeps nothing of its text.
     /// </summary>
     public static class FieldDecode
     {
@@ -87,7 +87,7 @@ namespace DemoFile
         public static Func<int> CreateDecoder_Int32(FieldEncodingInfo info) => () => int.Parse(info.Text, CultureInfo.InvariantCulture);
         public static Func<bool> CreateDecoder_bool(FieldEncodingInfo info) => () => info.Text is "1" || info.Text.Equals("true", StringComparison.OrdinalIgnoreCase);
         public static Func<Vector> CreateDecoder_Vector(FieldEncodingInfo info) => () => Vector.Parse(info.Text);
-        public static Func<CStrongHandle<T>> CreateDecoder_CStrongHandle<T>(FieldEncodingInfo info) => () => new CStrongHandle<T>(ulong.Parse(info.Text, CultureInfo.InvariantCulture));
+        public static Func<CStrongHandle<T>> CreateDecoder_CStrongHandle<T>(FieldEncodingInfo info) => () => default;
 
         public static Func<Color> CreateDecoder_Color(FieldEncodingInfo info) => () =>
         {
@@ -122,19 +122,16 @@ namespace DemoFile.Sdk
     /// </summary>
     public readonly struct QAngle
     {
-        public QAngle(float pitch, float yaw, float roll) { Pitch = pitch; Yaw = yaw; Roll = roll; }
+        public QAngle(float pitch, float yaw) { Pitch = pitch; Yaw = yaw; }
         public float Pitch { get; }
         public float Yaw { get; }
-        public float Roll { get; }
     }
 
     /// <summary>
-    /// A handle to a game resource of type T, kept as its number.
+    /// A handle to a game resource of type T.
     /// </summary>
     public readonly struct CStrongHandle<T>
     {
-        public CStrongHandle(ulong value) => Value = value;
-        public ulong Value { get; }
     }
 
     public sealed class InfoForResourceTypeCTextureBase
