@@ -6,7 +6,6 @@
  * field number 0 is read like any other. Reading past the end of the span, or a wire type with no
  * known length, throws InvalidDataException.
  */
-using System.Buffers.Binary;
 using System.IO;
 using System.Runtime.InteropServices;
 
@@ -68,16 +67,7 @@ internal ref struct ProtoDeltaReader
     public bool ReadBool() => ReadVarint64() != 0;
 
     /// <summary>A float is 4 little-endian bytes (wire type 5).</summary>
-    public float ReadFloat()
-    {
-        var bytes = Take(4);
-        if (BitConverter.IsLittleEndian)
-        {
-            return MemoryMarshal.Read<float>(bytes);
-        }
-
-        return MemoryMarshal.Read<float>(BitConverter.GetBytes(BinaryPrimitives.ReadInt32LittleEndian(bytes)));
-    }
+    public float ReadFloat() => MemoryMarshal.Read<float>(Take(4));
 
     /// <summary>A varint length followed by that many bytes (wire type 2); the bytes are not copied.</summary>
     public ReadOnlySpan<byte> ReadLengthDelimited()
