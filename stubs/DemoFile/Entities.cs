@@ -78,14 +78,14 @@ namespace DemoFile
     }
 
     /// <summary>
-    /// Readers of a field's current text: numbers in invariant culture, bools as 1/0 or true/false,
-    /// vectors as x,y,z and colours as r,g,b[,a]; a handle keeps nothing of its text.
+    /// Readers of a field's current text: numbers in invariant culture, bools as 1/0, vectors as
+    /// x,y,z and colours as r,g,b[,a]; a handle keeps nothing of its text.
     /// </summary>
     public static class FieldDecode
     {
         public static Func<float> CreateDecoder_float(FieldEncodingInfo info) => () => Recording.ParseFloat(info.Text);
         public static Func<int> CreateDecoder_Int32(FieldEncodingInfo info) => () => int.Parse(info.Text, CultureInfo.InvariantCulture);
-        public static Func<bool> CreateDecoder_bool(FieldEncodingInfo info) => () => info.Text is "1" || info.Text.Equals("true", StringComparison.OrdinalIgnoreCase);
+        public static Func<bool> CreateDecoder_bool(FieldEncodingInfo info) => () => info.Text == "1";
         public static Func<Vector> CreateDecoder_Vector(FieldEncodingInfo info) => () => Vector.Parse(info.Text);
         public static Func<CStrongHandle<T>> CreateDecoder_CStrongHandle<T>(FieldEncodingInfo info) => () => default;
 
