@@ -5,8 +5,9 @@
  * EntityContext and the entity's root decoder. Running the root decoder applies the fields of the
  * current `entity` line: each field name gets, once per class, a decoder from the class's
  * CreateFieldDecoder, and that decoder reads the field's text through the FieldDecode readers.
- * Every entity class that CsEntityFactories names is here, each a plain CBaseEntity; only the
- * player controller and pawn carry the members that the hub's and the playbook's demo readers read.
+ * Every entity class that CsEntityFactories names is here but CEnvCombinedLightProbeVolume (in
+ * 002), each a plain CBaseEntity; only the player controller and pawn carry the members that the
+ * hub's and the playbook's demo readers read.
  */
 #nullable enable
 using System;
