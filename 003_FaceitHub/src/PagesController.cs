@@ -60,7 +60,6 @@ public sealed class PagesController
         var core = View.CoreWebView2;
         core.Settings.AreDevToolsEnabled = false;
         core.Settings.IsStatusBarEnabled = false;
-        core.Profile.PreferredColorScheme = _cfg.IsDark ? CoreWebView2PreferredColorScheme.Dark : CoreWebView2PreferredColorScheme.Light;
         core.WebMessageReceived += OnMessage;
         // The session token goes only to pages of our own server.
         core.NavigationCompleted += (_, e) =>
@@ -102,12 +101,7 @@ public sealed class PagesController
         if (active) View.BringToFront();
     }
 
-    public void SetTheme(string theme)
-    {
-        if (!Loaded) return;
-        View.CoreWebView2.Profile.PreferredColorScheme = theme == "light" ? CoreWebView2PreferredColorScheme.Light : CoreWebView2PreferredColorScheme.Dark;
-        Post(new JsonObject { ["type"] = "theme", ["theme"] = theme });
-    }
+    public void SetTheme(string theme) => Post(new JsonObject { ["type"] = "theme", ["theme"] = theme });
 
     public void SendAppSettings(JsonObject settings)
     {
