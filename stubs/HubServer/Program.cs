@@ -1,5 +1,5 @@
 /*
- * Stand-in for the hub's own server (the sign-in and game-data service that AppConfig.SocialServer
+ * STAND-IN for the hub's own server (the sign-in and game-data service that AppConfig.SocialServer
  * points at): it serves the routes the hub calls from files. It listens on 127.0.0.1 only and reads
  * every answer from the data folder named as its first argument, at the time of each request:
  *   token.txt              the one bearer token: /auth/login hands it out, every /api/ call must send it (401 otherwise)
