@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 
 namespace System.Windows.Forms
 {
-    public enum HighDpiMode { DpiUnaware, SystemAware, PerMonitor, PerMonitorV2, DpiUnawareGdiScaled }
+    public enum HighDpiMode { PerMonitorV2 }
 }
 
 internal static class Net48Compat
