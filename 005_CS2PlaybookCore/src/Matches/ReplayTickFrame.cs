@@ -25,14 +25,7 @@ public sealed class ReplayPlayerState
 
     public string Nickname { get; set; } = string.Empty;
 
-    public Side Side { get; set; }
-
     public NormalizedPoint Position { get; set; }
-
-    /// <summary>Facing direction in degrees.</summary>
-    public double Yaw { get; set; }
-
-    public bool IsAlive { get; set; } = true;
 }
 
 /// <summary>One grenade in flight on a <see cref="ReplayTickFrame"/>.</summary>

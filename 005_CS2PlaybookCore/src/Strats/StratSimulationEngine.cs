@@ -116,9 +116,7 @@ public static class StratSimulationEngine
             {
                 PlayerId = leg.Marker.Id.ToString(),
                 Nickname = leg.Marker.Nickname,
-                Side = leg.Marker.Side,
                 Position = position,
-                Yaw = moving ? leg.HeadingAt(time) : leg.Marker.Facing ?? leg.FinalHeading,
             });
         }
         foreach (var thrown in plan.Throws.Where(thrown => time >= thrown.At && time < thrown.At + thrown.AirTime))
@@ -139,9 +137,6 @@ public static class StratSimulationEngine
     private static double Distance(NormalizedPoint from, NormalizedPoint to) =>
         Math.Sqrt((to.X - from.X) * (to.X - from.X) + (to.Y - from.Y) * (to.Y - from.Y));
 
-    private static double Heading(NormalizedPoint from, NormalizedPoint to) =>
-        Math.Atan2(to.Y - from.Y, to.X - from.X) * 180 / Math.PI;
-
     /// <summary>One player's move to their target on one layer.</summary>
     private sealed class Leg
     {
@@ -154,24 +149,19 @@ public static class StratSimulationEngine
         public TimeSpan Departure { get; init; }
         public TimeSpan Travel { get; init; }
         public TimeSpan Arrival => Departure + Travel;
-        public double FinalHeading => Waypoints.Count < 2 ? 0 : Heading(Waypoints[^2], Waypoints[^1]);
 
         /// <summary>Where the player is along the waypoints, at an even pace over the travel time.</summary>
-        public NormalizedPoint PositionAt(TimeSpan time) => Along(time, (from, to, fraction) => Lerp(from, to, fraction));
-
-        public double HeadingAt(TimeSpan time) => Along(time, (from, to, _) => Heading(from, to));
-
-        private T Along<T>(TimeSpan time, Func<NormalizedPoint, NormalizedPoint, double, T> read)
+        public NormalizedPoint PositionAt(TimeSpan time)
         {
             var lengths = Waypoints.Zip(Waypoints.Skip(1), Distance).ToList();
             var travelled = lengths.Sum() * Math.Clamp((time - Departure) / Travel, 0, 1);
             for (var index = 0; index < lengths.Count; index++)
             {
                 if (travelled <= lengths[index] || index == lengths.Count - 1)
-                    return read(Waypoints[index], Waypoints[index + 1], lengths[index] == 0 ? 1 : Math.Min(travelled / lengths[index], 1));
+                    return Lerp(Waypoints[index], Waypoints[index + 1], lengths[index] == 0 ? 1 : Math.Min(travelled / lengths[index], 1));
                 travelled -= lengths[index];
             }
-            return read(From, To, 1);
+            return Lerp(From, To, 1);
         }
     }
 

@@ -437,7 +437,7 @@ internal sealed class DemoMatchReading
         TimeSpan TimeOf(int tick) => TimeSpan.FromSeconds((tick - round.StartTick) * TickInterval);
         var samples = _artifact.PlayerTicks;
         int next = samples.FindLastIndex(sample => sample.Tick < round.StartTick) + 1;
-        var players = round.Players.Zip(round.Round.Sides, (player, side) => (Player: player, side.Side, Id: long.Parse(player.SteamId, System.Globalization.CultureInfo.InvariantCulture))).ToList();
+        var players = round.Players.Select(player => (Player: player, Id: long.Parse(player.SteamId, System.Globalization.CultureInfo.InvariantCulture))).ToList();
         var grenades = _artifact.GrenadeTicks.Where(sample => sample.Tick >= round.StartTick).ToList();
         var flights = grenades.Zip(grenades.Skip(1)).Where(pair => pair.First.Id == pair.Second.Id && pair.First.Tick < pair.Second.Tick).ToList();
         var last = new Dictionary<long, PlayerTickSample>();
@@ -447,17 +447,14 @@ internal sealed class DemoMatchReading
             for (; next < samples.Count && TimeOf(samples[next].Tick) <= time; next++)
                 last[samples[next].SteamId] = samples[next];
             var frame = new ReplayTickFrame { Timestamp = time };
-            foreach (var (player, side, id) in players)
+            foreach (var (player, id) in players)
             {
                 if (last.TryGetValue(id, out var sample) && RadarPoint(World(sample.X, sample.Y)) is { } position)
                     frame.Players.Add(new ReplayPlayerState
                     {
                         PlayerId = player.SteamId,
                         Nickname = player.Nickname,
-                        Side = side,
                         Position = position,
-                        Yaw = TickQuantization.DequantizeAngle(sample.Yaw),
-                        IsAlive = sample.IsAlive,
                     });
             }
             foreach (var (from, to) in flights.Where(pair => TimeOf(pair.First.Tick) <= time && time < TimeOf(pair.Second.Tick)))
