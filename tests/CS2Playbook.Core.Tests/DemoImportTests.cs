@@ -94,12 +94,10 @@ public class DemoImportTests
         Assert.Contains(ticks.Events, e => e.Name == "player_death" && e.Tick == 292 && e.TargetSteamId == 76561198000000003);
 
         // The rounds' 2D replay on mirage's radar (top left -3230,1713, 5120 units across): Cem moves
-        // one second into round 2, Bora's smoke flies from him to its burst from 1 s to 2 s into round 1.
+        // one second into round 2.
         var cem = new[] { 0.95, 1.0 }.Select(seconds => DemoReplayEngine.GetFrameAt(match.Rounds[1].ReplayTicks, TimeSpan.FromSeconds(seconds))!
             .Players.Single(player => player.PlayerId == "76561198000000003").Position);
         Assert.Equal([new NormalizedPoint(3730 / 5120d, 1713 / 5120d), new NormalizedPoint(3630 / 5120d, 1513 / 5120d)], cem);
-        var smokeInFlight = Assert.Single(DemoReplayEngine.GetFrameAt(match.Rounds[0].ReplayTicks, TimeSpan.FromSeconds(1.5))!.Grenades);
-        Assert.Equal((GrenadeType.Smoke, new NormalizedPoint(3355 / 5120d, 1638 / 5120d)), (smokeInFlight.Type, smokeInFlight.Position));
     }
 
     [Fact]

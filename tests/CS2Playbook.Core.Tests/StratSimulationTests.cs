@@ -63,8 +63,6 @@ public class StratSimulationTests
         var bloom = Assert.Single(result.Blooms);
         Assert.Equal((GrenadeType.Smoke, smoke.Landing), (bloom.Type, bloom.LandPosition));
         Assert.Equal(4, bloom.StartTime.TotalSeconds, 3);
-        Assert.Single(result.GetFrameAt(TimeSpan.FromSeconds(3)).Grenades);
-        Assert.Empty(result.GetFrameAt(TimeSpan.FromSeconds(4.5)).Grenades);
         Assert.Equal(bloom.StartTime + bloom.Duration, result.ComputedDuration);
         Assert.Equal(TimeSpan.FromSeconds(10), result.TotalDuration);
         Assert.Empty(result.Issues);

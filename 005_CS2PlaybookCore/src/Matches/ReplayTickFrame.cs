@@ -1,10 +1,9 @@
 using CS2Playbook.Core.Maps;
-using CS2Playbook.Core.Strats;
 
 namespace CS2Playbook.Core.Matches;
 
 /// <summary>
-/// Everything on the 2D replay at one instant: where each player stands and each grenade flies.
+/// Everything on the 2D replay at one instant: where each player stands.
 /// Frames of one round or one simulated strat are kept in time order.
 /// </summary>
 public sealed class ReplayTickFrame
@@ -13,8 +12,6 @@ public sealed class ReplayTickFrame
     public TimeSpan Timestamp { get; set; }
 
     public List<ReplayPlayerState> Players { get; set; } = [];
-
-    public List<ReplayGrenadeState> Grenades { get; set; } = [];
 }
 
 /// <summary>One player on a <see cref="ReplayTickFrame"/>.</summary>
@@ -24,14 +21,6 @@ public sealed class ReplayPlayerState
     public string PlayerId { get; set; } = string.Empty;
 
     public string Nickname { get; set; } = string.Empty;
-
-    public NormalizedPoint Position { get; set; }
-}
-
-/// <summary>One grenade in flight on a <see cref="ReplayTickFrame"/>.</summary>
-public sealed class ReplayGrenadeState
-{
-    public GrenadeType Type { get; set; }
 
     public NormalizedPoint Position { get; set; }
 }

@@ -40,7 +40,7 @@ public static class StratSimulationEngine
 
     /// <summary>
     /// The whole run: the schedule, a frame every <see cref="FrameStep"/> with every player who
-    /// has entered the strat and every grenade in flight, and each throw's flight and landing.
+    /// has entered the strat, and each throw's flight and landing.
     /// </summary>
     public static StratSimulationResult Simulate(Strat strat, IRadarPathfindingService pathfinding, MapSpawns? spawns)
     {
@@ -117,15 +117,6 @@ public static class StratSimulationEngine
                 PlayerId = leg.Marker.Id.ToString(),
                 Nickname = leg.Marker.Nickname,
                 Position = position,
-            });
-        }
-        foreach (var thrown in plan.Throws.Where(thrown => time >= thrown.At && time < thrown.At + thrown.AirTime))
-        {
-            var fraction = (time - thrown.At) / thrown.AirTime;
-            frame.Grenades.Add(new ReplayGrenadeState
-            {
-                Type = thrown.Lineup.Grenade,
-                Position = Lerp(thrown.Lineup.Origin, thrown.Lineup.Landing, fraction),
             });
         }
         return frame;

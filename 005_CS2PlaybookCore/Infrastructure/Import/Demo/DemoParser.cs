@@ -428,8 +428,8 @@ internal sealed class DemoMatchReading
 
     /// <summary>
     /// The round's 2D replay, a frame every <see cref="StratSimulationEngine.FrameStep"/> from its start
-    /// to now: each player where their last sample puts them, each grenade along the line between its
-    /// throw and burst samples. Points off the radar (or on a map without calibration) are left out.
+    /// to now: each player where their last sample puts them. Points off the radar (or on a map without
+    /// calibration) are left out.
     /// </summary>
     private List<ReplayTickFrame> ReplayFrames(RoundReading round)
     {
@@ -438,8 +438,6 @@ internal sealed class DemoMatchReading
         var samples = _artifact.PlayerTicks;
         int next = samples.FindLastIndex(sample => sample.Tick < round.StartTick) + 1;
         var players = round.Players.Select(player => (Player: player, Id: long.Parse(player.SteamId, System.Globalization.CultureInfo.InvariantCulture))).ToList();
-        var grenades = _artifact.GrenadeTicks.Where(sample => sample.Tick >= round.StartTick).ToList();
-        var flights = grenades.Zip(grenades.Skip(1)).Where(pair => pair.First.Id == pair.Second.Id && pair.First.Tick < pair.Second.Tick).ToList();
         var last = new Dictionary<long, PlayerTickSample>();
         var frames = new List<ReplayTickFrame>();
         for (var time = TimeSpan.Zero; time <= SinceRoundStart; time += StratSimulationEngine.FrameStep)
@@ -456,12 +454,6 @@ internal sealed class DemoMatchReading
                         Nickname = player.Nickname,
                         Position = position,
                     });
-            }
-            foreach (var (from, to) in flights.Where(pair => TimeOf(pair.First.Tick) <= time && time < TimeOf(pair.Second.Tick)))
-            {
-                var fraction = (float)((time - TimeOf(from.Tick)) / (TimeOf(to.Tick) - TimeOf(from.Tick)));
-                if (RadarPoint(Vector2.Lerp(World(from.X, from.Y), World(to.X, to.Y), fraction)) is { } position)
-                    frame.Grenades.Add(new ReplayGrenadeState { Type = from.Type, Position = position });
             }
             frames.Add(frame);
         }
