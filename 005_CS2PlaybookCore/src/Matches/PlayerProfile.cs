@@ -61,8 +61,6 @@ public sealed class PlayerProfile
     public const double HeadshotBenchmark = 50, AccuracyBenchmark = 30, UtilityDamageBenchmark = 10,
         EnemiesFlashedBenchmark = 8, ClutchesPerMatchBenchmark = 0.5;
 
-    public string SteamId { get; init; } = string.Empty;
-
     /// <summary>The name in the latest match.</summary>
     public string Nickname { get; init; } = string.Empty;
 
@@ -136,7 +134,6 @@ public sealed class PlayerProfile
 
         return new PlayerProfile
         {
-            SteamId = steamId,
             Nickname = played.Count == 0 ? string.Empty : played[0].Line.Nickname,
             MatchesPlayed = played.Count,
             WinRate = all.WinRate,
