@@ -14,7 +14,7 @@ public static class MatchPerspective
         ArgumentNullException.ThrowIfNull(knownSteamIds);
         if (match.PerspectiveAnnotatedAt is not null)
             return;
-        var known = knownSteamIds.Where(id => !string.IsNullOrWhiteSpace(id)).ToHashSet(StringComparer.Ordinal);
+        var known = knownSteamIds.ToHashSet(StringComparer.Ordinal);
         var tracked = match.PlayerStats.Count(player => player.IsTrackedTeam && known.Contains(player.SteamId));
         var opponents = match.PlayerStats.Count(player => !player.IsTrackedTeam && known.Contains(player.SteamId));
         if (opponents > tracked)
