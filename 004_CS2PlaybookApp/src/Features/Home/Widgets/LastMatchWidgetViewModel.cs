@@ -12,6 +12,7 @@ namespace CS2Playbook.App.Features.Home.Widgets;
 /// </summary>
 public sealed class LastMatchWidgetViewModel : HomeWidget
 {
+    private readonly RecentMatchRow? _row;
     private bool _isEditingOpponent;
     private string _opponentName;
 
@@ -19,7 +20,8 @@ public sealed class LastMatchWidgetViewModel : HomeWidget
     public LastMatchWidgetViewModel(Match? last, MapDefinition? map)
     {
         Match = last;
-        Map = map;
+        // The map, score, result and date read as on the recent-matches card.
+        _row = last is null ? null : new RecentMatchRow(last, map);
         _opponentName = last?.OpponentName ?? string.Empty;
         State = last is null
             ? HomeWidgetState.Empty(new HomeEmptyCall("Home_LastMatch_Empty", "Home_LastMatch_OpenStats", "stats"))
@@ -31,8 +33,6 @@ public sealed class LastMatchWidgetViewModel : HomeWidget
     public override string Title => LocalizationManager.Instance["Home_Widget_LastMatch_Title"];
 
     public Match? Match { get; }
-
-    public MapDefinition? Map { get; }
 
     /// <summary>True while the opponent field is open for typing.</summary>
     public bool IsEditingOpponent
@@ -48,21 +48,14 @@ public sealed class LastMatchWidgetViewModel : HomeWidget
         set => SetProperty(ref _opponentName, value ?? string.Empty);
     }
 
-    public string MapName => Map?.DisplayName
-        ?? (string.IsNullOrEmpty(Match?.MapId) ? LocalizationManager.Instance["Common_UnknownMap"] : Match.MapId);
+    public string MapName => _row?.MapName ?? string.Empty;
 
     /// <summary>"13-9", the team's score first.</summary>
-    public string ScoreText => Match is null ? string.Empty : $"{Match.ScoreTeam}-{Match.ScoreOpponent}";
+    public string ScoreText => _row?.ScoreText ?? string.Empty;
 
-    public string ResultText => Match is null
-        ? string.Empty
-        : LocalizationManager.Instance[Match.ScoreTeam == Match.ScoreOpponent
-            ? "Home_Widget_RecentMatches_Draw"
-            : Match.ScoreTeam > Match.ScoreOpponent ? "Home_Widget_RecentMatches_Win" : "Home_Widget_RecentMatches_Loss"];
+    public string ResultText => _row?.ResultLetter ?? string.Empty;
 
-    public string PlayedAtText => Match is null
-        ? string.Empty
-        : Match.PlayedAt.LocalDateTime.ToString("d MMM", LocalizationManager.Instance.CurrentCulture);
+    public string PlayedAtText => _row?.PlayedAtText ?? string.Empty;
 
     /// <summary>
     /// Re-reads the match after the board folded other copies' annotations into it. The typed
