@@ -9,7 +9,12 @@ using Xunit;
 
 namespace CS2Playbook.Core.Tests;
 
-/// <summary>The local stores under <see cref="PlaybookPaths"/>, each in its own temporary folder.</summary>
+/// <summary>
+/// The local stores under <see cref="PlaybookPaths"/>, each in its own temporary folder. Run apart from the
+/// other tests: the crash report points the process-wide <see cref="ClientTrace"/> into its folder.
+/// </summary>
+[CollectionDefinition(nameof(StorageTests), DisableParallelization = true)]
+[Collection(nameof(StorageTests))]
 public sealed class StorageTests : IDisposable
 {
     private readonly PlaybookPaths _paths = new(Path.Combine(Path.GetTempPath(), "playbook-tests-" + Guid.NewGuid().ToString("N")));
