@@ -274,12 +274,14 @@ public static class DemoAnalyzer
                 // seconds, and the new attacker is on the earlier victim's side. Because DeathInfo
                 // must be a reference type for this assignment to compile, the flag lands on the
                 // earlier victim's DeathList entry.
+                bool tradedAny = false;
                 foreach (var t in pendingTrades)
                     if (t.killer == victim.SteamId && now - t.time <= TradeWindow && TeamOf(e.Attacker) == t.side)
                     {
                         t.info.Traded = true;
-                        atk!.TradeKills++;
+                        tradedAny = true;
                     }
+                if (tradedAny) atk!.TradeKills++;
                 // Every enemy kill stays a trade candidate until the next round starts.
                 pendingTrades.Add((victim.SteamId, atk!.SteamId, TeamOf(e.Player), now, info));
             }
@@ -410,10 +412,14 @@ public static class DemoAnalyzer
         else if (head[0] == 0x50 && head[1] == 0x4B)
         {
             // The first entry whose name ends in .dem is used; a zip without one throws.
-            var zip = new ZipArchive(raw, ZipArchiveMode.Read);
-            var e = zip.Entries.FirstOrDefault(x => x.Name.EndsWith(".dem", StringComparison.OrdinalIgnoreCase))
-                    ?? throw new InvalidDataException("ZIP içinde .dem dosyası yok.");
-            dec = e.Open();
+            try
+            {
+                var zip = new ZipArchive(raw, ZipArchiveMode.Read);
+                var e = zip.Entries.FirstOrDefault(x => x.Name.EndsWith(".dem", StringComparison.OrdinalIgnoreCase))
+                        ?? throw new InvalidDataException("ZIP içinde .dem dosyası yok.");
+                dec = e.Open();
+            }
+            catch { await raw.DisposeAsync(); throw; }
         }
 
         // Files whose header matches none of the formats are returned as the raw file stream.
