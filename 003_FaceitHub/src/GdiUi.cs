@@ -112,7 +112,7 @@ public static class Avatar
                 GraphicsUnit.Pixel);
             g.Restore(st);
         }
-        else if (nick != null)
+        else if (!string.IsNullOrEmpty(nick))
         {
             var hue = Hue(nick);
             // The gradient runs from the nickname's hue to a darker tone 40 degrees further round,
