@@ -145,7 +145,7 @@ public sealed class Ts3Host
                     Embed(h);
                     return true;
                 }
-                if (_proc.HasExited) return false;
+                if (_proc == null || _proc.HasExited) return false;
                 await Task.Delay(500);
             }
             return false;
