@@ -256,7 +256,9 @@ public sealed class SocialAccount : IDisposable
             }
             // Other failure codes keep the current values and raise no event.
             if (!res.IsSuccessStatusCode) return;
-            using var doc = System.Text.Json.JsonDocument.Parse(await res.Content.ReadAsStringAsync());
+            var body = await res.Content.ReadAsStringAsync();
+            if (gen != _gen || _cfg.SocialToken != tok) return; // gövde inerken çıkış ya da daha yeni bir deneme olduysa dokunma
+            using var doc = System.Text.Json.JsonDocument.Parse(body);
             var j = doc.RootElement;
             // Optional fields fall back to null, 0 or false when they are missing or of another
             // JSON type. nickname is required, and GetProperty throws if it is absent, which lands
@@ -290,7 +292,7 @@ public sealed class SocialAccount : IDisposable
                         // Responses of 2,000,000 bytes or more are dropped. The image is scaled to
                         // 96 pixels wide with its aspect ratio kept, so 200×300 becomes 96×144;
                         // Max(1, Width) avoids dividing by zero.
-                        if (bytes.Length < 2_000_000)
+                        if (bytes.Length < 2_000_000 && AvatarUrl == avatar && _cfg.SocialToken == tok)
                         {
                             using var ms = new MemoryStream(bytes);
                             using var img = Image.FromStream(ms);
@@ -300,6 +302,7 @@ public sealed class SocialAccount : IDisposable
                     catch { /* avatar gelmezse yalnızca avatar görünmüyor */ }
                 }
             }
+            if (_cfg.SocialToken != tok) return; // avatar inerken çıkış yapıldıysa
             // The config is written only when the nickname really changes, so the nickname shown
             // at the next start follows the server.
             if (Nick != _cfg.SocialNick)
