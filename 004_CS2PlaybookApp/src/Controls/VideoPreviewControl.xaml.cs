@@ -312,11 +312,12 @@ public partial class VideoPreviewControl : UserControl
         }
         else
         {
-            // A failed load (ShowFailure) deliberately leaves _loadedMediaUrl untouched so that a
-            // network-restored retry can reload the same clip — recording it before the load
-            // succeeds would turn that failure into a no-op instead.
+            // A failed load (ShowFailure) clears _loadedMediaUrl rather than recording mediaUrl, so
+            // that a network-restored retry, or setting the previous clip again, reloads it —
+            // recording it before the load succeeds would turn that failure into a no-op instead.
             if (!LoadVideoFile(mediaUrl))
             {
+                _loadedMediaUrl = null;
                 return;
             }
         }
