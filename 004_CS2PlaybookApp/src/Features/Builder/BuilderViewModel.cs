@@ -967,7 +967,17 @@ public sealed class BuilderViewModel : ObservableObject, IWorkspaceViewModel, IH
         layer.Markers.Add(created);
         SelectedMarker = created;
         // Undo of a fresh placement removes the marker. Redo re-adds it and selects it again.
-        return (() => layer.Markers.Remove(created), () => { layer.Markers.Add(created); SelectedMarker = created; return true; });
+        return (() =>
+        {
+            var removed = layer.Markers.Remove(created);
+            if (Selection.Contains(created))
+            {
+                Selection.Toggle(created);
+                OnSelectionChanged();
+            }
+            RefreshRoster();
+            return removed;
+        }, () => { layer.Markers.Add(created); SelectedMarker = created; RefreshRoster(); return true; });
     }
 
     /// <summary>Clic sur une pastille du tiroir : s'il y en a déjà une, la sélectionner.</summary>
