@@ -297,7 +297,7 @@ public sealed class MarkerViewModel : ObservableObject
         {
             // A one-word nickname shorter than two characters yields just that character, so "a"
             // gives "A" rather than throwing.
-            return nickname[..Math.Min(2, nickname.Length)].ToUpperInvariant();
+            return words[0][..Math.Min(2, words[0].Length)].ToUpperInvariant();
         }
 
         // Only the first two words count: "Big Red Dog" gives "BR".
