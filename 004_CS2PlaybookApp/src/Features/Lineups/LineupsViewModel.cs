@@ -285,6 +285,8 @@ public sealed class LineupsViewModel : ObservableObject, IWorkspaceViewModel, IH
         // ConfigureAwait(true) keeps the continuation on the UI thread, which Radar.Load needs
         // because it updates bound state.
         var radar = map is null ? null : await _radars.GetRadarAsync(map.Id).ConfigureAwait(true);
+        // A load that finishes after the selection moved to another map is dropped.
+        if (!string.Equals(map?.Id, SelectedMap?.Id, StringComparison.OrdinalIgnoreCase)) return;
         Radar.Load(radar, _radars.LayersFolder, SelectedRadarPath);
     }
 
@@ -463,7 +465,7 @@ public sealed class LineupsViewModel : ObservableObject, IWorkspaceViewModel, IH
         // The side filter applies to the counts here, so the cards and tree show only what the
         // chosen side can throw.
         var lineupsByMap = _library.Where(MatchesScope)
-            .GroupBy(lineup => lineup.MapId, StringComparer.OrdinalIgnoreCase)
+            .GroupBy(lineup => lineup.MapId ?? string.Empty, StringComparer.OrdinalIgnoreCase)
             .ToDictionary(group => group.Key, group => group.ToList(), StringComparer.OrdinalIgnoreCase);
 
         MapCards.Clear();
