@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using CS2Playbook.App.Localization;
@@ -130,7 +131,7 @@ public sealed class RoundRowViewModel : ObservableObject
         _availableStrats = availableStrats ?? throw new ArgumentNullException(nameof(availableStrats));
 
         // Localized text is resolved at bind time, so it is refreshed whenever the language changes.
-        LocalizationManager.Instance.PropertyChanged += OnLocalizationPropertyChanged;
+        PropertyChangedEventManager.AddHandler(LocalizationManager.Instance, OnLocalizationPropertyChanged, string.Empty);
     }
 
     /// <summary>
