@@ -111,16 +111,17 @@ public sealed partial class MatchDetailViewModel : ObservableObject, IDisposable
         OpenDiffCommand = new SimpleCommand(_ => OpenDiff(), _ => CanOpenDiff);
         CloseDiffCommand = new SimpleCommand(_ => CloseDiff());
         SelectDefaults();
-        // This lambda captures the view model and is never unsubscribed, including in Dispose. The
-        // singleton manager keeps this instance alive and keeps refreshing it after the view
-        // closes.
-        LocalizationManager.Instance.PropertyChanged += (_, _) =>
-        {
-            OnPropertyChanged(nameof(OpponentDisplayName));
-            OnPropertyChanged(nameof(PlayedAtText));
-            OnPropertyChanged(nameof(ResultText));
-            RebuildLocalizedProjections();
-        };
+        // The handler is detached in Dispose, so the singleton manager does not keep this
+        // instance alive after the view closes.
+        LocalizationManager.Instance.PropertyChanged += OnLanguageChanged;
+    }
+
+    private void OnLanguageChanged(object? sender, System.ComponentModel.PropertyChangedEventArgs e)
+    {
+        OnPropertyChanged(nameof(OpponentDisplayName));
+        OnPropertyChanged(nameof(PlayedAtText));
+        OnPropertyChanged(nameof(ResultText));
+        RebuildLocalizedProjections();
     }
 
     public Match Match { get; }
@@ -383,6 +384,9 @@ public sealed partial class MatchDetailViewModel : ObservableObject, IDisposable
                 SelectedStrat = execution is null
                     ? null
                     : AvailableStrats.FirstOrDefault(strat => strat.Id == execution.StratId);
+                SelectedLayer = execution is not null && SelectedStrat?.Id == execution.StratId
+                    ? AvailableLayers.FirstOrDefault(layer => layer.Id == execution.StratLayerId)
+                    : AvailableLayers.FirstOrDefault();
                 RoundIntelligence = value is null ? null : new RoundIntelligenceViewModel(Match, value.Round);
                 // Switching rounds always stops playback and rewinds to zero, since the old time
                 // offset belongs to the previous round's frames.
@@ -614,6 +618,7 @@ public sealed partial class MatchDetailViewModel : ObservableObject, IDisposable
         // Cancelling the lifetime aborts a replay load in flight, and the check after the await
         // drops its result.
         _lifetime.Cancel();
+        LocalizationManager.Instance.PropertyChanged -= OnLanguageChanged;
         StopPlayback();
         Diff?.StopPlayback();
     }
@@ -877,6 +882,9 @@ public sealed partial class MatchDetailViewModel : ObservableObject, IDisposable
             SelectedStrat = current.Execution is null
                 ? null
                 : AvailableStrats.FirstOrDefault(strat => strat.Id == current.Execution.StratId);
+            SelectedLayer = current.Execution is not null && SelectedStrat?.Id == current.Execution.StratId
+                ? AvailableLayers.FirstOrDefault(layer => layer.Id == current.Execution.StratLayerId)
+                : AvailableLayers.FirstOrDefault();
         }
 
         OnPropertyChanged(nameof(CanOpenDiff));
