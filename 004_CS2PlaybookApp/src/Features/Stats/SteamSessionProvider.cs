@@ -175,6 +175,7 @@ internal sealed class SteamSessionWindow : Window
         }
         catch (Exception ex) when (ex is OperationCanceledException or TimeoutException)
         {
+            cancellationToken.ThrowIfCancellationRequested();
             return false;
         }
         finally
