@@ -15,6 +15,7 @@ public sealed class TeamMemberAdminViewModel : ObservableObject
 
     private readonly Func<TeamMemberAdminViewModel, TeamAccess, Task>? _apply;
     private TeamAccess _access;
+    private int _applyVersion;
 
     /// <summary>Le membre et le geste d'application, fourni par l'appelant — l'habilitation
     /// de départ se lit depuis le membre.</summary>
@@ -55,6 +56,7 @@ public sealed class TeamMemberAdminViewModel : ObservableObject
     /// <summary>Le geste n'aboutit pas (réseau, droits) : la valeur précédente reprend sa place.</summary>
     private async Task ApplyAsync(TeamAccess wanted, TeamAccess previous)
     {
+        var version = ++_applyVersion;
         try
         {
             await _apply!(this, wanted).ConfigureAwait(true);
@@ -64,7 +66,7 @@ public sealed class TeamMemberAdminViewModel : ObservableObject
             // Going through SetProperty with the name Access restores the field without
             // re-entering the setter, so no second apply call starts. The exception is then
             // rethrown into the unawaited task.
-            SetProperty(ref _access, previous, nameof(Access));
+            if (version == _applyVersion) SetProperty(ref _access, previous, nameof(Access));
             throw;
         }
     }
