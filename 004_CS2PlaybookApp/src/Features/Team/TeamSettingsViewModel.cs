@@ -42,7 +42,7 @@ namespace CS2Playbook.App.Features.Team
         private readonly PlayerRole? _initialTerrorist;
         private readonly PlayerRole? _initialCounterTerrorist;
         private readonly TeamMemberKind _initialKind;
-        private readonly IReadOnlyList<TeamEntryViewModel> _roster;
+        private IReadOnlyList<TeamEntryViewModel> _roster;
 
         private int _colourIndex;
         private PlayerRole? _roleTerrorist;
@@ -511,6 +511,11 @@ namespace CS2Playbook.App.Features.Team
                 // The row goes only after the relay agrees; on failure it stays and the message
                 // explains why.
                 Members.Remove(member);
+                _roster = [.. _roster.Where(entry => !ReferenceEquals(entry, member.Entry))];
+                OnPropertyChanged(nameof(MemberCountLabel));
+                OnPropertyChanged(nameof(SeatsLabel));
+                OnPropertyChanged(nameof(TerroristCoverageHint));
+                OnPropertyChanged(nameof(CounterTerroristCoverageHint));
                 StatusMessage = string.Empty;
             }
             finally
