@@ -1170,7 +1170,7 @@ public sealed class ViewerViewModel : ObservableObject, IWorkspaceViewModel
 
     private MapDefinition? FindMap(string mapId)
     {
-        return _mapDefinitions.FirstOrDefault(map => map.Id == mapId);
+        return _mapDefinitions.FirstOrDefault(map => string.Equals(map.Id, mapId, StringComparison.OrdinalIgnoreCase));
     }
 
     private void LoadSelection()
@@ -1271,6 +1271,9 @@ public sealed class ViewerViewModel : ObservableObject, IWorkspaceViewModel
         // The warmup is told about the map before the radar is awaited.
         if (map is not null) _coneWarmup?.NoteMapFocus(map.Id);
         var radar = map is null ? null : await _radars.GetRadarAsync(map.Id).ConfigureAwait(true);
+        // A load for a map that is no longer selected is dropped, so it cannot replace a newer radar.
+        if (!string.Equals(SelectedStrat?.Map?.Id, map?.Id, StringComparison.OrdinalIgnoreCase))
+            return;
         _currentRadar = radar;
         Radar.Load(radar, _radars.LayersFolder, RadarPath);
         ResimulateIfSpawnsArrivedLate();
@@ -1280,7 +1283,7 @@ public sealed class ViewerViewModel : ObservableObject, IWorkspaceViewModel
     {
         // Spawns from a radar for another map are never used. That can happen while a new radar is
         // still loading.
-        if (_currentRadar is null || _currentRadar.MapId != SelectedStrat?.Strat.MapId)
+        if (_currentRadar is null || !string.Equals(_currentRadar.MapId, SelectedStrat?.Strat.MapId, StringComparison.OrdinalIgnoreCase))
             return null;
         return _currentRadar.Spawns;
     }
