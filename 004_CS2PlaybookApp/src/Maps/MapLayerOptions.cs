@@ -155,9 +155,10 @@ public sealed class MapLayerOptions : ObservableObject, IStartupWarmable
             return;
         }
 
-        // Fire-and-forget; only the latest save is kept, so overlapping saves can finish in any
-        // order and an older snapshot may be written last.
-        PendingSave = PersistAsync();
+        // Fire-and-forget; saves are chained so they run one after another and the last one
+        // writes the latest values.
+        Task previous = PendingSave ?? Task.CompletedTask;
+        PendingSave = previous.ContinueWith(_ => PersistAsync(), TaskScheduler.Default).Unwrap();
     }
 
     /// <summary>
