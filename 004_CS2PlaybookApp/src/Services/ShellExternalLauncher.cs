@@ -22,7 +22,7 @@ public sealed class ShellExternalLauncher : IExternalLauncher
 
         try
         {
-            Process.Start(new ProcessStartInfo(target) { UseShellExecute = true });
+            using var process = Process.Start(new ProcessStartInfo(target) { UseShellExecute = true });
             return true;
         }
         catch (Exception)
