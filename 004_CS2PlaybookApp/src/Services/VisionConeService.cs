@@ -177,7 +177,7 @@ public sealed class VisionConeService
         lock (_gate)
         {
             // La map change : l'arbre construit pour l'autre carte est jeté, le nouveau part tout de suite.
-            if (_treeTask is not null && string.Equals(_treeMapId, mapId, StringComparison.OrdinalIgnoreCase))
+            if (_treeTask is not null && !_treeTask.IsCanceled && string.Equals(_treeMapId, mapId, StringComparison.OrdinalIgnoreCase))
                 return _treeTask;
             // One build task is shared by every caller asking for the same map, until a different
             // map replaces it.
@@ -203,6 +203,12 @@ public sealed class VisionConeService
         {
             // Hors-ligne, download coupé ou maillage illisible : rien ne sort, le diamant de base reste visible.
             ClientTrace.Log("Maillage de " + mapId + " indisponible pour le cône de vision : " + exception.Message);
+            // The tree is not kept for this map, so the next request builds it again.
+            lock (_gate)
+            {
+                if (string.Equals(_treeMapId, mapId, StringComparison.OrdinalIgnoreCase))
+                    _treeTask = null;
+            }
             return null;
         }
     }
