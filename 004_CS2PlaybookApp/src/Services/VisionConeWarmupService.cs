@@ -34,7 +34,15 @@ public sealed class VisionConeWarmupService : IVisionConeWarmup, IStartupWarmabl
 
         _cones.Warm(mapId);
         // Fire-and-forget comme Warm : les erreurs d'écriture sont journalisées, jamais levées.
-        _ = PendingSave = PersistAsync(mapId);
+        _ = PendingSave = PersistAfterAsync(PendingSave, mapId);
+    }
+
+    // Les écritures s'enchaînent dans l'ordre des focus : la dernière map ouverte est écrite en dernier.
+    private async Task PersistAfterAsync(Task? previous, string mapId)
+    {
+        if (previous is not null)
+            await previous.ConfigureAwait(false);
+        await PersistAsync(mapId).ConfigureAwait(false);
     }
 
     public async Task PreloadAsync(CancellationToken cancellationToken = default)
