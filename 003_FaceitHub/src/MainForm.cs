@@ -1538,7 +1538,7 @@ public sealed class MainForm : Form
   function findAcceptButton() {
     // 1) gerçek düğmeler, 2) düğme gibi davranan div/span (FACEIT bazen böyle çizer)
     const cands = [...document.querySelectorAll('button, [role="button"], a')].filter(b => isAccept(b.textContent));
-    if (!cands.length && HINT.test(document.body ? document.body.textContent : ''))
+    if (HINT.test(document.body ? document.body.textContent : ''))
       for (const el of document.querySelectorAll('div, span')) {
         if (el.childElementCount > 4 || !isAccept(el.textContent)) continue;
         cands.push(el.closest('button,[role="button"],a') || el);
