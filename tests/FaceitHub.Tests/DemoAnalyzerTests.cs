@@ -61,6 +61,27 @@ public class DemoAnalyzerTests
     }
 
     [Fact]
+    public async Task OneKillAvengingTwoTeammatesIsOneTradeKill()
+    {
+        // Ayla kills Cem and Deniz; Ece kills Ayla 1.5 s later, trading both deaths with one kill.
+        var result = await Analyze("""
+            demo version=1 map=de_mirage ticks=600 tickrate=64
+            player slot=0 steamid=11 name=Ayla team=2
+            player slot=1 steamid=12 name=Cem team=3
+            player slot=2 steamid=13 name=Deniz team=3
+            player slot=3 steamid=14 name=Ece team=3
+            100 round_start
+            200 round_freeze_end
+            300 player_death player=1 attacker=0 weapon=ak47
+            310 player_death player=2 attacker=0 weapon=ak47
+            400 player_death player=0 attacker=3 weapon=m4a1
+            500 round_end winner=3 reason=8
+            600 end
+            """, "");
+        Assert.Equal(1, result.RealPlayers.Single(p => p.Name == "Ece").TradeKills);
+    }
+
+    [Fact]
     public async Task ARecordingCutOffAfterTenRoundsStillGivesItsResults()
     {
         var result = await Analyze(Rounds(10), "");
