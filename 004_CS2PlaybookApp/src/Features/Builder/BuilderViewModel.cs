@@ -1594,7 +1594,7 @@ public sealed class BuilderViewModel : ObservableObject, IWorkspaceViewModel, IH
         SelectedSide = strat.Side;
         Playback = strat.Playback;
         // An unknown map id falls back to the first map, which also starts the radar load for it.
-        SelectedMap = Maps.FirstOrDefault(map => map.Id == strat.MapId) ?? Maps.FirstOrDefault();
+        SelectedMap = Maps.FirstOrDefault(map => string.Equals(map.Id, strat.MapId, StringComparison.OrdinalIgnoreCase)) ?? Maps.FirstOrDefault();
 
         // An empty roster gets the default one; roles are then normalized and the local account is
         // kept only on the strat's side.
@@ -2495,7 +2495,7 @@ public sealed class BuilderViewModel : ObservableObject, IWorkspaceViewModel, IH
         // trimmed and compared without regard to case, so "Rush B" clashes with " rush b ".
         return others.FirstOrDefault(other =>
             other.Id != _strat.Id &&
-            other.MapId == _strat.MapId &&
+            string.Equals(other.MapId, _strat.MapId, StringComparison.OrdinalIgnoreCase) &&
             other.Side == _strat.Side &&
             string.Equals(other.Name.Trim(), _strat.Name.Trim(), StringComparison.OrdinalIgnoreCase));
     }
