@@ -373,7 +373,7 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
         }
 
         // Only strats for the match's map are passed to the report.
-        var strats = (await _strats.GetAllAsync()).Where(strat => strat.MapId == match.MapId).ToList();
+        var strats = (await _strats.GetAllAsync()).Where(strat => string.Equals(strat.MapId, match.MapId, StringComparison.OrdinalIgnoreCase)).ToList();
         var map = FindMap(match.MapId);
         // The radar is resolved before the report is shown, so the report does not open on a blank radar.
         var radar = await LoadRadarAsync(match.MapId);
