@@ -319,7 +319,7 @@ public sealed class MainForm : Form
         // Reapplied on every launch so the startup registration always follows the saved setting.
         Autostart.Apply(_cfg.LaunchAtStartup);
         // A launch with --autostart brings the window to the front.
-        if (Environment.GetCommandLineArgs().Contains("--autostart"))
+        if (Environment.GetCommandLineArgs().Contains(Autostart.Arg))
         {
             Activate();
             BringToFront();
