@@ -10,16 +10,16 @@ public sealed class CalloutZones
     private const double Space = 1024d;
 
     /// <summary>Labels within one pixel of each other horizontally are the same column.</summary>
-    private const double SameColumnTolerance = 0.0009765625;
+    private const double SameColumnTolerance = 1 / Space;
 
     /// <summary>The largest vertical step between two lines of one stacked callout label.</summary>
-    private const double StackedLineMaxGap = 0.03515625;
+    private const double StackedLineMaxGap = 36 / Space;
 
     /// <summary>
     ///     How close a one-letter label has to anchor to a bombsite badge to be that badge's own
     ///     letter, and nothing else.
     /// </summary>
-    private const double MaxBadgeDistance = 0.01953125;
+    private const double MaxBadgeDistance = 20 / Space;
 
     private readonly IReadOnlyList<CalloutZone> _zones;
 
