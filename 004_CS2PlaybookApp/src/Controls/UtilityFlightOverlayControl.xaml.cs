@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Shapes;
+using CS2Playbook.App.Maps;
 using CS2Playbook.Core.Matches;
 using CS2Playbook.Core.Strats;
 
@@ -79,10 +80,10 @@ public partial class UtilityFlightOverlayControl : UserControl
             }
 
             // Resolve map coordinates from Position (0,1) to Canvas pixels (0,1024)
-            var tx = flight.ThrowPosition.X * 1024.0;
-            var ty = flight.ThrowPosition.Y * 1024.0;
-            var lx = flight.LandPosition.X * 1024.0;
-            var ly = flight.LandPosition.Y * 1024.0;
+            var tx = flight.ThrowPosition.X * MapRadarViewModel.SurfaceSize;
+            var ty = flight.ThrowPosition.Y * MapRadarViewModel.SurfaceSize;
+            var lx = flight.LandPosition.X * MapRadarViewModel.SurfaceSize;
+            var ly = flight.LandPosition.Y * MapRadarViewModel.SurfaceSize;
 
             var dx = lx - tx;
             var dy = ly - ty;
