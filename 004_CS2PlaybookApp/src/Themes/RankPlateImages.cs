@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
+using CS2Playbook.Core.Matches;
 
 namespace CS2Playbook.App.Themes;
 
@@ -31,7 +32,7 @@ public static class RankPlateImages
     {
         // Skill group 5 loads "5.png"; invariant culture keeps the file name free of locale digit
         // formatting.
-        return skillGroup is < 1 or > 18
+        return skillGroup is < 1 or > RankScale.HighestSkillGroup
             ? null
             : Get(skillGroup.ToString(CultureInfo.InvariantCulture));
     }
