@@ -1,4 +1,5 @@
 using System.Windows.Media;
+using CS2Playbook.Core.Teams;
 
 namespace CS2Playbook.App.Themes;
 
@@ -25,14 +26,14 @@ public static class TeamCrestPalette
 
     public static Color ColourAt(int index)
     {
-        // The bound 6 matches the length of Colours; negative or too large indices give the first
+        // The bound matches the length of Colours; negative or too large indices give the first
         // colour.
-        return index is >= 0 and < 6 ? Colours[index] : Colours[0];
+        return index is >= 0 and < TeamCrest.PaletteSize ? Colours[index] : Colours[0];
     }
 
     public static SolidColorBrush BrushAt(int index)
     {
-        return index is >= 0 and < 6 ? Brushes[index] : Brushes[0];
+        return index is >= 0 and < TeamCrest.PaletteSize ? Brushes[index] : Brushes[0];
     }
 
     private static SolidColorBrush Freeze(Color colour)
