@@ -34,7 +34,7 @@ internal static class Program
         try { ours = single.WaitOne(args.Contains("--restart") ? 15000 : 0); } catch (AbandonedMutexException) { ours = true; }
         if (!ours)
         {
-            if (args.Contains("--autostart")) return; // açılışta çalışıyorsa açılmış olanı zaten açmasın
+            if (args.Contains(Autostart.Arg)) return; // açılışta çalışıyorsa açılmış olanı zaten açmasın
             MessageBox.Show("GARLETRA Hub zaten açık.", "GARLETRA Hub", MessageBoxButtons.OK, MessageBoxIcon.Information);
             return;
         }
