@@ -206,8 +206,8 @@ public sealed class MarkerViewModel : ObservableObject
     }
 
     /// <summary>Canvas coordinates derived from <see cref="Position"/>.</summary>
-    public double SurfaceX => MapSurface.ToSurface(Position).Item1;
-    public double SurfaceY => MapSurface.ToSurface(Position).Item2;
+    public double SurfaceX => MapSurface.ToSurface(Position).X;
+    public double SurfaceY => MapSurface.ToSurface(Position).Y;
 
     public string Initials => InitialsOf(Nickname);
 
