@@ -87,7 +87,7 @@ namespace CS2Playbook.App.Features.Team
 
             // One swatch per palette entry; exactly the one matching the starting index begins
             // selected.
-            for (var index = 0; index < 6; index++)
+            for (var index = 0; index < TeamCrest.PaletteSize; index++)
             {
                 Swatches.Add(new TeamCrestSwatchViewModel(index, index == _colourIndex));
             }
