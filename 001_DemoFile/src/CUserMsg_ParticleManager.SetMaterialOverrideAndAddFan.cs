@@ -126,7 +126,7 @@ public sealed partial class CUserMsg_ParticleManager : pb::IExtendableMessage<CU
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[SetVdataFieldNumber]; }
+        get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[37]; }
       }
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

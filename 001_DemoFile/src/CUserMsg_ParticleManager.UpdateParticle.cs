@@ -65,7 +65,7 @@ using pbr = global::Google.Protobuf.Reflection;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateParticleFallbackFieldNumber]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[10]; }
         }
 
         /// <summary>
@@ -389,7 +389,7 @@ using pbr = global::Google.Protobuf.Reflection;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateParticleOffsetFieldNumber]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[11]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -922,7 +922,7 @@ using pbr = global::Google.Protobuf.Reflection;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateParticleEntFieldNumber]; }
+          get { return global::CUserMsg_ParticleManager.Descriptor.NestedTypes[12]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -310,7 +310,7 @@ public sealed partial class CUserMsg_ParticleManager
             public static MessageParser<UpdateFan> Parser => _parser;
 
             [DebuggerNonUserCode]
-            public static MessageDescriptor Descriptor => CUserMsg_ParticleManager.Descriptor.NestedTypes[SetMaterialOverrideFieldNumber];
+            public static MessageDescriptor Descriptor => CUserMsg_ParticleManager.Descriptor.NestedTypes[38];
 
             [DebuggerNonUserCode]
             MessageDescriptor IMessage.Descriptor => Descriptor;
@@ -825,7 +825,7 @@ public sealed partial class CUserMsg_ParticleManager
             public static MessageParser<RemoveFan> Parser => _parser;
 
             [DebuggerNonUserCode]
-            public static MessageDescriptor Descriptor => CUserMsg_ParticleManager.Descriptor.NestedTypes[AddFanFieldNumber];
+            public static MessageDescriptor Descriptor => CUserMsg_ParticleManager.Descriptor.NestedTypes[39];
 
             [DebuggerNonUserCode]
             MessageDescriptor IMessage.Descriptor => Descriptor;
@@ -1014,7 +1014,7 @@ public sealed partial class CUserMsg_ParticleManager
             public static MessageParser<SetParticleClusterGrowth> Parser => _parser;
 
             [DebuggerNonUserCode]
-            public static MessageDescriptor Descriptor => CUserMsg_ParticleManager.Descriptor.NestedTypes[UpdateFanFieldNumber];
+            public static MessageDescriptor Descriptor => CUserMsg_ParticleManager.Descriptor.NestedTypes[40];
 
             [DebuggerNonUserCode]
             MessageDescriptor IMessage.Descriptor => Descriptor;
