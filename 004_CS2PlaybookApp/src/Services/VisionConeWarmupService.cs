@@ -34,15 +34,9 @@ public sealed class VisionConeWarmupService : IVisionConeWarmup, IStartupWarmabl
 
         _cones.Warm(mapId);
         // Fire-and-forget comme Warm : les erreurs d'écriture sont journalisées, jamais levées.
-        _ = PendingSave = PersistAfterAsync(PendingSave, mapId);
-    }
-
-    // Les écritures s'enchaînent dans l'ordre des focus : la dernière map ouverte est écrite en dernier.
-    private async Task PersistAfterAsync(Task? previous, string mapId)
-    {
-        if (previous is not null)
-            await previous.ConfigureAwait(false);
-        await PersistAsync(mapId).ConfigureAwait(false);
+        // Les écritures s'enchaînent dans l'ordre des focus : la dernière map ouverte est écrite en dernier.
+        Task previous = PendingSave ?? Task.CompletedTask;
+        PendingSave = previous.ContinueWith(_ => PersistAsync(mapId), TaskScheduler.Default).Unwrap();
     }
 
     public async Task PreloadAsync(CancellationToken cancellationToken = default)
