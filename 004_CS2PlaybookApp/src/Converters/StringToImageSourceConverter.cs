@@ -104,7 +104,7 @@ public sealed class StringToImageSourceConverter : IValueConverter
 
             return image;
         }
-        catch (Exception ex) when (ex is UriFormatException or IOException or NotSupportedException)
+        catch (Exception ex) when (ex is UriFormatException or IOException or NotSupportedException or FileFormatException)
         {
             // Only load and format failures are swallowed; other exceptions still propagate.
             return null;

@@ -66,9 +66,10 @@ public sealed class DocumentImageCache : IDocumentImageCache
 
             return bitmap;
         }
-        catch (NotSupportedException)
+        catch (Exception ex) when (ex is NotSupportedException or FileFormatException)
         {
-            // A payload that is not a picture format WPF knows — that is a refusal by the loader, not a crash.
+            // A payload that is not a picture format WPF knows, or a corrupt or truncated one, is
+            // a refusal by the loader, not a crash.
             return null;
         }
     }

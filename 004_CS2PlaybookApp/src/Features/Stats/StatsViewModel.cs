@@ -409,7 +409,7 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
             await ReloadAsync();
             StatusMessage = CS2Playbook.App.Localization.LocalizationManager.Instance[CS2Playbook.App.Localization.LocalizationKeys.Stats_Status_Imported];
         }
-        catch (Exception ex) when (ex is NotSupportedException or IOException or UnauthorizedAccessException)
+        catch (Exception ex) when (ex is NotSupportedException or IOException or UnauthorizedAccessException or HttpRequestException or TaskCanceledException)
         {
             StatusMessage = CS2Playbook.App.Localization.LocalizationManager.Instance[CS2Playbook.App.Localization.LocalizationKeys.Stats_Status_ImportFailed];
         }
@@ -437,17 +437,11 @@ public sealed class StatsViewModel : ObservableObject, IWorkspaceViewModel
             match,
             (existingMatch is not null ? [existingMatch] : Enumerable.Empty<Match>())
                 .Concat(_loadedMatches.Where(copy => Core.Matches.MatchIdentity.IsSameGame(copy, match))));
-        try
-        {
-            await _matches.SaveAsync(match);
-            // The tick data is saved under the final id, which after a match is found is the
-            // existing one.
-            await _tickArtifacts.SaveAsync(match.Id, artifact);
-        }
-        catch (Exception ex) when (ex is HttpRequestException or TaskCanceledException)
-        {
-            // A failed save does not abort the import.
-        }
+        // A failed save escapes to ImportAsync, which reports the import as failed.
+        await _matches.SaveAsync(match);
+        // The tick data is saved under the final id, which after a match is found is the
+        // existing one.
+        await _tickArtifacts.SaveAsync(match.Id, artifact);
     }
 
     /// <summary>
